@@ -1,0 +1,10 @@
+namespace Apps.DependencyServices
+{
+    /// <summary>
+    /// Removes all WebView cookies.
+    /// </summary>
+    public interface IClearCookies
+    {
+        void ClearAllCookies();
+    }
+}

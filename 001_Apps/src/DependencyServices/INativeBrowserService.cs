@@ -1,0 +1,7 @@
+namespace Apps.DependencyServices
+{
+    public interface INativeBrowserService
+    {
+        void LaunchNativeEmbeddedBrowser(string url);
+    }
+}

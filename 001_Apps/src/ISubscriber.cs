@@ -1,0 +1,10 @@
+namespace Apps
+{
+    /// <summary>
+    /// Observer callback with no arguments.
+    /// </summary>
+    public interface ISubscriber
+    {
+        void Notify();
+    }
+}

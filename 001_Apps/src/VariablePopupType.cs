@@ -1,0 +1,10 @@
+namespace Apps
+{
+    /// <summary>
+    /// Popup kinds whose content varies.
+    /// </summary>
+    public enum VariablePopupType
+    {
+        DocumentRequest
+    }
+}

@@ -1,0 +1,17 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+
+
+namespace Apps.Views
+{
+    /// <summary>
+    /// Default access makes this internal, so only its own assembly can use it. It adds nothing to
+    /// WebView beyond being a separate type.
+    /// </summary>
+    class ExtendedWebView : WebView
+    {
+        public ExtendedWebView()
+        {
+        }
+    }
+}
