@@ -1,13 +1,10 @@
 using Apps.API;
 using Apps.API.Elements.Req;
 using Apps.API.Elements.Res;
-using Apps.Common;
-using Apps.Common.Managers;
 using Apps.DependencyServices;
 using Apps.Pages;
 using Apps.ViewModels;
 using Apps.Views;
-using Rg.Plugins.Popup.Exceptions;
 using Rg.Plugins.Popup.Services;
 using Microsoft.AppCenter;
 using Microsoft.AppCenter.Analytics;

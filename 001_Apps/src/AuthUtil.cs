@@ -6,7 +6,6 @@ using System.Xml.Linq;
 using Xamarin.Forms;
 using Apps.Views;
 using System.Linq;
-using NControl.Controls;
 using Apps.Persistance;
 using Apps.Persistance.Elements;
 using Apps.API.Elements.Req;

@@ -1,9 +1,5 @@
 using Apps.DependencyServices;
-using Apps.Models.Requests.SetMyInfo;
-using Apps.Models.Responses.Chats;
 using Apps.Pages;
-using Apps.Service;
-using Apps.Settings;
 using Apps.ViewModels;
 using System;
 using System.Collections.Generic;

@@ -2,8 +2,6 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using App16;
-using Apps.ApiComponents.Res;
-using Apps.UserControls;
 using System.Collections.ObjectModel;
 using Microsoft.AppCenter.Analytics;
 using System.Collections.Generic;

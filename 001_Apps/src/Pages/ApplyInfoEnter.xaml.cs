@@ -1,5 +1,4 @@
 using Apps.Models;
-using Apps.V2.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -5,13 +5,7 @@ namespace Apps.Pages
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
     using Xamarin.Forms.Internals;
-    using Rg.Plugins.Popup.Extensions;
-    using Apps.Data;
     using Apps.Views;
-    using Apps.Helper;
-    using Apps.Services;
-    using Apps.Helpers;
-    using Apps.Resources;
     public partial class ConsiderFund : ContentPageBase, ISubscriber
     {
         /// <summary>

@@ -5,13 +5,10 @@ using Newtonsoft.Json;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Linq;
-using Apps.Common;
-using Apps.Interface;
 using Apps.ViewModels;
 using Rg.Plugins.Popup.Services;
 using Apps.Views;
 using Apps.View;
-using Apps.API.DataAccess.Model;
 
 namespace Apps.Pages
 {

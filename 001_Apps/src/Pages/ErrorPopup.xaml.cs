@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Apps.Pages.Base;
-using Apps.Albezo.Interface;
 using Apps.ViewModels;
 using Rg.Plugins.Popup.Services;
 using Rg.Plugins.Popup.Pages;

@@ -1,6 +1,4 @@
 using Rg.Plugins.Popup.Pages;
-using Rg.Plugins.Popup.Animations;
-using Rg.Plugins.Popup.Enums;
 using Apps.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,4 +1,3 @@
-using Apps.Utilities.DataBase;
 using Apps.ViewModels;
 using Apps.Views;
 using SkiaSharp;
@@ -10,7 +9,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
-using static Apps.Application.UIStaticUtil.FontSizeUtility;
 
 namespace Apps.Pages
 {

@@ -5,10 +5,8 @@ using Apps.API.Elements.Req;
 using Apps.API.Elements.Res;
 using Apps.Views;
 using Apps.Models;
-using Apps.Lib;
 using SkiaSharp;
 using Rectangle = Xamarin.Forms.Rectangle;
-using Apps.PublicCommon;
 
 namespace Apps.Pages
 {

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 using Apps.ViewModels;
 using Apps.Views;
-using Apps.Services;
 
 namespace Apps.Pages
 {

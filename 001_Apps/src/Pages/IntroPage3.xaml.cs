@@ -1,4 +1,3 @@
-using ASTCore.Data;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Apps.ViewModels;

@@ -1,8 +1,6 @@
 using Apps.ViewModels;
-using Lib.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Lib;
 using SkiaSharp.Views.Forms;
 using SkiaSharp;
 

@@ -1,10 +1,8 @@
 using Apps.API;
 using Apps.API.Elements.Res;
 using Apps.DependencyServices;
-using Apps.Pages.Endowments;
 using Apps.Pages.Tabs;
 using Apps.ViewModels;
-using Apps.ViewModels.Tabs;
 using Apps.Views;
 using Rg.Plugins.Popup.Services;
 using System;

@@ -1,6 +1,4 @@
-using Apps.API.Logic;
 using Apps.API.Elements.Res;
-using Apps.Lang;
 using Apps.ViewModels;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;

@@ -2,7 +2,6 @@
  using Apps.Views;
  using Newtonsoft.Json;
  using Rg.Plugins.Popup.Pages;
- using Apps.Data;
  using Xamarin.Forms;
  using Xamarin.Forms.Xaml;
  using Apps.ViewModels;

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 using Newtonsoft.Json;
 
-using Meltalor.Common.API;
 
 namespace Apps.Pages
 {

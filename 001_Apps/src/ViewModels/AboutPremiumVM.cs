@@ -4,7 +4,6 @@ using Apps.API.Elements.Res;
 using Apps.Pages;
 using Apps.Persistance;
 using Apps.Persistance.Elements;
-using Apps.Util;
 using Apps.Views;
 using System;
 using System.Windows.Input;

@@ -1,7 +1,6 @@
 using Apps.API;
 using Apps.API.Elements.Req;
 using Apps.API.Elements.Res;
-using Apps.Helper;
 using Apps.Models.AccountNumInfo;
 using Apps.Pages;
 using Apps.Persistance;

@@ -1,6 +1,5 @@
 using Apps.API;
 using Apps.API.Elements.Req;
-using Apps.Helper;
 using Apps.Models.AccountNumInfo;
 using Apps.Pages;
 using Apps.Persistance;
@@ -10,7 +9,6 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using Apps.API.Elements.Res;
 using System;
-using Apps.General;
 using Rg.Plugins.Popup.Services;
 
 namespace Apps.ViewModels

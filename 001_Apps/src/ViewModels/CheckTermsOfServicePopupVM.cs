@@ -3,7 +3,7 @@ using Apps.Views;
 using System;
 using System.Windows.Input;
 using Xamarin.Forms;
-using static Apps.TermsOfServiceValues;
+using static Apps.ViewModels.TermsOfServiceValues;
 
 namespace Apps.ViewModels
 {

@@ -1,7 +1,5 @@
 using Apps.API;
 using Apps.API.Elements.Res;
-using Apps.Helpers;
-using Apps.Model;
 using Apps.Pages;
 using Apps.Pages.Tabs;
 using Apps.Views;

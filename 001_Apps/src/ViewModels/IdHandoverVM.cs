@@ -1,5 +1,4 @@
 using Apps.DependencyServices;
-using Apps.Helpers;
 using Apps.Pages.Popup;
 using Apps.Persistance;
 using Apps.Persistance.Elements;

@@ -1,7 +1,6 @@
 using System;
 using Apps.API;
 using Apps.API.Elements.Res;
-using Apps.Common;
 using Apps.Pages;
 using Apps.Pages.Popup;
 using Apps.Albezo.Pages;

@@ -2,10 +2,8 @@ using System.Windows.Input;
 
 using Apps.DependencyServices;
 using Apps.Models;
-using Apps.UIParts;
 using Apps.Utils;
 using Apps.Views;
-using AsNum.XFControls;
 using Newtonsoft.Json;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;

@@ -5,8 +5,6 @@ using Apps.Pages;
 using Apps.Persistance;
 using Apps.Persistance.Elements;
 using Apps.Views;
-using FFImageLoading.Helpers;
-using NControl.Controls;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using System;

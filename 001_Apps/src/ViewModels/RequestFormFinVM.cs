@@ -1,6 +1,5 @@
 using System;
 
-using AsNum.XFControls;
 using Apps.API;
 using Apps.API.Elements.Req;
 using Apps.API.Elements.Res;
@@ -10,18 +9,14 @@ using Apps.Persistance;
 using Apps.Persistance.Elements;
 using Apps.Utils;
 using Apps.Views;
-using ImageCircle.Forms.Plugin.Abstractions;
 
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
 
-using Rg.Plugins.Popup.Events;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using static Apps.API.Elements.Req.RegistSuggest;
-using SuggestContentTypeEnum = Apps.API.Elements.Res.GetSuggestDetailResult.SuggestContentTypeEnum;
 
 namespace Apps.ViewModels
 {

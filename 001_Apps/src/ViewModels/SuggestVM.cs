@@ -12,11 +12,9 @@ using Apps.Models;
 using Apps.Pages;
 using Apps.Persistance;
 using Apps.Persistance.Elements;
-using Apps.UIParts;
 using Apps.Utils;
 using Apps.Views;
 
-using AsNum.XFControls;
 
 using Newtonsoft.Json;
 

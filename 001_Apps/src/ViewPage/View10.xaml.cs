@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using Apps.SessionState;
 using Apps.Albezo.Effects;
 
 namespace Apps.ViewPage

@@ -1,5 +1,4 @@
 using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
 
 
 namespace Apps.Views

@@ -6,7 +6,6 @@ using Xamarin.Forms;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
 using Xamarin.Forms.Xaml;
-using Apps.Common;
 using Apps.ViewModels;
 using System.ComponentModel;
 using Xamarin.Forms.Internals;

@@ -2,9 +2,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Apps.Models;
 using FFImageLoading.Forms;
-using static Apps.Albezo.Common.Constants;
-using Apps.Commons;
-using static Apps.Albezo.Models.ToDoListModel;
 
 namespace Apps.Albezo.Pages
 {

@@ -1,26 +1,12 @@
 using Apps.API.Elements;
-using Apps.API.Commons;
-using Apps.Effects;
-using Apps.Elements;
-using Apps.Elements.Settings;
-using Apps.Enums;
-using Apps.Inquiries;
-using Apps.Languages;
-using Apps.Albezo.EventArgs;
 using Apps.Albezo.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using NControl.Abstractions;
-using NGraphics;
 using Newtonsoft.Json;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
-using FFImageLoading.Transformations;
-using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;
-using Apps.Adjusts;
 using Device = Xamarin.Forms.Device;
-using Apps.Albezo.Commons;
 
 
 namespace Apps.Albezo.Pages

@@ -1,5 +1,4 @@
 using Apps.API.Elements.Res;
-using Apps.Common;
 using Apps.Albezo.iDeCoRecPage;
 using System.Linq;
 using Xamarin.Forms;

@@ -2,7 +2,6 @@ using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using Apps.ViewModels;
 using Xamarin.Forms;
-using Apps.Controls;
 using Xamarin.Forms.Xaml;
 
 namespace Apps.Pages.Popup

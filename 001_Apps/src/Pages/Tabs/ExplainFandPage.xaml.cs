@@ -1,6 +1,5 @@
 using Apps.Models;
 using Apps.ViewModels;
-using Apps.ViewModels.Infrastructure;
 using Apps.Views;
 using System;
 using System.Collections.Generic;

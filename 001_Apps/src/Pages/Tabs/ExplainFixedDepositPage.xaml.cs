@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Apps.Common;
-using Apps.Server;
 using Apps.ViewModels;
 using Apps.Views;
 using Xamarin.Forms;

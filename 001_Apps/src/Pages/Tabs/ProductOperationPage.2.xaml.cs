@@ -1,6 +1,4 @@
 using AiForms.Effects;
-using Apps.Common;
-using Apps.Common.Utilities;
 using Apps.Models;
 using Apps.Views;
 using Xamarin.Forms;

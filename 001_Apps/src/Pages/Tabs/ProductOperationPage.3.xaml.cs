@@ -3,16 +3,8 @@ using Xamarin.Forms.Xaml;
 using FFImageLoading;
 using FFImageLoading.Forms;
 using Apps.Models;
-using Apps.Util;
-using Apps.Models.Purchese;
-using Apps.Themes;
-using FFImageLoading.Transformations;
-using Apps.Pages.Review;
 using Rg.Plugins.Popup.Services;
 using Apps.Views;
-using Apps.Pages.Search;
-using static Apps.Pages.Tabs.SuggestPage;
-using Apps.Pages.Category;
 
 namespace Apps.Pages.Tabs
 {

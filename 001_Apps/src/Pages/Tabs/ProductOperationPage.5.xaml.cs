@@ -1,6 +1,4 @@
-using Apps.Common.Entities;
 using Apps.Views;
-using Rg.Plugins.Popup.Extensions;
 using Xamarin.Forms;
 
 namespace Apps.Pages.Tabs

@@ -1,10 +1,7 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using ASTCore;
-using LOLaCore;
 
-using Apps.ViewModels.Tabs;
 using Apps.Models;
 
 

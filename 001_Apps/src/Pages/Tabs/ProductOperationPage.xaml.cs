@@ -1,4 +1,3 @@
-using Apps.Tools;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -2,14 +2,9 @@ namespace Apps.Pages.Tabs {
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using Apps.Models;
-    using NGraphics;
     using FFImageLoading.Forms;
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
-    using Apps.Interfaces;
-    using Xamarin.Essentials;
-    using Apps.Effects;
-    using Apps.Enums;
     
     
     [Xamarin.Forms.Xaml.XamlCompilationAttribute(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]

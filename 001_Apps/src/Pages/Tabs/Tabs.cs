@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
-using Apps.Controls.Containers;
-using Apps.API.Requests;
 using Apps.API;
 using ReqTypes = Apps.API.Elements.Req;
 using ResTypes = Apps.API.Elements.Res;
