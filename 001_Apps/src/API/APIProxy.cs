@@ -38,7 +38,7 @@ namespace Apps.API
         /// </summary>
         private static TimeSpan WaitRequestForMaintenance = new TimeSpan(0, 0, 3); // 3秒
 
-        private static string URL { get; set; } = "https://pension-api.example/Api/";
+        private static string URL { get; set; } = Environment.GetEnvironmentVariable("PENSION_API_URL") ?? "https://pension-api.example/Api/";
         private static string SessionID { get; set; } 
         public static Login LoginData { get; private set; }
         public static bool IsInMaintenance { get; private set; }
