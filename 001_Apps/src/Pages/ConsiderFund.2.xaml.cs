@@ -22,7 +22,7 @@ namespace Apps.Pages
             _grid = this.FindByName<global::Xamarin.Forms.Grid>("_grid");
             _circle = this.FindByName<global::Apps.Views.DialView>("_circle");
             _scrollTitle = this.FindByName<global::Apps.Views.InertiaCarouselLayout>("_scrollTitle");
-            _graph = this.FindByName<global::Apps.View.LineGraphView>("_graph");
+            _graph = this.FindByName<global::Apps.Graphs.LineGraphView>("_graph");
         }
 
         private DataTemplate CreateFundNameTemplate()

@@ -8,7 +8,7 @@ using System.Linq;
 using Apps.ViewModels;
 using Rg.Plugins.Popup.Services;
 using Apps.Views;
-using Apps.View;
+using Apps.Graphs;
 
 namespace Apps.Pages
 {

@@ -32,7 +32,7 @@ namespace Apps.Pages {
 		private global::Xamarin.Forms.Image _otoku2;
 		
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-		private global::Apps.View.IDeCoSimLineGraphView _graph;
+		private global::Apps.Graphs.IDeCoSimLineGraphView _graph;
 		
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
 		private global::Xamarin.Forms.Label _btnAttention;
@@ -150,9 +150,9 @@ namespace Apps.Pages {
 				collection1.Insert(0, 0);
 				collection2.Insert(0, 0);
 				collection3.Insert(0, 0);
-				global::System.Collections.Generic.List<global::Apps.View.IDeCoSimGraphInfo> graph = new List<global::Apps.View.IDeCoSimGraphInfo>() {
-				new global::Apps.View.IDeCoSimGraphInfo {
-				Type = global::Apps.View.IDeCoSimGraphType.LineFill, 
+				global::System.Collections.Generic.List<global::Apps.Graphs.IDeCoSimGraphInfo> graph = new List<global::Apps.Graphs.IDeCoSimGraphInfo>() {
+				new global::Apps.Graphs.IDeCoSimGraphInfo {
+				Type = global::Apps.Graphs.IDeCoSimGraphType.LineFill, 
 				FillColor = UIUtil.ToColor("SimBlue"), 
 				Values = collection3, 
 				RequiredTime = 1300, 
@@ -160,8 +160,8 @@ namespace Apps.Pages {
 				Title = "運用による収益",
 				IsShowExample = true, 
 				GuaidOrder = 1},
-				new global::Apps.View.IDeCoSimGraphInfo {
-				Type = global::Apps.View.IDeCoSimGraphType.Line, 
+				new global::Apps.Graphs.IDeCoSimGraphInfo {
+				Type = global::Apps.Graphs.IDeCoSimGraphType.Line, 
 				StrokeWidth = 1, 
 				StrokeColor = UIUtil.ToColor("SimOrange"), 
 				Values = collection3, 
@@ -170,8 +170,8 @@ namespace Apps.Pages {
 				Title = "貯まった金額",
 				IsShowExample = true, 
 				GuaidOrder = 0},
-				new global::Apps.View.IDeCoSimGraphInfo {
-				Type = global::Apps.View.IDeCoSimGraphType.LineFill, 
+				new global::Apps.Graphs.IDeCoSimGraphInfo {
+				Type = global::Apps.Graphs.IDeCoSimGraphType.LineFill, 
 				FillColor = UIUtil.ToColor("SimLightOrange"), 
 				Values = collection1, 
 				RequiredTime = 1100, 
@@ -184,9 +184,9 @@ namespace Apps.Pages {
 				// Grid lines are built only on the first pass. Notify resets isFirst so a theme
 				// change rebuilds them with fresh colours.
 				if (isFirst) {
-					_graph.XGridInfos = new List<global::Apps.View.IDeCoSimGraphInfo>() {
-					new global::Apps.View.IDeCoSimGraphInfo {
-					Type = global::Apps.View.IDeCoSimGraphType.Line, 
+					_graph.XGridInfos = new List<global::Apps.Graphs.IDeCoSimGraphInfo>() {
+					new global::Apps.Graphs.IDeCoSimGraphInfo {
+					Type = global::Apps.Graphs.IDeCoSimGraphType.Line, 
 					StrokeWidth = 0.5, 
 					StrokeColor = UIUtil.ToColor("LightGray").MultiplyAlpha(0.5), 
 					Values = collection3, 
@@ -196,7 +196,7 @@ namespace Apps.Pages {
 					IsShowExample = true,
 					GuaidOrder = 0}
 					};
-					global::System.Collections.Generic.List<global::Apps.View.IDeCoSimGraphInfo> yGrid = new List<global::Apps.View.IDeCoSimGraphInfo>();
+					global::System.Collections.Generic.List<global::Apps.Graphs.IDeCoSimGraphInfo> yGrid = new List<global::Apps.Graphs.IDeCoSimGraphInfo>();
 					// Above 50,000,000 the step widens to 10,000,000 to keep the number of lines
 					// small.
 					double every = maxValue > 50000000 ? 10000000 : oneUnit;
@@ -206,8 +206,8 @@ namespace Apps.Pages {
 						global::System.Collections.Generic.List<global::System.Double> yvalues = new List<global::System.Double>() {
 						getPercent(i),
 						getPercent(i)};
-						global::Apps.View.IDeCoSimGraphInfo g = new global::Apps.View.IDeCoSimGraphInfo {
-						Type = global::Apps.View.IDeCoSimGraphType.Line, 
+						global::Apps.Graphs.IDeCoSimGraphInfo g = new global::Apps.Graphs.IDeCoSimGraphInfo {
+						Type = global::Apps.Graphs.IDeCoSimGraphType.Line, 
 						StrokeWidth = 0.5, 
 						TitleColor = UIUtil.ToColor("DarkGray"),
 						StrokeColor = UIUtil.ToColor("LightGray").MultiplyAlpha(0.5), 

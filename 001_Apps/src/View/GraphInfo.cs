@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
 
-namespace Apps.View
+namespace Apps.Graphs
 {
     public class GraphInfo : BindableObject
     {

@@ -1,4 +1,4 @@
-namespace Apps.View
+namespace Apps.Graphs
 {
     public enum GraphType
     {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
 
-namespace Apps.View {
+namespace Apps.Graphs {
     /// <summary>
     /// Data for one line in the simulation chart, with values scaled over the animation progress.
     /// </summary>

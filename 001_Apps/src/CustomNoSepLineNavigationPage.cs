@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+
+namespace Apps
+{
+    /// <summary>
+    /// NavigationPage without the line under its bar.
+    /// </summary>
+    public class CustomNoSepLineNavigationPage : NavigationPage
+    {
+        public CustomNoSepLineNavigationPage(Page root) : base(root)
+        {
+        }
+    }
+}
