@@ -2,6 +2,7 @@ using Apps.API;
 using Apps.API.Elements.Req;
 using Apps.API.Elements.Res;
 using Apps.DependencyServices;
+using Apps.Models.AccountNumInfo;
 using Apps.Pages;
 using Apps.ViewModels;
 using Apps.Views;

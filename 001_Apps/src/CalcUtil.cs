@@ -41,7 +41,7 @@ public static class CalcUtil
     /// <param name="dValue">>丸め前の値</param>
     /// <param name="iDigits">小数点以下の有効桁数</param>
     /// <returns>切り下げ後の値</returns>
-    public static decimal? ToRoundDownDec(decimal? dValue, int iDigits)
+    public static decimal? ToRoundDownDec(this decimal? dValue, int iDigits)
     {
         // A null input is returned unchanged as null.
         if (!dValue.HasValue) return dValue;

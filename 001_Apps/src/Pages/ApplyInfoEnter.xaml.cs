@@ -7,7 +7,6 @@ namespace Apps.Pages
     /// <summary>
     /// 申し込み情報入力画面クラス
     /// </summary>
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ApplyInfoEnter : ContentPageBase
     {
         private async void OnAppearing(object sender, System.EventArgs e)

@@ -10,7 +10,6 @@ using Rectangle = Xamarin.Forms.Rectangle;
 
 namespace Apps.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class IDeCoSimulationResultPage : ContentPageBase, ISubscriber
     {
         /// <summary>

@@ -16,5 +16,10 @@ namespace Apps.Pages
 		{
 			InitializeComponent();
 		}
+
+		public void ScrollToTop()
+		{
+			_scrollView.ScrollToAsync(0, 0, false);
+		}
 	}
 }

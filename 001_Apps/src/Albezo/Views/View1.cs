@@ -221,5 +221,13 @@ namespace Apps.Albezo.Views
         {
             return (T)Application.Current.Resources[key];
         }
+
+        public void OnChanged(object sender, FocusEventArgs e)
+        {
+            if (BindingContext is Apps.Albezo.iDeCoRecPage.Views.iDecoReqPageVM vm)
+            {
+                vm.SendRequestWorkingHistory();
+            }
+        }
     }
 }

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Apps.Pages.Tabs
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ProductList : ContentView, Views.ITrackingBarController, IScrollToTop, IUserInfoChanged
     {
         private object FindResourceValue(string key)

@@ -7,7 +7,6 @@ namespace Apps.Pages.Tabs {
     using Xamarin.Forms.Xaml;
     
     
-    [Xamarin.Forms.Xaml.XamlCompilationAttribute(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
     [Xamarin.Forms.Xaml.XamlFilePathAttribute("/Users/runner/work/1/s/Source/Apps/Apps/Pages/Tabs/ProductOperationPage.xaml")]
     public partial class ProductOperationPage : Xamarin.Forms.ContentView, IScrollToTop, IUserInfoChanged {
         

@@ -29,6 +29,23 @@ namespace Apps.Albezo.iDeCoRecPage.Views
             InitializeComponent();
         }
 
+        public void SetFirstFocus()
+        {
+            // Only an empty first phone field takes focus, so a filled-in step is left as it is.
+            if (string.IsNullOrEmpty(Phone_Entry1.Text))
+            {
+                Phone_Entry1.Focus();
+            }
+        }
+
+        public void OnChanged(object sender, FocusEventArgs e)
+        {
+            if (BindingContext is iDecoReqPageVM vm)
+            {
+                vm.SendRequestWorkingHistory();
+            }
+        }
+
         /// <summary>
         /// Builds the whole view in code. Bindings use relative paths, so the BindingContext must
         /// expose EntryPhoneNum1-3, EntryMail, Vd4_1 and Vd4_2.
