@@ -46,6 +46,11 @@ namespace Apps
         internal static ApplyInfoEnterModel infoEnterModel = new ApplyInfoEnterModel();
         internal static ConsiderFundModel considerModel = new ConsiderFundModel();
         internal static ErrorPopupModel ErrorModel = new ErrorPopupModel();
+        // 入力チェックのエラーメッセージ
+        internal static Dictionary<string, string> failValidationMessages = new Dictionary<string, string>
+        {
+            { "entryInput", "正しく入力してください。" },
+        };
         internal static SuggestModel SuggestModel = new SuggestModel();
 
         internal static UserInfoManager UserInfoManager = new UserInfoManager();
@@ -176,7 +181,7 @@ namespace Apps
             //会社からの書類
             new Tuple<String, Func<bool>,Func<Page>>("029", () => true, () => new InformationPage()),
             //申し込み手続き状況照会
-            new Tuple<String, Func<bool>,Func<Page>>("031", () => UserInfoManager.ProgressState >= 1 && UserInfoManager.ProgressState <= 4, ()=> new ApplyProcessStatusPage()),
+            new Tuple<String, Func<bool>,Func<Page>>("031", () => UserInfoManager.ProgressState >= 1 && UserInfoManager.ProgressState <= 4, ()=> new ApplyProcessPage()),
             //おすすめコラム
             new Tuple<String, Func<bool>,Func<Page>>("032", () => true, () => {return new ColumnPage();}),
             //AUお金のぷらんにログインする

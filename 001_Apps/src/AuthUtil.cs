@@ -330,7 +330,7 @@ namespace Apps
                 // A result that fails the check ends the sequence here.
                 return;
             }
-            switch (lOLaResult.LOLaResultCode)
+            switch (lOLaResult.resultCode)
             {
                 case LOLaResultCode.UserCancel:
                     InLoginSequece = false;
@@ -374,7 +374,7 @@ namespace Apps
         {
             // True means the caller may go on; ErrNeedCancel cancels LOLa and DisplayTextError
             // shows the message before returning false.
-            switch (lOLaResult.LOLaResultCode)
+            switch (lOLaResult.resultCode)
             {
                 case LOLaResultCode.NoError:
                 case LOLaResultCode.NeedGetToken:
@@ -387,7 +387,7 @@ namespace Apps
                     DependencyService.Get<ILOLaService>().Cancel();
                     return false;
                 case LOLaResultCode.DisplayTextError:
-                    ResultErrorAction("ログイン失敗", lOLaResult.ErrorMessage);
+                    ResultErrorAction("ログイン失敗", lOLaResult.errorMessage);
                     return false;
             }
             // Codes not listed above return false without an alert.

@@ -28,21 +28,21 @@ namespace Apps
         }
 
         /// <summary>Plus colour for a gain, Minus for a loss, TextGray1 for zero.</summary>
-        public static Color PlusMinusColor(decimal value)
+        public static Color PlusMinusColor(decimal? value)
         {
             return (value > 0 ? "Plus" : value < 0 ? "Minus" : ConstCommon.TextGray1).ToColor();
         }
 
         /// <summary>A light tint of PlusMinusColor behind a row.</summary>
-        public static Color PlusMinusBackgroundColor(decimal value)
+        public static Color PlusMinusBackgroundColor(decimal? value)
         {
-            return value == 0 ? ConstCommon.BgWhite.ToColor() : PlusMinusColor(value).MultiplyAlpha(0.1);
+            return (value ?? 0) == 0 ? ConstCommon.BgWhite.ToColor() : PlusMinusColor(value).MultiplyAlpha(0.1);
         }
 
         /// <summary>Like PlusMinusColor, with VeryDarkGray for zero or no value.</summary>
-        public static Color PlusMinusColorVeryDarkGray(decimal value = 0)
+        public static Color PlusMinusColorVeryDarkGray(decimal? value = 0)
         {
-            return value == 0 ? ConstCommon.VeryDarkGray.ToColor() : PlusMinusColor(value);
+            return (value ?? 0) == 0 ? ConstCommon.VeryDarkGray.ToColor() : PlusMinusColor(value);
         }
     }
 }

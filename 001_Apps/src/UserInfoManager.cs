@@ -130,6 +130,16 @@ namespace Apps
         }
 
         /// <summary>
+        /// Init as the account-linking screens call it after a login was linked: a forced login
+        /// (isForceLogin or forceRequest) records the login history; the other flags add nothing
+        /// to the blocking sequence above.
+        /// </summary>
+        public void Init(bool? isForceLogin = null, bool? isSyncLogin = null, bool? isSyncTerms = null, bool? forceRequest = null, bool? createOnly = null)
+        {
+            Init(isForceLogin ?? forceRequest ?? true, true, false);
+        }
+
+        /// <summary>
         /// Unknown progress counts as simulation and as no sent application; operation requires
         /// login and state 5 or above.
         /// </summary>

@@ -5,6 +5,7 @@ namespace Apps
     /// </summary>
     public enum VariablePopupType
     {
-        DocumentRequest
+        DocumentRequest,
+        Limit60Age
     }
 }

@@ -14,6 +14,14 @@ namespace Apps.API
     class APIUtils
     {
         /// <summary>
+        /// Whether an API result code is an error (anything but 0).
+        /// </summary>
+        public static bool IsError(int result)
+        {
+            return result != 0;
+        }
+
+        /// <summary>
         /// 改行コードの処理
         /// </summary>
         public static string ReplaceNewline(string value)

@@ -116,7 +116,7 @@ namespace Apps.API.Elements.Res
         public string SvcOfflineNotifyURL_10202 { get; set; }
         public string ASTAuthURL { get; set; }
         public string MAGIOIDCAuthURL { get; set; }
-        public string AuAMHomePage { get; set; }
+        public string DalraViaHomePage { get; set; }
         public string ChangeProcessURL { get; set; }
 
         public string AppUsedURL { get; set; }

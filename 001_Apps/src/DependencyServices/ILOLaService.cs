@@ -44,7 +44,7 @@ namespace Apps.DependencyServices
         /// </summary>
         public long expireTime { get; set; }
 
-        public string access_token { get; set; }
+        public string Token { get; set; }
 
         public string refresh_token { get; set; }
 
@@ -84,13 +84,13 @@ namespace Apps.DependencyServices
         }
 
         /// <summary>
-        /// The token is stored in access_token only.
+        /// The token is stored in Token only.
         /// </summary>
         public static LOLaResult CreateTokenResult(string authToken)
         {
             LOLaResult result = new LOLaResult();
             result.resultCode = LOLaResultCode.GotToken;
-            result.access_token = authToken;
+            result.Token = authToken;
             return result;
         }
     }

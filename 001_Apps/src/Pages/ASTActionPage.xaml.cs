@@ -21,7 +21,7 @@ namespace Apps.Pages {
                     this.Title = "au ID設定";
                     break;
             }
-            var vm = new Apps.ViewModels.ASTActionVM(this.Navigation);
+            var vm = new Apps.Mvvm.ViewModels.ASTActionVM(this.Navigation);
             this.BindingContext = vm;
             // Each page owns its view model, so closing the page closes that model too.
             this.OnClosed = delegate () {

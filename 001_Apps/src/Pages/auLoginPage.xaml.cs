@@ -41,16 +41,16 @@ namespace Apps.Pages
             {
                 ExternalIDType = (int)InnerExternalIDType,
                 ExternalToken = token,
-            }, ignoreAuth: true);
+            }, showError: false);
 
             // The call runs synchronously between the two Init calls, so it is the only request
             // made with the au ID token as credentials; Init is reset to an empty login right
             // after.
             var userAttrResult = APIProxy.Post<Req.GetUserAttribute, GetUserAttributeResult>("GetUserAttribute",
                 new Req.GetUserAttribute { ReceiptVendor = "A792      " },
-                dispError: false);
+                showErrorMessage: false);
             // 初期化
-            APIProxy.Init(new Req.Login(), ignoreAuth: true);
+            APIProxy.Init(new Req.Login(), showError: false);
 
             // 結果
             if (userAttrResult.Result == 0)

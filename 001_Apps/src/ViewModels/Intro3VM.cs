@@ -89,8 +89,8 @@ namespace Apps.ViewModels
         /// </summary>
         void GotoMain()
         {
-            App.UserInfoManager.SavePopupDispState(Persistance.CommonPopupType.TermsOfService);
-            App.UserInfoManager.SavePopupDispState(Persistance.CommonPopupType.Intro);
+            App.UserInfoManager.SavePopupDispState(CommonPopupType.TermsOfService);
+            App.UserInfoManager.SavePopupDispState(CommonPopupType.Intro);
 
             MessagingCenter.Send<Page>(new Page(), "MainPageChanged");
 

@@ -380,21 +380,21 @@ namespace Apps.ViewModels
 									TrackingContent2 = "オンライン申し込みが完了しました";
 									TrackingCommand = GetSingleNavCommand(async () =>
 									 {
-										 await this.PushModalAsync<ApplyProcessStatusPage>();
+										 await this.PushModalAsync<ApplyProcessPage>();
 									 });
 									break;
 								case 2:
 									TrackingContent2 = "申し込み用紙が発送されました";
 									TrackingCommand = GetSingleNavCommand(async () =>
 									{
-										await this.PushModalAsync<ApplyProcessStatusPage>();
+										await this.PushModalAsync<ApplyProcessPage>();
 									});
 									break;
 								case 3:
 									TrackingContent2 = "申し込み用紙を受け付けました。手続き中です。";
 									TrackingCommand = GetSingleNavCommand(async () =>
 									{
-										await this.PushModalAsync<ApplyProcessStatusPage>();
+										await this.PushModalAsync<ApplyProcessPage>();
 									});
 									break;
 								case 4:

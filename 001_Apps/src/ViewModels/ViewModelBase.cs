@@ -96,8 +96,16 @@ namespace Apps.ViewModels
             return NavigationUtil.GetSingleNavCommand(action);
         }
 
+        /// <summary>
+        /// Shows the page as the application's main page, in place of the current flow.
+        /// </summary>
+        public static void NavigateAsyncStatic(Page page)
+        {
+            Application.Current.MainPage = page;
+        }
+
         //------------------------------------=======------------------------------------
-        protected virtual void OnPropertyChanged(string propertyName)
+        protected virtual void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
             // The ?. reads the handler once, so with no subscribers nothing is raised and nothing
             // throws.
