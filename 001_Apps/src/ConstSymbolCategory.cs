@@ -6,7 +6,7 @@ namespace Apps
     /// </summary>
     public static class ConstSymbolCategory
     {
-        public const int TIME_DEPOSIT = 1;
+        public const int TIME_DEPOSIT = 2;
         public const int DOLLAR = 3;
         public const int SELL_WELL = 4;
         public const int REIT_FUND = 5;

@@ -7,7 +7,7 @@ namespace Apps
     public enum ENUM_SYMBOLCATEGORY
     {
         SYS100028 = ConstSymbolCategory.TIME_DEPOSIT,
-        SYS100029 = 2,
+        SYS100029 = 1,
         SYS100029_001 = ConstSymbolCategory.TSUMITATE,
         SYS100029_002 = ConstSymbolCategory.INLAND_FUND,
         SYS100029_003 = ConstSymbolCategory.FOREIGN_FUND,

@@ -6,6 +6,13 @@ using Apps.Albezo.Views;
 namespace Apps.Albezo.Pages {
 
     public partial class Page1 : ContentPage {
+        private View page1;
+        private View page2;
+        private View page3;
+        private View page4;
+        private View page5;
+        private View page6;
+
 
         /// <summary>
         /// Builds the form in code: six step views stacked in one grid cell and shown by bound
@@ -161,7 +168,7 @@ namespace Apps.Albezo.Pages {
                     new Setter { Property = Frame.HasShadowProperty, Value = false },
                     new Setter { Property = VisualElement.HeightRequestProperty, Value = 8d },
                     new Setter { Property = VisualElement.WidthRequestProperty, Value = 8d },
-                    new Setter { Property = Layout.PaddingProperty, Value = new Thickness(0) },
+                    new Setter { Property = Xamarin.Forms.Layout.PaddingProperty, Value = new Thickness(0) },
                 },
             });
             progressGrid.Resources.Add(new Style(typeof(BoxView)) {

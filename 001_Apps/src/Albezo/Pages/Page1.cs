@@ -20,7 +20,7 @@ namespace Apps.Albezo.Pages
         {
 			InitializeComponent();
 			On<iOS>().SetUseSafeArea(true);
-			this.BindingContext =new MainViewModel(eidtype, token, ua, ftype, donationFlag, Albezo.App.model, Navigation, fromFstPopup, fromIntro);
+			this.BindingContext =new MainViewModel(eidtype, token, ua, ftype, donationFlag, App.model, Navigation, fromFstPopup, fromIntro);
             // Entry order must match the step index raised by ViewChanged: 0 is page1, 5 is page6.
             _viewPages = new View[] { page1, page2, page3, page4, page5, page6 };
         }

@@ -9,6 +9,14 @@ namespace Apps.Albezo.Views
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class View1 : ContentView
     {
+        private Image image;
+        private Image image2;
+        private Image image3;
+        private Image image4;
+        private Label AnnualIncomeEntryTitle;
+        private CustomEntry AnnualIncomeEntry;
+        private RegexValidator postalCodeValidator;
+
         public View1()
         {
             InitializeComponent();

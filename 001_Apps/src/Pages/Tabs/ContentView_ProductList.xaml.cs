@@ -9,6 +9,8 @@ namespace Apps.Pages.Tabs {
     {
         private sealed partial class ProductRowTemplate
         {
+            internal object[] parentValues;
+
             /// <summary>
             /// Builds a new row tree on each call, so each list cell gets its own controls; nothing
             /// here is shared between rows.

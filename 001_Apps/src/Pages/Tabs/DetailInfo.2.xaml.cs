@@ -8,6 +8,8 @@ namespace Apps.Pages.Tabs
 	{
 		private sealed partial class pz
 		{
+			internal object[] parentValues;
+
 			internal object LoadDataTemplate()
 			{
 				var grid = new Grid

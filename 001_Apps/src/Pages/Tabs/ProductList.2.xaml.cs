@@ -58,9 +58,9 @@ namespace Apps.Pages.Tabs
 			resources.Add("productRowHeight", new OnPlatform<double> { Android = 63d, iOS = 63d });
 			resources.Add("productHeaderHeight", new OnPlatform<double> { Android = 44d, iOS = 44d });
 			/*-------------------*/
-			var singleBeanItemTemplate = new DataTemplate(LoadSingleBeanItemTemplate);
+			var singleBeanItemTemplate = new DataTemplate(new ProductRowTemplate { parentValues = new object[] { this } }.LoadDataTemplate);
 			resources.Add("_SingleBeanItemTemplate", singleBeanItemTemplate);
-			var singleBeanGroupTemplate = new DataTemplate(LoadSingleBeanGroupTemplate);
+			var singleBeanGroupTemplate = new DataTemplate(CreateProductGroupView);
 			resources.Add("_SingleBeanGroupTemplate", singleBeanGroupTemplate);
 			/*-------------------*/
 			this.SetDynamicResource(VisualElement.BackgroundColorProperty, "FooterBg");

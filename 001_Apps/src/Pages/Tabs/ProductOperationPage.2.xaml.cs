@@ -62,9 +62,9 @@ namespace Apps.Pages.Tabs
                 iOS = new GridLength(63)
             });
 
-            var fixedDepositTemplate = new DataTemplate(LoadFixedDepositTemplate);
+            var fixedDepositTemplate = LoadDataTemplate();
             resources.Add("fixedDepositTemplate", fixedDepositTemplate);
-            var otherTemplate = new DataTemplate(LoadOtherTemplate);
+            var otherTemplate = new DataTemplate(CreateProductCell);
             resources.Add("otherTemplate", otherTemplate);
 
             var productDataTemplateSelector = new ProductDataTemplateSelector
@@ -89,7 +89,7 @@ namespace Apps.Pages.Tabs
             singleBeanView.SetDynamicResource(ListView.SeparatorColorProperty, "LightGray");
             singleBeanView.SeparatorVisibility = SeparatorVisibility.None;
             singleBeanView.VerticalOptions = LayoutOptions.FillAndExpand;
-            singleBeanView.GroupHeaderTemplate = new DataTemplate(LoadGroupHeaderTemplate);
+            singleBeanView.GroupHeaderTemplate = new DataTemplate(LoadHeaderTemplate);
 
             var footer = new StackLayout
             {

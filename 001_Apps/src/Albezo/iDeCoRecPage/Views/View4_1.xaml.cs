@@ -9,6 +9,13 @@ namespace Apps.Albezo.iDeCoRecPage.Views
 {
     public partial class View4_1 : ContentView
     {
+        private Image image;
+        private Image image2;
+        private Image image3;
+        private Image image4;
+        private Image image5;
+        private ValidateMessageView Vd4_1_1;
+
         /// <summary>
         /// Resources must be assigned before any FindStaticResource call, because every helper
         /// below resolves styles and the converter group through it.

@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace Apps.Albezo.Views
+{
+    /// <summary>
+    /// Step 2 of the form of Page1: its content is not in the first commit.
+    /// </summary>
+    public class View2 : ContentView
+    {
+    }
+}
