@@ -42,5 +42,95 @@ namespace Apps.Pages.Tabs
             // Unanimated jump to the origin.
             await _scrollView.ScrollToAsync(0, 0, false);
         }
+
+        // 重要なお知らせ
+        private void OpenManualFoodBoard(object sender, EventArgs e)
+        {
+            _ = ((App)Application.Current).MovePage("019");
+        }
+
+        // お問い合わせ
+        private void OpenReportLink(object sender, EventArgs e)
+        {
+            _ = ((App)Application.Current).MovePage("026");
+        }
+
+        // 利用規約
+        private void OpenPrivacyPolicy(object sender, EventArgs e)
+        {
+            _ = ((App)Application.Current).MovePage("057");
+        }
+
+        // iDeCoのWEBサイト
+        private void OpenWebLink(object sender, EventArgs e)
+        {
+            UIUtil.OpenUrl(App.OutsideURL.IDeCo);
+        }
+
+        // au IDの設定
+        private void OpenSettingPage(object sender, EventArgs e)
+        {
+            _ = ((App)Application.Current).MovePage("131");
+        }
+
+        // お問い合わせ
+        private void OpenContactsPage(object sender, EventArgs e)
+        {
+            _ = ((App)Application.Current).MovePage("026");
+        }
+
+        // 取引履歴照会
+        private void OpenHistoryPage(object sender, EventArgs e)
+        {
+            _ = ((App)Application.Current).MovePage("047");
+        }
+
+        // おすすめコラム
+        private void OpenBrowserBookmarkPage(object sender, EventArgs e)
+        {
+            _ = ((App)Application.Current).MovePage("032");
+        }
+
+        // 掛金について
+        private void OpenPrideBoardPage(object sender, EventArgs e)
+        {
+            _ = ((App)Application.Current).MovePage("027");
+        }
+
+        // 基礎情報の変更申請
+        private void OpenJinrouConfigChangePage(object sender, EventArgs e)
+        {
+            _ = ((App)Application.Current).MovePage("070");
+        }
+
+        // パスワードのご案内
+        private void OpenResModifyPage(object sender, EventArgs e)
+        {
+            _ = ((App)Application.Current).MovePage("042");
+        }
+
+        // 会社からの書類
+        private void OpenAnnouncePage(object sender, EventArgs e)
+        {
+            _ = ((App)Application.Current).MovePage("029");
+        }
+
+        // コラムのWEBサイト
+        private void OpenTwitterPage(object sender, EventArgs e)
+        {
+            UIUtil.OpenUrl(App.OutsideURL.Column);
+        }
+
+        // よくあるご質問
+        private void OpenGitHubPage(object sender, EventArgs e)
+        {
+            UIUtil.OpenUrl(App.OutsideURL.FAQ);
+        }
+
+        // 掛金について
+        private void OpenPremiumPage(object sender, EventArgs e)
+        {
+            _ = ((App)Application.Current).MovePage("027");
+        }
     }
 }
