@@ -7,6 +7,10 @@ namespace Apps.Pages
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ApplyInfoEnter : ContentPageBase
     {
+        private bool IsFirst = true;
+
+        private ApplyInfoEnterVM vm => BindingContext as ApplyInfoEnterVM;
+
         public ApplyInfoEnter(AuthInfo authInfo,bool fromIntro)
         {
             InitializeComponent();

@@ -22,7 +22,7 @@ namespace Apps.Pages
             if (this.BindingContext == null)
             {
                 // Binds only when no context was set.
-                this.SetBinding(BindingContextProperty, nameof(ApplyInfoEnterViewModel.ApplyInfoEnterInstance));
+                this.SetBinding(BindingContextProperty, nameof(ViewModels.ApplyInfoEnterVM.ApplyInfoEnterInstance));
             }
             // 再入力時の初期処理
             await this.vm.InitializeProcess();

@@ -27,5 +27,21 @@ namespace Apps.Pages
             // "1,234,567円" under a comma-grouping culture.
             return value.ToString("N0") + "円";
         }
+
+        /// <summary>
+        /// Loads the XAML, then binds each named element to its field.
+        /// </summary>
+        void InitializeComponent()
+        {
+            global::Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof(IDeCoSimulationResultPage));
+            _this = this.FindByName<ContentPageBase>("this");
+            _scrollView = this.FindByName<CustomScrollView>("_scrollView");
+            canvasView = this.FindByName<global::SkiaSharp.Views.Forms.SKCanvasView>("canvasView");
+            _otoku1 = this.FindByName<Image>("_otoku1");
+            _otoku2 = this.FindByName<Image>("_otoku2");
+            _graph = this.FindByName<global::Apps.Graphs.IDeCoSimLineGraphView>("_graph");
+            _btnAttention = this.FindByName<Label>("_btnAttention");
+            _slider = this.FindByName<SliderView>("_slider");
+        }
     }
 }

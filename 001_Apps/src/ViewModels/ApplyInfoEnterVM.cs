@@ -167,10 +167,32 @@ namespace Apps.ViewModels
 
         public ICommand GoNext { get; set; }
 
+        /// <summary>
+        /// The view model of the application form shown last.
+        /// </summary>
+        public static ApplyInfoEnterVM ApplyInfoEnterInstance { get; private set; }
+
+        /// <summary>
+        /// True while InitializeProcess runs.
+        /// </summary>
+        public bool IsRefreshing { get; private set; }
+
+        /// <summary>
+        /// 再入力時の初期処理: re-checks whether the entered values allow going on.
+        /// </summary>
+        public System.Threading.Tasks.Task InitializeProcess()
+        {
+            IsRefreshing = true;
+            CheckNextBtnEnabled();
+            IsRefreshing = false;
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
         public ApplyInfoEnterVM(Xamarin.Forms.INavigation navigation,
             ApplyInfoEnterModel Model, AuthInfo authInfo, bool fromIntro
             ) : base(navigation)
         {
+            ApplyInfoEnterInstance = this;
             this.model = Model;
             model.TopText = "下記のサンプル社のiDeCoカスタマーサービスセンターまで電話の上、iDeCo申込受付番号を取得し、以下のお申し込み情報をご入力ください。";
             model.TellNum = "0120-000-000";

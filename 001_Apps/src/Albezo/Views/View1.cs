@@ -232,7 +232,7 @@ namespace Apps.Albezo.Views
 
         public void OnChanged(object sender, FocusEventArgs e)
         {
-            if (BindingContext is Apps.Albezo.iDeCoRecPage.Views.iDecoReqPageVM vm)
+            if (BindingContext is Apps.Albezo.iDeCoRecPage.iDecoReqPageVM vm)
             {
                 vm.SendRequestWorkingHistory();
             }

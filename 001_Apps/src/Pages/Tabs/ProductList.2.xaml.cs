@@ -8,6 +8,8 @@ namespace Apps.Pages.Tabs
 {
 	public partial class ProductList : ContentView, ITrackingBarController, IScrollToTop, IUserInfoChanged
 	{
+		private ScrollView _scrollView;
+
 		/// <summary>
 		/// Builds the view in code; named styles, heights and templates are registered as
 		/// resources.

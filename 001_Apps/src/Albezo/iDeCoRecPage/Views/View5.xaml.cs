@@ -32,7 +32,7 @@ namespace Apps.Albezo.iDeCoRecPage.Views {
             // Unfocused fires whenever the field loses focus, even if the text is unchanged or
             // invalid, so the work-history request is sent each time; it is skipped while the
             // binding context is not an iDecoReqPageVM.
-            if (this.BindingContext is Apps.Albezo.iDeCoRecPage.Views.iDecoReqPageVM vm) {
+            if (this.BindingContext is Apps.Albezo.iDeCoRecPage.iDecoReqPageVM vm) {
                 vm.SendRequestWorkingHistory ();
             }
         }
