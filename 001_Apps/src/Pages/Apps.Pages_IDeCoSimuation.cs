@@ -1,5 +1,7 @@
 using Xamarin.Forms;
 
+[assembly: global::Xamarin.Forms.Xaml.XamlResourceId("Apps.src.Pages.IDeCoSimulationPage.xaml", "src/Pages/IDeCoSimulationPage.xaml", typeof(global::Apps.Pages.IDeCoSimulationPage))]
+
 namespace Apps.Pages
 {
 	 

@@ -1,3 +1,5 @@
+[assembly: global::Xamarin.Forms.Xaml.XamlResourceId("Apps.src.Pages.IDeCoSimulationResultPage.xaml", "src/Pages/IDeCoSimulationResultPage.xaml", typeof(global::Apps.Pages.IDeCoSimulationResultPage))]
+
 namespace Apps.Pages {
 	using System;
 	using System.Collections.Generic;

@@ -3,7 +3,8 @@ using Xamarin.Forms.Xaml;
 
 namespace Apps.Albezo.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
+    // Loaded at run time: XamlC cannot resolve System.Environment through mscorlib on net10.
+    [XamlCompilation(XamlCompilationOptions.Skip)]
     public partial class View9 : ContentView
     {
         public View9()

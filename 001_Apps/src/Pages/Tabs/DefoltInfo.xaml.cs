@@ -37,12 +37,10 @@ namespace Apps.Pages.Tabs
 			{
 				StrokeWidth = 2,
 				Color = UIUtil.ToColor("TextGray2").ToSKColor(),
-				TextSize = (float)(14 * rate),
-				TextAlign = SKTextAlign.Center,
 				IsAntialias = true,
-				Typeface = SKTypeface.FromFamilyName(fontName),
-				TextEncoding = SKTextEncoding.Utf8,
 			};
+			// SkiaSharp keeps the text settings in a font beside the paint; text is centred on x.
+			var shuHumenSkFont = new SKFont(SKTypeface.FromFamilyName(fontName), (float)(14 * rate));
 			var yokoKomaGraySkPaint = new SKPaint()
 			{
 				StrokeWidth = 2,
@@ -64,7 +62,7 @@ namespace Apps.Pages.Tabs
 			var min = (filteredData.Count == 0 ? 0m : filteredData.Select(x => x.Price.Value).Min()) - pricePadding;
 			var dataCount = data.Count;
 			var mid = (max + min) / 2;
-			var rightMargin = (int)shuHumenSkPaint.MeasureText("基準価額[円]") * 1.4f;
+			var rightMargin = (int)shuHumenSkFont.MeasureText("基準価額[円]") * 1.4f;
 			var chartBottomMargin = (int)(info.Height / 8);
 			// The plot keeps half of one fifth above and below. For example, a height of 800 gives
 			// a bottom margin of 100, padding of 70 and cHeight of 560.
@@ -103,11 +101,11 @@ namespace Apps.Pages.Tabs
 
 			if (filteredData.Count() > 0)
 			{
-				canvas.DrawText($"{max.ToString("N0")}", rightMargin / 2, getY(max) + shuHumenSkPaint.TextSize / 2, shuHumenSkPaint);
-				canvas.DrawText($"{((max + mid) / 2).ToString("N0")}", rightMargin / 2, getY((max + mid) / 2) + shuHumenSkPaint.TextSize / 2, shuHumenSkPaint);
-				canvas.DrawText($"{mid.ToString("N0")}", rightMargin / 2, y0 + shuHumenSkPaint.TextSize / 2, shuHumenSkPaint);
-				canvas.DrawText($"{((mid + min) / 2).ToString("N0")}", rightMargin / 2, getY((mid + min) / 2) + shuHumenSkPaint.TextSize / 2, shuHumenSkPaint);
-				canvas.DrawText($"{min.ToString("N0")}", rightMargin / 2, getY(min) + shuHumenSkPaint.TextSize / 2, shuHumenSkPaint);
+				canvas.DrawText($"{max.ToString("N0")}", rightMargin / 2, getY(max) + shuHumenSkFont.Size / 2, SKTextAlign.Center, shuHumenSkFont, shuHumenSkPaint);
+				canvas.DrawText($"{((max + mid) / 2).ToString("N0")}", rightMargin / 2, getY((max + mid) / 2) + shuHumenSkFont.Size / 2, SKTextAlign.Center, shuHumenSkFont, shuHumenSkPaint);
+				canvas.DrawText($"{mid.ToString("N0")}", rightMargin / 2, y0 + shuHumenSkFont.Size / 2, SKTextAlign.Center, shuHumenSkFont, shuHumenSkPaint);
+				canvas.DrawText($"{((mid + min) / 2).ToString("N0")}", rightMargin / 2, getY((mid + min) / 2) + shuHumenSkFont.Size / 2, SKTextAlign.Center, shuHumenSkFont, shuHumenSkPaint);
+				canvas.DrawText($"{min.ToString("N0")}", rightMargin / 2, getY(min) + shuHumenSkFont.Size / 2, SKTextAlign.Center, shuHumenSkFont, shuHumenSkPaint);
 			}
 
 			float prevX = 0;
@@ -145,10 +143,9 @@ namespace Apps.Pages.Tabs
 					if (DateTime.TryParseExact(data[i].Date, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out date))
 					{
 						var date1 = date.ToString(dateFormat);
-						shuHumenSkPaint.TextAlign = SKTextAlign.Center;
 
 						canvas.DrawLine(x, (float)info.Height - chartBottomMargin, x, (float)info.Height - chartBottomMargin + 10, yokoKomaGraySkPaint);
-						canvas.DrawText($"{date1}", x, (float)info.Height - 0, shuHumenSkPaint);
+						canvas.DrawText($"{date1}", x, (float)info.Height - 0, SKTextAlign.Center, shuHumenSkFont, shuHumenSkPaint);
 					}
 
 				}
