@@ -441,6 +441,8 @@ namespace Apps
 
         public App()
         {
+            // TextRead decodes Shift-JIS, which .NET provides only through the code-page provider.
+            System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
             InitializeComponent();
             ApplyTheme(Theme.Light);
 
