@@ -1,4 +1,3 @@
-
 namespace App16
 {
     /// <summary>
@@ -6,6 +5,5 @@ namespace App16
     /// </summary>
     class ItemsControl : SeparetedItemsControl
     {
-
     }
 }

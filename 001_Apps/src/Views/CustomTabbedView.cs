@@ -7,6 +7,5 @@ namespace Apps.Views
     /// </summary>
     public class CustomTabbedView : TabbedPage
     {
-
     }
 }
