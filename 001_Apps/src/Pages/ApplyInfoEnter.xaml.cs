@@ -7,7 +7,6 @@ namespace Apps.Pages
     /// <summary>
     /// 申し込み情報入力画面クラス
     /// </summary>
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ApplyInfoEnter : ContentPageBase
     {
         private async void OnAppearing(object sender, System.EventArgs e)
@@ -23,7 +22,7 @@ namespace Apps.Pages
             if (this.BindingContext == null)
             {
                 // Binds only when no context was set.
-                this.SetBinding(BindingContextProperty, nameof(ApplyInfoEnterViewModel.ApplyInfoEnterInstance));
+                this.SetBinding(BindingContextProperty, nameof(ViewModels.ApplyInfoEnterVM.ApplyInfoEnterInstance));
             }
             // 再入力時の初期処理
             await this.vm.InitializeProcess();
