@@ -495,7 +495,7 @@ static readonly JniPeerMembers _members = new XAPeerMembers ("com/drarinix/andro
 /// The id is the Java method name and signature joined by a dot. Virtual invocation lets a Java
 /// subclass's getCode take effect.
 /// </summary>
-public virtual int Code {
+public virtual unsafe int Code {
 	[global::Android.Runtime.Register ("getCode", "()I", "GetGetCodeHandler")]
 	get {
 		const string __id = "getCode.()I";
@@ -507,7 +507,7 @@ public virtual int Code {
 	}
 }
 
-public virtual string Description {
+public virtual unsafe string Description {
 	[global::Android.Runtime.Register ("getDescription", "()Ljava/lang/String;", "GetGetDescriptionHandler")]
 	get {
 		const string __id = "getDescription.()Ljava/lang/String;";
@@ -525,7 +525,7 @@ public virtual string Description {
 /// Holds DetailUnknown (-1) when the cause is not known. Read it together with Code, especially for
 /// CodeRequestError, whose description says to use the detail value to find the cause.
 /// </summary>
-public virtual int DetailCode {
+public virtual unsafe int DetailCode {
 	[global::Android.Runtime.Register ("getDetailCode", "()I", "GetGetDetailCodeHandler")]
 	get {
 		const string __id = "getDetailCode.()I";

@@ -37,7 +37,7 @@ namespace Com.Drarinix.Android.Ast.ASTaCore.Internal
 		{
 			// The local reference is created before the try so the finally only runs once there is
 			// something to release.
-			IntPtr native_pin = Android.Runtime.JNIEnv.NewString (pin);
+			IntPtr native_pin = global::Android.Runtime.JNIEnv.NewString (pin);
 			// This key must match the Java method name and JNI signature exactly, as
 			// "name.(parameters)return". The member is looked up by this text when first called,
 			// so a mismatch only shows up then, as a missing method.
@@ -100,7 +100,7 @@ namespace Com.Drarinix.Android.Ast.ASTaCore.Internal
 		[Register ("custEmailDeliveryConfirmAndChangeAliasId", "(Ljava/lang/String;Lcom/drarinix/android/ast/ASTaCore/interfaces/astCoreCallback;)Lcom/drarinix/android/ast/ASTaCore/aSTCoreResult;", "GetCustEmailDeliveryConfirmAndChangeAliasId_Ljava_lang_String_Lcom_drarinix_android_ast_ASTaCore_interfaces_astCoreCallback_Handler")]
 		public virtual unsafe global::Com.Drarinix.Android.Ast.ASTaCore.ASTCoreResult CustEmailDeliveryConfirmAndChangeAliasId (string onetimePassword, global::Com.Drarinix.Android.Ast.ASTaCore.Interfaces.IAstCoreCallback callback)
 		{
-			IntPtr native_onetimePassword = Android.Runtime.JNIEnv.NewString (onetimePassword);
+			IntPtr native_onetimePassword = global::Android.Runtime.JNIEnv.NewString (onetimePassword);
 			const string __id = "custEmailDeliveryConfirmAndChangeAliasId.(Ljava/lang/String;Lcom/drarinix/android/ast/ASTaCore/interfaces/astCoreCallback;)Lcom/drarinix/android/ast/ASTaCore/aSTCoreResult;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -144,7 +144,7 @@ namespace Com.Drarinix.Android.Ast.ASTaCore.Internal
 		public virtual unsafe global::Com.Drarinix.Android.Ast.ASTaCore.ASTCoreResult CustEmailSendReserve (string email, global::Com.Drarinix.Android.Ast.ASTaCore.Interfaces.IAstCoreCallback callback)
 		{
 			// Two arguments follow the reference-then-callback order of the signature.
-			IntPtr native_email = Android.Runtime.JNIEnv.NewString (email);
+			IntPtr native_email = global::Android.Runtime.JNIEnv.NewString (email);
 			const string __id = "custEmailSendReserve.(Ljava/lang/String;Lcom/drarinix/android/ast/ASTaCore/interfaces/astCoreCallback;)Lcom/drarinix/android/ast/ASTaCore/aSTCoreResult;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -183,7 +183,7 @@ namespace Com.Drarinix.Android.Ast.ASTaCore.Internal
 		[Register ("delete_aSTAuthTokenInfo", "(Ljava/lang/String;)Lcom/drarinix/android/ast/ASTaCore/aSTCoreResult;", "GetDelete_aSTAuthTokenInfo_Ljava_lang_String_Handler")]
 		public virtual unsafe global::Com.Drarinix.Android.Ast.ASTaCore.ASTCoreResult Delete_aSTAuthTokenInfo (string packageName)
 		{
-			IntPtr native_packageName = Android.Runtime.JNIEnv.NewString (packageName);
+			IntPtr native_packageName = global::Android.Runtime.JNIEnv.NewString (packageName);
 			const string __id = "delete_aSTAuthTokenInfo.(Ljava/lang/String;)Lcom/drarinix/android/ast/ASTaCore/aSTCoreResult;";
 			try {
 				// One slot, matching the single String in the signature.
@@ -223,7 +223,7 @@ namespace Com.Drarinix.Android.Ast.ASTaCore.Internal
 		[Register ("get2stepVerificationURL", "(Ljava/lang/String;ZLcom/drarinix/android/ast/ASTaCore/interfaces/astCoreVerificationUrlCallback;)Lcom/drarinix/android/ast/ASTaCore/aSTCoreResult;", "GetGet2stepVerificationURL_Ljava_lang_String_ZLcom_drarinix_android_ast_ASTaCore_interfaces_astCoreVerificationUrlCallback_Handler")]
 		public virtual unsafe global::Com.Drarinix.Android.Ast.ASTaCore.ASTCoreResult Get2stepVerificationURL (string from, bool useNetworkToken, global::Com.Drarinix.Android.Ast.ASTaCore.Interfaces.IAstCoreVerificationUrlCallback callback)
 		{
-			IntPtr native_from = Android.Runtime.JNIEnv.NewString (from);
+			IntPtr native_from = global::Android.Runtime.JNIEnv.NewString (from);
 			const string __id = "get2stepVerificationURL.(Ljava/lang/String;ZLcom/drarinix/android/ast/ASTaCore/interfaces/astCoreVerificationUrlCallback;)Lcom/drarinix/android/ast/ASTaCore/aSTCoreResult;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
@@ -264,7 +264,7 @@ namespace Com.Drarinix.Android.Ast.ASTaCore.Internal
 		[Register ("getAccountLoginAgreement", "(Ljava/lang/String;)Z", "GetGetAccountLoginAgreement_Ljava_lang_String_Handler")]
 		public virtual unsafe bool GetAccountLoginAgreement (string packageName)
 		{
-			IntPtr native_packageName = Android.Runtime.JNIEnv.NewString (packageName);
+			IntPtr native_packageName = global::Android.Runtime.JNIEnv.NewString (packageName);
 			const string __id = "getAccountLoginAgreement.(Ljava/lang/String;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -301,7 +301,7 @@ namespace Com.Drarinix.Android.Ast.ASTaCore.Internal
 		[Register ("getApplicationInfo", "(Ljava/lang/String;Lorg/json/JSONObject;)Lcom/drarinix/android/ast/ASTaCore/aSTCoreResult;", "GetGetApplicationInfo_Ljava_lang_String_Lorg_json_JSONObject_Handler")]
 		public virtual unsafe global::Com.Drarinix.Android.Ast.ASTaCore.ASTCoreResult GetApplicationInfo (string packageName, global::Org.Json.JSONObject json)
 		{
-			IntPtr native_packageName = Android.Runtime.JNIEnv.NewString (packageName);
+			IntPtr native_packageName = global::Android.Runtime.JNIEnv.NewString (packageName);
 			const string __id = "getApplicationInfo.(Ljava/lang/String;Lorg/json/JSONObject;)Lcom/drarinix/android/ast/ASTaCore/aSTCoreResult;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -346,8 +346,8 @@ namespace Com.Drarinix.Android.Ast.ASTaCore.Internal
 		public virtual unsafe global::Com.Drarinix.Android.Ast.ASTaCore.ASTCoreResult GetAuTokenFromSmsAuthTicket (string smsAuthTkt, string mdn, bool useCachedMdn, bool tkt_type, global::Com.Drarinix.Android.Ast.ASTaCore.Interfaces.IGenericCallback callback)
 		{
 			// Two string references are created here, and both are released in the finally.
-			IntPtr native_smsAuthTkt = Android.Runtime.JNIEnv.NewString (smsAuthTkt);
-			IntPtr native_mdn = Android.Runtime.JNIEnv.NewString (mdn);
+			IntPtr native_smsAuthTkt = global::Android.Runtime.JNIEnv.NewString (smsAuthTkt);
+			IntPtr native_mdn = global::Android.Runtime.JNIEnv.NewString (mdn);
 			const string __id = "getAuTokenFromSmsAuthTicket.(Ljava/lang/String;Ljava/lang/String;ZZLcom/drarinix/android/ast/ASTaCore/interfaces/GenericCallback;)Lcom/drarinix/android/ast/ASTaCore/aSTCoreResult;";
 			try {
 				// Five slots: ticket, mdn, the two flags, then the callback. Swapping the two
@@ -396,8 +396,8 @@ namespace Com.Drarinix.Android.Ast.ASTaCore.Internal
 		[Register ("getAuthToken", "(ZLjava/lang/String;Ljava/lang/String;Lcom/drarinix/android/ast/ASTaCore/interfaces/authTokenCallback;)Lcom/drarinix/android/ast/ASTaCore/aSTCoreResult;", "GetGetAuthToken_ZLjava_lang_String_Ljava_lang_String_Lcom_drarinix_android_ast_ASTaCore_interfaces_authTokenCallback_Handler")]
 		public virtual unsafe global::Com.Drarinix.Android.Ast.ASTaCore.ASTCoreResult GetAuthToken (bool refresh, string authTokenType, string cpid, global::Com.Drarinix.Android.Ast.ASTaCore.Interfaces.IAuthTokenCallback callback)
 		{
-			IntPtr native_authTokenType = Android.Runtime.JNIEnv.NewString (authTokenType);
-			IntPtr native_cpid = Android.Runtime.JNIEnv.NewString (cpid);
+			IntPtr native_authTokenType = global::Android.Runtime.JNIEnv.NewString (authTokenType);
+			IntPtr native_cpid = global::Android.Runtime.JNIEnv.NewString (cpid);
 			const string __id = "getAuthToken.(ZLjava/lang/String;Ljava/lang/String;Lcom/drarinix/android/ast/ASTaCore/interfaces/authTokenCallback;)Lcom/drarinix/android/ast/ASTaCore/aSTCoreResult;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];

@@ -277,15 +277,15 @@ namespace Com.Drarinix.Android.Ast.Client.Loginstatus {
             }
 
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Members are preserved by the [Register] attribute")]
-            public virtual unsafe ZenviFenLogin.ASTLoginState LoginState {
+            public virtual unsafe AuIdLogin.ASTLoginState LoginState {
                 // The descriptor names a Java class in another package.
-                // ZenviFenLogin.ASTLoginState must be bound to exactly that Java type for the
+                // AuIdLogin.ASTLoginState must be bound to exactly that Java type for the
                 // result to wrap correctly.
-                [global::Android.Runtime.RegisterAttribute ("getLoginState", "()Lcom/drarinix/android/ast/zenviFenLogin$ASTLoginState;", "GetGetLoginStateHandler")]
+                [global::Android.Runtime.RegisterAttribute ("getLoginState", "()Lcom/drarinix/android/ast/auIdLogin$ASTLoginState;", "GetGetLoginStateHandler")]
                 get {
-                    const string __id = "getLoginState.()Lcom/drarinix/android/ast/zenviFenLogin$ASTLoginState;";
+                    const string __id = "getLoginState.()Lcom/drarinix/android/ast/auIdLogin$ASTLoginState;";
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-                    return global::Java.Lang.Object.GetObject<ZenviFenLogin.ASTLoginState> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<AuIdLogin.ASTLoginState> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
 

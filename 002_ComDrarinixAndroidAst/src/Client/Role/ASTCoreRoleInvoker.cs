@@ -1,4 +1,4 @@
-using AuIdLogin;
+using Com.Drarinix.Android.Ast;
 using System;
 using Android.App;
 using Android.Runtime;
@@ -37,7 +37,7 @@ namespace Com.Drarinix.Android.Ast.Client.Role {
 		}
 
 		[global::Android.Runtime.Register ("getAuthToken", "(Ljava/lang/String;Landroid/app/Activity;Ljava/lang/String;Ljava/lang/String;ZLcom/drarinix/android/ast/client/command/GetTokenOption;Lcom/drarinix/android/ast/client/role/Role$ILoginCallback;)Lcom/drarinix/android/ast/auIdLogin$ASTResult;", "GetGetAuthToken_Ljava_lang_String_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_ZLcom_drarinix_android_ast_client_command_GetTokenOption_Lcom_drarinix_android_ast_client_role_Role_ILoginCallback_Handler")]
-		public override unsafe global::AuIdLogin.ASTResult GetAuthToken (string? p0, global::Android.App.Activity? p1, string? p2, string? p3, bool p4, global::Com.Drarinix.Android.Ast.Client.Command.GetTokenOption? p5, global::Com.Drarinix.Android.Ast.Client.Role.IRoleLoginCallback? p6)
+		public override unsafe global::Com.Drarinix.Android.Ast.AuIdLogin.ASTResult GetAuthToken (string? p0, global::Android.App.Activity? p1, string? p2, string? p3, bool p4, global::Com.Drarinix.Android.Ast.Client.Command.GetTokenOption? p5, global::Com.Drarinix.Android.Ast.Client.Role.IRoleLoginCallback? p6)
 		{
 			// Each string becomes a JNI local reference here and is deleted in finally. That way a
 			// Java exception from the call does not leak entries from the limited local reference
@@ -63,7 +63,7 @@ namespace Com.Drarinix.Android.Ast.Client.Role {
 				// TransferLocalRef hands the returned local reference to the wrapper, so __rm must
 				// not be deleted separately. The ! only silences the nullable warning and adds no
 				// check.
-				return global::Java.Lang.Object.GetObject<global::AuIdLogin.ASTResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Ast.AuIdLogin.ASTResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
@@ -90,7 +90,7 @@ namespace Com.Drarinix.Android.Ast.Client.Role {
 		}
 
 		[global::Android.Runtime.Register ("registerId", "(Ljava/lang/String;Landroid/app/Activity;Lcom/drarinix/android/ast/client/role/Role$ILoginCallback;)Lcom/drarinix/android/ast/auIdLogin$ASTResult;", "GetRegisterId_Ljava_lang_String_Landroid_app_Activity_Lcom_drarinix_android_ast_client_role_Role_ILoginCallback_Handler")]
-		public override unsafe global::AuIdLogin.ASTResult RegisterId (string? p0, global::Android.App.Activity? p1, global::Com.Drarinix.Android.Ast.Client.Role.IRoleLoginCallback? p2)
+		public override unsafe global::Com.Drarinix.Android.Ast.AuIdLogin.ASTResult RegisterId (string? p0, global::Android.App.Activity? p1, global::Com.Drarinix.Android.Ast.Client.Role.IRoleLoginCallback? p2)
 		{
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 			try {
@@ -99,7 +99,7 @@ namespace Com.Drarinix.Android.Ast.Client.Role {
 				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("registerId.(Ljava/lang/String;Landroid/app/Activity;Lcom/drarinix/android/ast/client/role/Role$ILoginCallback;)Lcom/drarinix/android/ast/auIdLogin$ASTResult;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::AuIdLogin.ASTResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Ast.AuIdLogin.ASTResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				global::System.GC.KeepAlive (p1);
@@ -115,7 +115,7 @@ namespace Com.Drarinix.Android.Ast.Client.Role {
 		}
 
 		[global::Android.Runtime.Register ("showSettingMenu", "(Ljava/lang/String;Landroid/app/Activity;Lcom/drarinix/android/ast/client/role/Role$ILoginCallback;)Lcom/drarinix/android/ast/auIdLogin$ASTResult;", "GetShowSettingMenu_Ljava_lang_String_Landroid_app_Activity_Lcom_drarinix_android_ast_client_role_Role_ILoginCallback_Handler")]
-		public override unsafe global::AuIdLogin.ASTResult ShowSettingMenu (string? p0, global::Android.App.Activity? p1, global::Com.Drarinix.Android.Ast.Client.Role.IRoleLoginCallback? p2)
+		public override unsafe global::Com.Drarinix.Android.Ast.AuIdLogin.ASTResult ShowSettingMenu (string? p0, global::Android.App.Activity? p1, global::Com.Drarinix.Android.Ast.Client.Role.IRoleLoginCallback? p2)
 		{
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 			try {
@@ -124,7 +124,7 @@ namespace Com.Drarinix.Android.Ast.Client.Role {
 				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("showSettingMenu.(Ljava/lang/String;Landroid/app/Activity;Lcom/drarinix/android/ast/client/role/Role$ILoginCallback;)Lcom/drarinix/android/ast/auIdLogin$ASTResult;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::AuIdLogin.ASTResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Ast.AuIdLogin.ASTResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				global::System.GC.KeepAlive (p1);
@@ -133,7 +133,7 @@ namespace Com.Drarinix.Android.Ast.Client.Role {
 		}
 
 		[global::Android.Runtime.Register ("verifyCustomerId", "(Ljava/lang/String;Landroid/app/Activity;ZLcom/drarinix/android/ast/client/role/Role$ILoginCallback;)Lcom/drarinix/android/ast/auIdLogin$ASTResult;", "GetVerifyCustomerId_Ljava_lang_String_Landroid_app_Activity_ZLcom_drarinix_android_ast_client_role_Role_ILoginCallback_Handler")]
-		public override unsafe global::AuIdLogin.ASTResult VerifyCustomerId (string? p0, global::Android.App.Activity? p1, bool p2, global::Com.Drarinix.Android.Ast.Client.Role.IRoleLoginCallback? p3)
+		public override unsafe global::Com.Drarinix.Android.Ast.AuIdLogin.ASTResult VerifyCustomerId (string? p0, global::Android.App.Activity? p1, bool p2, global::Com.Drarinix.Android.Ast.Client.Role.IRoleLoginCallback? p3)
 		{
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 			try {
@@ -145,7 +145,7 @@ namespace Com.Drarinix.Android.Ast.Client.Role {
 				__args [2] = new JniArgumentValue (p2);
 				__args [3] = new JniArgumentValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("verifyCustomerId.(Ljava/lang/String;Landroid/app/Activity;ZLcom/drarinix/android/ast/client/role/Role$ILoginCallback;)Lcom/drarinix/android/ast/auIdLogin$ASTResult;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::AuIdLogin.ASTResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Ast.AuIdLogin.ASTResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				global::System.GC.KeepAlive (p1);

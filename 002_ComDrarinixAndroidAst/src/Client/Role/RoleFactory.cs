@@ -43,7 +43,7 @@ namespace Com.Drarinix.Android.Ast.Client.Role {
 		/// </summary>
 		protected RoleFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public static RoleFactory Instance {
+		public static unsafe RoleFactory Instance {
 			[Register ("getInstance", "()Lcom/drarinix/android/ast/client/role/RoleFactory;", "")]
 			get {
 				// Each access calls getInstance on the Java side. Nothing is cached on the managed

@@ -277,6 +277,7 @@ namespace Com.Drarinix.Android.Ast.Client.Alml.Lib
 		[global::Android.Runtime.Register ("com/drarinix/android/ast/client/alml/lib/ALMLClient$AuthServiceConnection", DoNotGenerateAcw=true)]
 		protected internal unsafe partial class AuthServiceConnection : global::Java.Lang.Object, global::Android.Content.IServiceConnection
 		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/drarinix/android/ast/client/alml/lib/ALMLClient$AuthServiceConnection", typeof (AuthServiceConnection));
 
 			/// <summary>
 			/// The JNI class handle from this type's own peer members, not the outer class's.
