@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using AltaNixLOLa;
+using static Com.Drarinix.Android.Lola.AuIdLoginLOLa;
 using Com.Drarinix.Android.Lola.Client.Oidc;
 
 namespace Com.Drarinix.Android.Lola.Client.Command {
@@ -59,7 +59,7 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 			}
 
 			[Register (".ctor", "()V", "")]
-			public Command () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Command () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				const string __id = "()V";
 
@@ -82,13 +82,13 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 			}
 
 			static System.Delegate cb_getSecureString;
-			public virtual SecureString SecureString {
+			public virtual unsafe SecureString SecureString {
 				// The handler name in this attribute is looked up by string. Renaming
 				// GetGetSecureStringHandler without updating it breaks overriding from managed
 				// subclasses.
 				[global::Android.Runtime.Register ("getSecureString", "()Lcom/drarinix/android/lola/altaNixLOLa$SecureString;", "GetGetSecureStringHandler")]
 				get {
-					return global::Java.Lang.Object.GetObject<global::AltaNixLOLa.SecureString> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getSecureString.()Lcom/drarinix/android/lola/altaNixLOLa$SecureString;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.SecureString> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getSecureString.()Lcom/drarinix/android/lola/altaNixLOLa$SecureString;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -134,9 +134,9 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 			}
 
 			[Register ("deleteData", "()Lcom/drarinix/android/lola/altaNixLOLa$Result;", "GetDeleteDataHandler")]
-			public virtual Result DeleteData ()
+			public virtual unsafe AuIdLoginLOLa.Result DeleteData ()
 			{
-				return global::Java.Lang.Object.GetObject<global::AltaNixLOLa.Result> (_members.InstanceMethods.InvokeVirtualObjectMethod ("deleteData.()Lcom/drarinix/android/lola/altaNixLOLa$Result;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.Result> (_members.InstanceMethods.InvokeVirtualObjectMethod ("deleteData.()Lcom/drarinix/android/lola/altaNixLOLa$Result;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate cb_getAuthToken_Lcom_drarinix_android_lola_altaNixLOLa_AuthTokenParam_Lcom_drarinix_android_lola_altaNixLOLa_AuthTokenCallback_;
@@ -154,13 +154,13 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 				global::Com.Drarinix.Android.Lola.Client.Command.Command __this = global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.Client.Command.Command> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The argument peers are looked up with DoNotTransfer because Java still owns
 				// these references for the length of the callback.
-				global::AltaNixLOLa.AuthTokenParam optionParam = global::Java.Lang.Object.GetObject<global::AltaNixLOLa.AuthTokenParam> (native_optionParam, JniHandleOwnership.DoNotTransfer);
-				global::AltaNixLOLa.IAuthTokenCallback _callback = global::Java.Lang.Object.GetObject<global::AltaNixLOLa.IAuthTokenCallback> (native__callback, JniHandleOwnership.DoNotTransfer);
+				global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.AuthTokenParam optionParam = global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.AuthTokenParam> (native_optionParam, JniHandleOwnership.DoNotTransfer);
+				global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.IAuthTokenCallback _callback = global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.IAuthTokenCallback> (native__callback, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.GetAuthToken (optionParam, _callback));
 			}
 
 			[Register ("getAuthToken", "(Lcom/drarinix/android/lola/altaNixLOLa$AuthTokenParam;Lcom/drarinix/android/lola/altaNixLOLa$AuthTokenCallback;)Lcom/drarinix/android/lola/altaNixLOLa$Result;", "GetGetAuthToken_Lcom_drarinix_android_lola_altaNixLOLa_AuthTokenParam_Lcom_drarinix_android_lola_altaNixLOLa_AuthTokenCallback_Handler")]
-			public virtual unsafe Result GetAuthToken (AltaNixLOLa.AuthTokenParam optionParam, IAuthTokenCallback callback)
+			public virtual unsafe AuIdLoginLOLa.Result GetAuthToken (AuIdLoginLOLa.AuthTokenParam optionParam, IAuthTokenCallback callback)
 			{
 				// The id is the Java method name, a dot, then the exact JNI signature. It must
 				// match the Java declaration character for character, or the method lookup fails
@@ -175,7 +175,7 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 					// The wrapper takes ownership of the returned local reference. A null return
 					// from Java yields null here.
-					return global::Java.Lang.Object.GetObject<global::AltaNixLOLa.Result> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.Result> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// The JNI call receives only the raw handle. Without KeepAlive the managed
 					// wrapper could be collected and finalized during the call, releasing the Java
@@ -218,7 +218,7 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 					__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 					__args [1] = new JniArgumentValue (native_serverEnv);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::AltaNixLOLa.ImageButton> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.ImageButton> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// The string reference is deleted after the call, including when the call
 					// throws. The context only needs to be kept alive because it was passed by raw
@@ -243,14 +243,14 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 				global::Com.Drarinix.Android.Lola.Client.Command.Command __this = global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.Client.Command.Command> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string tokenType = JNIEnv.GetString (native_tokenType, JniHandleOwnership.DoNotTransfer);
 				string token = JNIEnv.GetString (native_token, JniHandleOwnership.DoNotTransfer);
-				global::AltaNixLOLa.IAuthTokenCallback _callback = global::Java.Lang.Object.GetObject<global::AltaNixLOLa.IAuthTokenCallback> (native__callback, JniHandleOwnership.DoNotTransfer);
+				global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.IAuthTokenCallback _callback = global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.IAuthTokenCallback> (native__callback, JniHandleOwnership.DoNotTransfer);
 				// Strings and the callback are converted before the managed method runs. The
 				// result is then handed back as a new local reference owned by Java.
 				return JNIEnv.ToLocalJniHandle (__this.ImportAstCredential (tokenType, token, _callback));
 			}
 
 			[Register ("importAstCredential", "(Ljava/lang/String;Ljava/lang/String;Lcom/drarinix/android/lola/altaNixLOLa$AuthTokenCallback;)Lcom/drarinix/android/lola/altaNixLOLa$Result;", "GetImportAstCredential_Ljava_lang_String_Ljava_lang_String_Lcom_drarinix_android_lola_altaNixLOLa_AuthTokenCallback_Handler")]
-			public virtual unsafe Result ImportAstCredential (string tokenType, string token, IAuthTokenCallback callback)
+			public virtual unsafe AuIdLoginLOLa.Result ImportAstCredential (string tokenType, string token, IAuthTokenCallback callback)
 			{
 				const string __id = "importAstCredential.(Ljava/lang/String;Ljava/lang/String;Lcom/drarinix/android/lola/altaNixLOLa$AuthTokenCallback;)Lcom/drarinix/android/lola/altaNixLOLa$Result;";
 				// Both Java strings are created before the try block, so a failure while creating
@@ -263,7 +263,7 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 					__args [1] = new JniArgumentValue (native_token);
 					__args [2] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::AltaNixLOLa.Result> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.Result> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_tokenType);
 					JNIEnv.DeleteLocalRef (native_token);
@@ -294,7 +294,7 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 			}
 
 			[Register ("init", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/drarinix/android/lola/altaNixLOLa$Result;", "GetInit_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
-			public virtual unsafe Result Init (global::Android.Content.Context context, string clientId, string userAgent, string serverEnv)
+			public virtual unsafe AuIdLoginLOLa.Result Init (global::Android.Content.Context context, string clientId, string userAgent, string serverEnv)
 			{
 				const string __id = "init.(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/drarinix/android/lola/altaNixLOLa$Result;";
 				// All three strings are created up front and freed together in finally. Each one
@@ -309,7 +309,7 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 					__args [2] = new JniArgumentValue (native_userAgent);
 					__args [3] = new JniArgumentValue (native_serverEnv);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::AltaNixLOLa.Result> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.Result> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_clientId);
 					JNIEnv.DeleteLocalRef (native_userAgent);
@@ -331,12 +331,12 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 			static IntPtr n_RefreshAuthToken_Lcom_drarinix_android_lola_altaNixLOLa_AuthTokenCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native__callback)
 			{
 				global::Com.Drarinix.Android.Lola.Client.Command.Command __this = global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.Client.Command.Command> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::AltaNixLOLa.IAuthTokenCallback _callback = global::Java.Lang.Object.GetObject<global::AltaNixLOLa.IAuthTokenCallback> (native__callback, JniHandleOwnership.DoNotTransfer);
+				global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.IAuthTokenCallback _callback = global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.IAuthTokenCallback> (native__callback, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.RefreshAuthToken (_callback));
 			}
 
 			[Register ("refreshAuthToken", "(Lcom/drarinix/android/lola/altaNixLOLa$AuthTokenCallback;)Lcom/drarinix/android/lola/altaNixLOLa$Result;", "GetRefreshAuthToken_Lcom_drarinix_android_lola_altaNixLOLa_AuthTokenCallback_Handler")]
-			public virtual unsafe Result RefreshAuthToken (IAuthTokenCallback callback)
+			public virtual unsafe AuIdLoginLOLa.Result RefreshAuthToken (IAuthTokenCallback callback)
 			{
 				const string __id = "refreshAuthToken.(Lcom/drarinix/android/lola/altaNixLOLa$AuthTokenCallback;)Lcom/drarinix/android/lola/altaNixLOLa$Result;";
 				try {
@@ -345,7 +345,7 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 					// with it decides the outcome.
 					__args [0] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::AltaNixLOLa.Result> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.Result> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (callback);
 				}
@@ -372,7 +372,7 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 			}
 
 			[Register ("refreshTokenExists", "()Z", "GetRefreshTokenExistsHandler")]
-			public virtual bool RefreshTokenExists ()
+			public virtual unsafe bool RefreshTokenExists ()
 			{
 				// The boolean comes back as a primitive, so there is no local reference to take
 				// over or release.
@@ -398,12 +398,12 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 				// OidcParam.OptionParam. Both sides must keep that nesting for the lookup to
 				// resolve.
 				global::Com.Drarinix.Android.Lola.Client.Oidc.OidcParam.OptionParam param = global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.Client.Oidc.OidcParam.OptionParam> (native_param, JniHandleOwnership.DoNotTransfer);
-				global::AltaNixLOLa.IOidcCallback _callback = global::Java.Lang.Object.GetObject<global::AltaNixLOLa.IOidcCallback> (native__callback, JniHandleOwnership.DoNotTransfer);
+				global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.IOidcCallback _callback = global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.IOidcCallback> (native__callback, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.RequestAuthentication (activity, clientId, param, _callback));
 			}
 
 			[Register ("requestAuthentication", "(Landroid/app/Activity;Ljava/lang/String;Lcom/drarinix/android/lola/client/oidc/OidcParam$OptionParam;Lcom/drarinix/android/lola/altaNixLOLa$OidcCallback;)Lcom/drarinix/android/lola/altaNixLOLa$Result;", "GetRequestAuthentication_Landroid_app_Activity_Ljava_lang_String_Lcom_drarinix_android_lola_client_oidc_OidcParam_OptionParam_Lcom_drarinix_android_lola_altaNixLOLa_OidcCallback_Handler")]
-			public virtual unsafe Result RequestAuthentication (global::Android.App.Activity activity, string clientId, OidcParam.OptionParam param, IOidcCallback callback)
+			public virtual unsafe AuIdLoginLOLa.Result RequestAuthentication (global::Android.App.Activity activity, string clientId, Client.Oidc.OidcParam.OptionParam param, IOidcCallback callback)
 			{
 				const string __id = "requestAuthentication.(Landroid/app/Activity;Ljava/lang/String;Lcom/drarinix/android/lola/client/oidc/OidcParam$OptionParam;Lcom/drarinix/android/lola/altaNixLOLa$OidcCallback;)Lcom/drarinix/android/lola/altaNixLOLa$Result;";
 				IntPtr native_clientId = JNIEnv.NewString (clientId);
@@ -417,7 +417,7 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 					__args [2] = new JniArgumentValue ((param == null) ? IntPtr.Zero : ((global::Java.Lang.Object) param).Handle);
 					__args [3] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::AltaNixLOLa.Result> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.Result> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_clientId);
 					// All three object arguments are kept alive until the Java call returns,
@@ -446,7 +446,7 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 			}
 
 			[Register ("storeSecureString", "(Ljava/lang/String;)Lcom/drarinix/android/lola/altaNixLOLa$Result;", "GetStoreSecureString_Ljava_lang_String_Handler")]
-			public virtual unsafe Result StoreSecureString (string data)
+			public virtual unsafe AuIdLoginLOLa.Result StoreSecureString (string data)
 			{
 				const string __id = "storeSecureString.(Ljava/lang/String;)Lcom/drarinix/android/lola/altaNixLOLa$Result;";
 				IntPtr native_data = JNIEnv.NewString (data);
@@ -454,7 +454,7 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_data);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::AltaNixLOLa.Result> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Drarinix.Android.Lola.AuIdLoginLOLa.Result> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// No KeepAlive is needed here, because the only argument is a Java copy of the
 					// string and not a managed peer's handle.
@@ -466,7 +466,7 @@ namespace Com.Drarinix.Android.Lola.Client.Command {
 			/// Each read makes a static JNI call to getInstance and wraps the returned reference,
 			/// so cache the result if it is read often.
 			/// </summary>
-			public static global::Com.Drarinix.Android.Lola.Client.Command.Command Instance {
+			public static unsafe global::Com.Drarinix.Android.Lola.Client.Command.Command Instance {
 				[Register ("getInstance", "()Lcom/drarinix/android/lola/client/command/Command;", "")]
 				get {
 					const string __id = "getInstance.()Lcom/drarinix/android/lola/client/command/Command;";
