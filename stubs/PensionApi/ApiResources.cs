@@ -300,9 +300,9 @@ namespace PensionApi
                             SymbolShortName = f.ShortName,
                             f.Description,
                             StandardPrice = _store.Market.Price(f, today),
-                            StandardPriceDay = Slash(today),
+                            StandardPriceDay = today.ToString("yyyyMMdd", CultureInfo.InvariantCulture),
                             EarningRate_1Month = _store.Market.Earning(f, today.AddMonths(-1), today),
-                            EarningRateDay_1Month = Slash(today),
+                            EarningRateDay_1Month = today.ToString("yyyyMM", CultureInfo.InvariantCulture),
                         }).ToList(),
                     }).ToList(),
                 FixedDepositSymbolSummary = new

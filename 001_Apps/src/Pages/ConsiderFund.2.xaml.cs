@@ -25,9 +25,9 @@ namespace Apps.Pages
             _graph = this.FindByName<global::Apps.Graphs.LineGraphView>("_graph");
         }
 
-        private DataTemplate CreateFundNameTemplate()
+        private ControlTemplate CreateFundNameTemplate()
         {
-            return new DataTemplate(() =>
+            return new ControlTemplate(() =>
             {
                 var label = new Label();
                 label.HorizontalTextAlignment = TextAlignment.Center;

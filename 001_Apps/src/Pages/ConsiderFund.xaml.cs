@@ -25,6 +25,7 @@ namespace Apps.Pages
             _vm = new ConsiderFundVM(Navigation,App.considerModel);
             BindingContext = _vm;
 
+            _scrollTitle.ItemTemplate = CreateFundNameTemplate();
             SetScrollTitleItemsSource(_vm);
             _scrollTitle.ScrollEndLeftIndex += (i) =>
             {

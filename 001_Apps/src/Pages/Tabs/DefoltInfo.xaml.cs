@@ -20,6 +20,7 @@ namespace Apps.Pages.Tabs
 		public DefoltInfo()
 		{
 			InitializeComponent();
+			_disclaimer.ItemTemplate = CreateNoteTemplate();
 		}
 
 		void OnCanvasViewPaintSurface(object sender, SKPaintSurfaceEventArgs args)

@@ -11,6 +11,8 @@ namespace Apps.Pages.Tabs
         public DetailInfo()
         {
             InitializeComponent();
+            _earningRates.ItemTemplate = new DataTemplate(CreateYearRateCell);
+            _disclaimer.ItemTemplate = new DataTemplate(new pz { parentValues = new object[] { this } }.LoadDataTemplate);
         }
         #endregion
 
