@@ -714,9 +714,9 @@ namespace Apps.ViewModels
         public void SetPremium(decimal premium)
         {
             // An out-of-range premium falls back to the minimum, not the nearest bound. Until
-            // GetProfessionLimit's callback has run, both limits are 0, so any positive value
-            // becomes 0.
-            if (premium > _max_deposite || premium < _min_deposite)
+            // GetProfessionLimit's callback has run, both limits are 0 and any premium is kept,
+            // as ValidatePremium does.
+            if (_max_deposite != 0 && (premium > _max_deposite || premium < _min_deposite))
             {
                 premium = _min_deposite;
             }
