@@ -30,8 +30,12 @@ namespace Apps.ViewModels
         public decimal Fund;
         public string FundName;
         public int Percent;
-        public string Symbol_Fund;
-        public string Symbol_FixedDeposit;
+        /// <summary>
+        /// The first fund (highlighted by default) and its deposit until a saved choice or the
+        /// fund list replaces them, so the first simulation already names both.
+        /// </summary>
+        public string Symbol_Fund = "AY311189";
+        public string Symbol_FixedDeposit = "00800001";
 
         /// <summary>
         /// Default simulation span in years of age; both are plain fields, so a caller may set any
