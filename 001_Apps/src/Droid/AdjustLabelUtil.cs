@@ -238,7 +238,7 @@ namespace Apps.Droid
             paint.TextSize = fontSize * density;
             paint.SetTypeface(tf);
 
-            var bounds = new Rect();
+            var bounds = new Android.Graphics.Rect();
             paint.GetTextBounds(text, 0, text.Length, bounds);
 
             float width = paint.MeasureText(text);

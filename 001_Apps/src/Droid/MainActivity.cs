@@ -14,6 +14,10 @@ using Rg.Plugins.Popup;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(Apps.Views.CustomListView), typeof(Apps.Droid.CustomListViewRenderer))]
+[assembly: ExportRenderer(typeof(ProgressBar), typeof(Apps.Droid.CustomProgressBarRenderer))]
+[assembly: ExportRenderer(typeof(Apps.GradientStackLayout), typeof(Apps.Droid.GradientStackLayoutRenderer))]
+
 namespace Apps.Droid
 {
     /// <summary>

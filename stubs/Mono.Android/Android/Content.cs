@@ -38,6 +38,9 @@ namespace Android.Content
 
         public virtual PackageManager PackageManager => packageManager;
 
+        /// <summary>The package name of the installed app (its manifest's package).</summary>
+        public virtual string PackageName => PackageManager.InstalledPackage.PackageName;
+
         public virtual Context ApplicationContext => Application.Context;
 
         public virtual Context CreateConfigurationContext(Configuration overrideConfiguration)
@@ -260,6 +263,34 @@ namespace Android.Content.PM
         MatchDefaultOnly = 0x10000,
     }
 
+    /// <summary>
+    /// What a package's manifest says of it.
+    /// </summary>
+    [Register("android/content/pm/PackageInfo", DoNotGenerateAcw = true)]
+    public class PackageInfo : Java.Lang.Object
+    {
+        public string PackageName { get; set; }
+
+        public string VersionName { get; set; }
+
+        public long LongVersionCode { get; set; }
+
+        [Obsolete("deprecated")]
+        public int VersionCode => (int)LongVersionCode;
+
+        internal static PackageInfo FromManifest(string path)
+        {
+            const string android = "http://schemas.android.com/apk/res/android";
+            var manifest = System.Xml.Linq.XDocument.Load(path).Root;
+            return new PackageInfo
+            {
+                PackageName = (string)manifest.Attribute("package"),
+                VersionName = (string)manifest.Attribute(System.Xml.Linq.XName.Get("versionName", android)),
+                LongVersionCode = (long?)manifest.Attribute(System.Xml.Linq.XName.Get("versionCode", android)) ?? 0,
+            };
+        }
+    }
+
     [Register("android/content/pm/ResolveInfo", DoNotGenerateAcw = true)]
     public class ResolveInfo : Java.Lang.Object
     {
@@ -281,6 +312,29 @@ namespace Android.Content.PM
     [Register("android/content/pm/PackageManager", DoNotGenerateAcw = true)]
     public class PackageManager : Java.Lang.Object
     {
+        PackageInfo installed;
+
+        /// <summary>
+        /// The app installed on the device, from the AndroidManifest.xml packaged beside it.
+        /// </summary>
+        internal PackageInfo InstalledPackage => installed ??= PackageInfo.FromManifest(System.IO.Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml"));
+
+        public PackageInfo GetPackageInfo(string packageName, PackageInfoFlags flags)
+        {
+            if (packageName != InstalledPackage.PackageName)
+            {
+                throw new NameNotFoundException(packageName);
+            }
+            return InstalledPackage;
+        }
+
+        public class NameNotFoundException : Java.Lang.Exception
+        {
+            public NameNotFoundException(string name) : base(name)
+            {
+            }
+        }
+
         public IList<ResolveInfo> QueryIntentActivities(Intent intent, PackageInfoFlags flags)
         {
             var result = new List<ResolveInfo>();

@@ -6,6 +6,8 @@ using Apps.DependencyServices;
 
 using Apps.Persistance;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Apps.Droid.Dependencies.ASTService))]
+
 namespace Apps.Droid.Dependencies
 {
     /// <summary>

@@ -9,6 +9,8 @@ using Android.Net;
 using Xamarin.Forms;
 using Apps.DependencyServices;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Apps.Droid.Dependencies.CallPhone))]
+
 namespace Apps.Droid.Dependencies
 {
     /// <summary>

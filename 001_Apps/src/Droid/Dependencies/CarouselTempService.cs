@@ -2,6 +2,8 @@ using Xamarin.Forms;
 
 using Apps.Droid.Renderers;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Apps.Droid.Dependencies.CarouselTempService))]
+
 namespace Apps.Droid.Dependencies
 {
     /// <summary>

@@ -2,6 +2,8 @@ using Xamarin.Forms;
 using Android.Webkit;
 using Android.Runtime;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Apps.Droid.Dependencies.ClearCookies))]
+
 namespace Apps.Droid.Dependencies
 {
     /// <summary>

@@ -10,6 +10,8 @@ using Firebase.Analytics;
 
 using System.Linq;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Apps.Droid.Dependencies.FirebaseAnalyticsService))]
+
 namespace Apps.Droid.Dependencies
 {
     /// <summary>

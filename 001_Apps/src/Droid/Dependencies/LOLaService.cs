@@ -8,6 +8,8 @@ using Android.Net;
 using Android.App;
 using Com.Drarinix.Android.Lola;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Apps.Droid.Dependencies.LOLaServicecs))]
+
 namespace Apps.Droid.Dependencies
 {
     /// <summary>

@@ -4,6 +4,8 @@ using Android.App;
 using AndroidX.Browser;
 using AndroidX.Browser.CustomTabs;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Apps.Droid.Dependencies.NativeBrowserService))]
+
 namespace Apps.Droid.Dependencies
 {
     /// <summary>

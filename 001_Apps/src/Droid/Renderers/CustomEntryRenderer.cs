@@ -9,6 +9,8 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(Apps.Views.CustomEntry), typeof(Apps.Droid.Renderers.CustomEntryRenderer))]
+
 namespace Apps.Droid.Renderers
 {
     public class CustomEntryRenderer : EntryRenderer

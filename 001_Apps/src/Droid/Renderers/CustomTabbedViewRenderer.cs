@@ -19,6 +19,8 @@ using Xamarin.Forms;
 using Apps.Droid.Renderers;
 using Google.Android.Material.Tabs;
 
+[assembly: ExportRenderer(typeof(Apps.Views.CustomTabbedView), typeof(Apps.Droid.Renderers.CustomTabbedViewRenderer))]
+
 namespace Apps.Droid.Renderers
 {
     /// <summary>

@@ -4,6 +4,8 @@ using Android.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportCell(typeof(Apps.Views.CustomViewCell), typeof(Apps.Droid.Renderers.CustomViewCellRenderer))]
+
 namespace Apps.Droid.Renderers
 {
 	/// <summary>

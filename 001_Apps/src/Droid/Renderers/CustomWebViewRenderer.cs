@@ -6,10 +6,11 @@ using Apps.Droid.Renderers;
 using Apps.Views;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms;
-using Apps.Services;
 using Apps.ViewModels;
 using Android.Widget;
 using WebView = Android.Webkit.WebView;
+
+[assembly: ExportRenderer(typeof(Apps.Views.CustomWebview), typeof(Apps.Droid.Renderers.CustomWebViewRenderer))]
 
 namespace Apps.Droid.Renderers
 {

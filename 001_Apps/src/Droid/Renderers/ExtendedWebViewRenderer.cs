@@ -6,6 +6,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using AWebView = Android.Webkit.WebView;
 
+[assembly: ExportRenderer(typeof(Apps.Views.ExtendedWebView), typeof(Apps.Droid.Renderers.ExtendedWebViewRenderer))]
+
 namespace Apps.Droid.Renderers
 {
     /// <summary>

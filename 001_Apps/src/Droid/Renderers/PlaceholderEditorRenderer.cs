@@ -9,6 +9,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Color = Android.Graphics.Color;
 
+[assembly: ExportRenderer(typeof(Apps.Views.PlaceholderEditor), typeof(Apps.Droid.Renderers.PlaceholderEditorRenderer))]
+
 namespace Apps.Droid.Renderers
 {
     public class PlaceholderEditorRenderer : EditorRenderer

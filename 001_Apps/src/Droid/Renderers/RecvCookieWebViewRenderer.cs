@@ -7,6 +7,8 @@ using System.Linq;
 using System.Text;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Apps.Views.RecvCookieWebView), typeof(Apps.Droid.Renderers.RecvCookieWebViewRenderer))]
+
 namespace Apps.Droid.Renderers
 {
     /// <summary>

@@ -8,6 +8,8 @@ using System.Net;
 using Xamarin.Forms.Platform.Android;
 using static Android.Provider.Contacts;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Apps.Views.AuLoginWebView), typeof(Apps.Droid.Renderers.RecvCookieWebViewRenderer2))]
+
 namespace Apps.Droid.Renderers
 {
     /// <summary>
