@@ -54,6 +54,7 @@ namespace Rg.Plugins.Popup.Services
                 }
 
                 stack.Add(page);
+                page.IsPlatformEnabled = true;
                 page.SendAppearing();
                 return Task.CompletedTask;
             }

@@ -173,6 +173,12 @@ namespace Xamarin.Forms.Platform.Android
                     }
                     foreach (var page in now.Where(p => !before.Contains(p)))
                     {
+                        // A shown page has its renderer: alerts it was asked for go out now.
+                        foreach (var child in (page as MultiPage<Page>)?.Children ?? Enumerable.Empty<Page>())
+                        {
+                            child.IsPlatformEnabled = true;
+                        }
+                        page.IsPlatformEnabled = true;
                         page.SendAppearing();
                     }
                 }

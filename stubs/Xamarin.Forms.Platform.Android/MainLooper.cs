@@ -26,6 +26,7 @@ namespace Xamarin.Forms.Platform.Android
         static long sequence;
         static long posted;
         static int asyncOperations;
+        static long timerBaseline;
         static Thread thread;
 
         /// <summary>The thread the queue belongs to.</summary>
@@ -50,6 +51,7 @@ namespace Xamarin.Forms.Platform.Android
                 queue.Clear();
                 thread = Thread.CurrentThread;
                 asyncOperations = 0;
+                timerBaseline = Timer.ActiveCount;
             }
             SynchronizationContext.SetSynchronizationContext(new MainThreadSynchronizationContext());
         }
@@ -116,8 +118,10 @@ namespace Xamarin.Forms.Platform.Android
         /// <summary>
         /// Runs the queue until the app has nothing left to do: no message due within timerWindow of
         /// the start, no async void method of the main thread still running (unless the user must
-        /// answer something first: waitsForUser) and nothing posted for a short quiet time. Returns
-        /// false if that did not happen within timeout.
+        /// answer something first: waitsForUser), no more .NET timers running than when it was last
+        /// idle (Task.Delay, request timeouts), and nothing posted for a short quiet time. Work that
+        /// seems pending but posts nothing for 3 s is taken to wait for something outside (a dialog,
+        /// a popup, an endless loop). Returns false if the app was not idle within timeout.
         /// </summary>
         public static bool RunUntilIdle(TimeSpan timerWindow, TimeSpan timeout, Func<bool> waitsForUser = null)
         {
@@ -146,13 +150,12 @@ namespace Xamarin.Forms.Platform.Android
                     postedBefore = posted;
                 }
 
-                // Async work that posts nothing for a while is taken to wait for something
-                // outside (a dialog, a popup, an endless loop), not to be still going.
-                bool busy = PendingAsyncOperations > 0 && !(waitsForUser?.Invoke() ?? false);
+                bool busy = PendingAsyncOperations > 0 && !(waitsForUser?.Invoke() ?? false) || Timer.ActiveCount > timerBaseline;
                 long quiet = busy ? 3000 : 150;
                 bool timerPending = nextDue <= windowEnd;
                 if (!timerPending && now - lastActivity >= quiet)
                 {
+                    timerBaseline = Timer.ActiveCount;
                     return true;
                 }
                 if (now >= end)

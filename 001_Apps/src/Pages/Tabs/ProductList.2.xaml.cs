@@ -57,8 +57,8 @@ namespace Apps.Pages.Tabs
 			});
 			resources.Add("ValueSmallStyle", valueSmallStyle);
 			/*-------------------*/
-			resources.Add("productRowHeight", new OnPlatform<double> { Android = 63d, iOS = 63d });
-			resources.Add("productHeaderHeight", new OnPlatform<double> { Android = 44d, iOS = 44d });
+			resources.Add("productRowHeight", (double)new OnPlatform<double> { Android = 63d, iOS = 63d });
+			resources.Add("productHeaderHeight", (double)new OnPlatform<double> { Android = 44d, iOS = 44d });
 			/*-------------------*/
 			var singleBeanItemTemplate = new DataTemplate(new ProductRowTemplate { parentValues = new object[] { this } }.LoadDataTemplate);
 			resources.Add("_SingleBeanItemTemplate", singleBeanItemTemplate);
