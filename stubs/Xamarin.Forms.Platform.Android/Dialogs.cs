@@ -72,10 +72,7 @@ namespace Xamarin.Forms.Platform.Android
             MessagingCenter.Unsubscribe<Page, AlertArguments>(subscriber, Page.AlertSignalName);
             MessagingCenter.Unsubscribe<Page, ActionSheetArguments>(subscriber, Page.ActionSheetSignalName);
             MessagingCenter.Unsubscribe<Page, PromptArguments>(subscriber, Page.PromptSignalName);
-            lock (open)
-            {
-                open.Clear();
-            }
+            Dismiss();
 
             MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, Page.AlertSignalName, (sender, arguments) =>
             {
@@ -96,6 +93,17 @@ namespace Xamarin.Forms.Platform.Android
                 dialog.Text = arguments.InitialValue;
                 Show(dialog);
             });
+        }
+
+        /// <summary>
+        /// Closes every dialog unanswered, as when the activity's window goes.
+        /// </summary>
+        internal static void Dismiss()
+        {
+            lock (open)
+            {
+                open.Clear();
+            }
         }
 
         static void Show(OpenDialog dialog)

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
+using Android.Content;
 using Android.OS;
 using AndroidX.AppCompat.App;
 
@@ -39,6 +40,24 @@ namespace Xamarin.Forms.Platform.Android
             Application.Current = application;
             platform = new Platform(application);
             application.SendStart();
+            CheckForAppLink(Intent);
+        }
+
+        protected override void OnNewIntent(Intent intent)
+        {
+            base.OnNewIntent(intent);
+            CheckForAppLink(intent);
+        }
+
+        /// <summary>
+        /// An intent to view a URI (an app link) goes to the application.
+        /// </summary>
+        void CheckForAppLink(Intent intent)
+        {
+            if (application != null && intent?.Action == Intent.ActionView && intent.Data != null)
+            {
+                application.SendOnAppLinkRequestReceived(new Uri(intent.Data.ToString()));
+            }
         }
 
         protected override void OnResume()
@@ -56,6 +75,16 @@ namespace Xamarin.Forms.Platform.Android
             base.OnPause();
             paused = true;
             application?.SendSleep();
+        }
+
+        /// <summary>
+        /// The activity's window goes, and its dialogs with it.
+        /// </summary>
+        protected override void OnDestroy()
+        {
+            base.OnDestroy();
+            Dialogs.Dismiss();
+            platform?.Detach();
         }
 
         /// <summary>
@@ -96,6 +125,15 @@ namespace Xamarin.Forms.Platform.Android
             application.PropertyChanged += OnApplicationPropertyChanged;
             MainLooper.MessageHandled += Update;
             Update();
+        }
+
+        internal void Detach()
+        {
+            MainLooper.MessageHandled -= Update;
+            if (Current == this)
+            {
+                Current = null;
+            }
         }
 
         /// <summary>The platform of the running activity.</summary>

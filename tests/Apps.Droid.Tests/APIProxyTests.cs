@@ -19,14 +19,14 @@ namespace Apps.Droid.Tests
         {
             this.device = device;
             device.Reset();
-            Launcher.Launch();
+            device.Phone.Start();
         }
 
-        static R Post<T, R>(string resource, T data) where R : ResultBase
+        R Post<T, R>(string resource, T data) where R : ResultBase
         {
             R result = null;
             APIProxy.PostAsync<T, R>(resource, data, r => result = r);
-            Launcher.Wait();
+            Assert.True(device.Phone.Settle());
             return result;
         }
 
@@ -66,7 +66,7 @@ namespace Apps.Droid.Tests
         public void AnUnknownTokenTakesTheBusinessErrorPath()
         {
             Assert.Equal(StartUpResult.BizError, APIProxy.Init(new Login { ExternalIDType = (int)ExternalIDType.auID, ExternalToken = "au-token-nobody" }));
-            Launcher.Wait();
+            Assert.True(device.Phone.Settle());
 
             Assert.Equal("エラー", Dialogs.Open.Last().Title);
             Dialogs.Answer("OK");

@@ -5,13 +5,15 @@ using System.Net.Sockets;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using PensionApi;
+using StandInPhone;
 using Xunit;
 
 namespace Apps.Droid.Tests
 {
     /// <summary>
-    /// What the app runs on in the tests: its own data folder (XDG_DATA_HOME), the sign-in
-    /// setting (SIGNIN_TOKEN) and the backend stand-in on a free loopback port (PENSION_API_URL).
+    /// What the app runs on in the tests: the phone stand-in, its own data folder (XDG_DATA_HOME),
+    /// the sign-in setting (SIGNIN_TOKEN) and the backend stand-in on a free loopback port
+    /// (PENSION_API_URL).
     /// </summary>
     public sealed class DeviceFixture : IDisposable
     {
@@ -31,6 +33,9 @@ namespace Apps.Droid.Tests
         }
 
         public string DataPath { get; }
+
+        /// <summary>The phone the app runs on (StandInPhone, as `./run` starts it).</summary>
+        public Phone Phone { get; } = new Phone();
 
         public string Url { get; }
 

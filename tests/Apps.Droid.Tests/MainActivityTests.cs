@@ -4,7 +4,6 @@ using Android.Content;
 using Apps.Pages;
 using Apps.Persistance;
 using Apps.Persistance.Elements;
-using Java.Interop;
 using Xunit;
 using XApplication = Xamarin.Forms.Application;
 
@@ -25,7 +24,7 @@ namespace Apps.Droid.Tests
         {
             device.Reset();
 
-            Launcher.Launch();
+            device.Phone.Start();
 
             var app = Assert.IsType<App>(XApplication.Current);
             Assert.IsType<WalkThroughMain>(app.MainPage);
@@ -40,7 +39,7 @@ namespace Apps.Droid.Tests
             var intent = new Intent(Intent.ActionMain);
             intent.PutExtra("page_id", "024");
 
-            Launcher.Launch(intent);
+            device.Phone.Start(intent);
 
             var main = (MainPage)((Xamarin.Forms.NavigationPage)XApplication.Current.MainPage).RootPage;
             Assert.Equal("その他", main.CurrentPage.Title);
@@ -50,12 +49,11 @@ namespace Apps.Droid.Tests
         public void UrlOfANewIntentGoesToMoveURL()
         {
             device.Reset();
-            var activity = Launcher.Launch();
+            device.Phone.Start();
             var intent = new Intent(Intent.ActionMain);
             intent.PutExtra("url", "https://www.example.com/news");
 
-            JavaVM.CallVirtual(activity, "onNewIntent.(Landroid/content/Intent;)V", intent);
-            Launcher.Wait();
+            device.Phone.Deliver(intent);
 
             var opened = ActivityManager.StartedActivities.Last();
             Assert.Equal(Intent.ActionView, opened.Action);
