@@ -197,7 +197,7 @@ namespace Apps
             //パスワードのご案内
             new Tuple<String, Func<bool>,Func<Page>> ("042", () => UserInfoManager.IsInOperation, () => new UserInfoManagementPage()),
             //メールアドレスの保管作業
-            new Tuple<String, Func<bool>,Func<Page>> ("043", () => UserInfoManager.ProgressState == 4, ()=> new AccountNumInfo(true, null, false, Application.Current.MainPage.Navigation)),
+            new Tuple<String, Func<bool>,Func<Page>> ("043", () => UserInfoManager.ProgressState == 4, ()=> new AccountNumInfo(false, null, false, Application.Current.MainPage.Navigation)),
             //スイッチング共通画面
             new Tuple<String, Func<bool>,Func<Page>>("045", () => UserInfoManager.IsInOperation, () => {
                 return new WebViewPage("DCWGA251-06"){ Title = "スイッチング" };

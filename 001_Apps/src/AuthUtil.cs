@@ -220,6 +220,7 @@ namespace Apps
                 // be set.
                 var authInfo = PersistanceManager.Get<AuthInfo>() ?? new AuthInfo();
                 authInfo.ExternalIDType = eidType;
+                authInfo.ExternalToken = token;
                 authInfo.UserID = ua.UserID;
 
                 // The token is stored before branching, so it is kept on every path, including the

@@ -34,11 +34,14 @@ namespace Apps.Persistance
         }
 
         /// <summary>
-        /// Saves the element for the user of the stored AuthInfo.
+        /// Saves the element for the signed-in user (the user the server reported to
+        /// UserInfoManager, else the user of the stored AuthInfo): a collation may link the login
+        /// to another user than the one it was saved with.
         /// </summary>
         public static void Save2<T>(T obj) where T : IPersistance
         {
-            Write(UserKey(obj.Key, Get<AuthInfo>()), obj);
+            var userId = App.UserInfoManager.UserID ?? Get<AuthInfo>()?.UserID;
+            Write(UserKey(obj.Key, new AuthInfo { UserID = userId }), obj);
         }
 
         static string UserKey(string key, AuthInfo authInfo)

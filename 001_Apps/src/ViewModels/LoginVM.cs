@@ -6,7 +6,7 @@ using Xamarin.Forms;
 namespace Apps.ViewModels
 {
     /// <summary>
-    /// Login page: signs in with au ID (LOLa or AST, as the app is set up), opens the au ID sign-up and the ID handover. Holds a static event subscription that Dispose removes.
+    /// Login page: signs in with au ID (AST, or the LOLa form when AST is off), opens the au ID sign-up and the ID handover. Holds a static event subscription that Dispose removes.
     /// </summary>
     public class LoginVM : ViewModelBase, IDisposable
     {
@@ -30,13 +30,15 @@ namespace Apps.ViewModels
             _parentNav = parentNav;
             ToAuLogin = new Command(() =>
             {
-                if (App.UseLOLa)
+                // The AST login hands its credential on to LOLa; the LOLa form is the way in when
+                // the AST kit did not start.
+                if (App.UseAST)
                 {
-                    AuthUtil.DoLOLaLoginByForm(this, ExternalIDType.auID, fromIntro);
+                    AuthUtil.DoAstLogin(this, ExternalIDType.auID, fromIntro, false, true);
                 }
                 else
                 {
-                    AuthUtil.DoAstLogin(this, ExternalIDType.auID, fromIntro, false, true);
+                    AuthUtil.DoLOLaLoginByForm(this, ExternalIDType.auID, fromIntro);
                 }
             }, () => !App.UserInfoManager.IsLogin && !AuthUtil.InLoginSequece);
             Create_auID = new Command(() => UIUtil.OpenUrl(App.OutsideURL.Create_Auid));
