@@ -59,11 +59,12 @@ namespace StandInPhone
                 }
                 foreach (var tabbed in shown.OfType<TabbedPage>())
                 {
-                    var tabs = tabbed.Children.Select(child => new Item
+                    var tabLayout = (XPlatform.GetRenderer(tabbed)?.ViewGroup as Android.Views.ViewGroup)?.FindChild<Google.Android.Material.Tabs.TabLayout>();
+                    var tabs = tabbed.Children.Select((child, index) => new Item
                     {
                         Text = child.Title,
                         Line = child.Title + (child == tabbed.CurrentPage ? "*" : ""),
-                        Tap = () => tabbed.CurrentPage = child,
+                        Tap = tabLayout != null ? () => tabLayout.GetTabAt(index).Select() : (Action)(() => tabbed.CurrentPage = child),
                     }).ToList();
                     pageItems.Add(new Item { Line = "tabs: " + string.Join(" | ", tabs.Select(t => t.Line)) });
                     pageItems.AddRange(tabs.Select(t => new Item { Text = t.Text, Tap = t.Tap }));
@@ -124,6 +125,20 @@ namespace StandInPhone
 
         static string Indent(int depth) => new string(' ', 2 * depth);
 
+        static T FindChild<T>(this Android.Views.ViewGroup group) where T : Android.Views.View
+        {
+            for (int i = 0; group != null && i < group.ChildCount; i++)
+            {
+                var child = group.GetChildAt(i);
+                var found = child as T ?? (child as Android.Views.ViewGroup).FindChild<T>();
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
         static string Field(string name, string label)
         {
             return string.Join(" ", new[] { name, label }.Where(t => !string.IsNullOrEmpty(t)));
@@ -138,6 +153,24 @@ namespace StandInPhone
             var controller = (IVisualElementController)input;
             controller.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
             controller.SetValueFromRenderer(InputView.TextProperty, text);
+            // With a native edit text the keyboard's action key (done, next) goes to it.
+            var editText = (XPlatform.GetRenderer(input)?.ViewGroup as Android.Views.ViewGroup)?.FindChild<Android.Widget.EditText>();
+            if (editText != null)
+            {
+                editText.Text = text;
+                var action = editText.ImeOptions;
+                if (action != 0)
+                {
+                    editText.OnEditorAction(action);
+                }
+                // An editor's keyboard has no action key unless it is given one: the finger leaves
+                // the field instead; after "next" the focus has moved on.
+                if (input.IsFocused && (input is Editor || action == Android.Views.InputMethods.ImeAction.Next))
+                {
+                    controller.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, false);
+                }
+                return null;
+            }
             if (input is Entry entry)
             {
                 ((IEntryController)entry).SendCompleted();
@@ -291,8 +324,17 @@ namespace StandInPhone
                     }
                     return;
                 case WebView web:
-                    var source = web.Source is UrlWebViewSource url ? url.Url : web.Source is HtmlWebViewSource html ? "(html) " + OneLine(html.Html ?? "") : "";
-                    items.Add(new Item { Line = Indent(depth) + "web: " + source });
+                    // What the native web view loaded (a renderer may post a form to it), else the source.
+                    var native = (XPlatform.GetRenderer(web)?.ViewGroup as Android.Views.ViewGroup)?.FindChild<Android.Webkit.WebView>();
+                    var source = native?.Url ?? (web.Source as UrlWebViewSource)?.Url;
+                    if (source == null)
+                    {
+                        items.Add(new Item { Line = Indent(depth) + "web: " + (web.Source is HtmlWebViewSource html ? "(html) " + OneLine(html.Html ?? "") : "") });
+                        return;
+                    }
+                    items.Add(new Item { Line = Indent(depth) + "web: " + source + (native?.PostData != null ? " (form posted)" : "") });
+                    var cookie = Android.Webkit.CookieManager.Instance.GetCookie(source);
+                    items.AddRange(WebText.Read(source, native?.PostData, cookie, 12).Select(line => new Item { Line = Indent(depth + 1) + "| " + line }));
                     return;
                 case SegmentedControl segments:
                     var options = segments.Children.Select((option, i) => new Item

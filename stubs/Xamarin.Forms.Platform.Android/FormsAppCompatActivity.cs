@@ -3,10 +3,12 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Android.Content;
 using Android.OS;
 using AndroidX.AppCompat.App;
+using Xamarin.Forms.Internals;
 
 namespace Xamarin.Forms.Platform.Android
 {
@@ -103,11 +105,13 @@ namespace Xamarin.Forms.Platform.Android
 
     /// <summary>
     /// The application's pages on the screen: the main page and the modal pages over it. It is the
-    /// application's navigation for modals, and tells pages when they appear and disappear, as
-    /// Android's page renderers do when attached to and detached from the window.
+    /// application's navigation for modals, tells pages when they appear and disappear, as
+    /// Android's page renderers do when attached to and detached from the window, and gives the
+    /// shown elements whose type has a renderer registered (ExportRenderer) that renderer.
     /// </summary>
     public sealed class Platform : INavigation
     {
+        static readonly ConditionalWeakTable<VisualElement, IVisualElementRenderer> renderers = new ConditionalWeakTable<VisualElement, IVisualElementRenderer>();
         readonly List<Page> modals = new List<Page>();
         List<Page> shown = new List<Page>();
         bool updating;
@@ -221,10 +225,43 @@ namespace Xamarin.Forms.Platform.Android
                     }
                 }
                 while (dirty);
+                foreach (var page in shown.ToList())
+                {
+                    AttachRenderers(page);
+                }
             }
             finally
             {
                 updating = false;
+            }
+        }
+
+        /// <summary>The renderer of an element, if it has one.</summary>
+        public static IVisualElementRenderer GetRenderer(VisualElement element)
+        {
+            return element != null && renderers.TryGetValue(element, out var renderer) ? renderer : null;
+        }
+
+        /// <summary>
+        /// Gives each element under the page whose type has a registered renderer its renderer.
+        /// </summary>
+        public static void AttachRenderers(Element root)
+        {
+            if (root is VisualElement element && !renderers.TryGetValue(element, out _))
+            {
+                var type = Registrar.Registered.GetHandlerType(element.GetType());
+                if (type != null && typeof(IVisualElementRenderer).IsAssignableFrom(type))
+                {
+#pragma warning disable CS0618
+                    var renderer = (IVisualElementRenderer)Activator.CreateInstance(type, Forms.Context);
+#pragma warning restore CS0618
+                    renderers.Add(element, renderer);
+                    renderer.SetElement(element);
+                }
+            }
+            foreach (var child in ((IElementController)root).LogicalChildren.ToList())
+            {
+                AttachRenderers(child);
             }
         }
 

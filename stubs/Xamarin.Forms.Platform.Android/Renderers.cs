@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel;
 using Android.Content;
 using Android.Views;
+using Android.Views.InputMethods;
 using AndroidX.ViewPager.Widget;
 using Google.Android.Material.Tabs;
 using AListView = Android.Widget.ListView;
@@ -67,13 +68,24 @@ namespace Xamarin.Forms.Platform.Android
             if (old != null)
             {
                 old.PropertyChanged -= OnElementPropertyChanged;
+                old.FocusChangeRequested -= OnFocusChangeRequested;
             }
             Element = element;
             if (element != null)
             {
                 element.PropertyChanged += OnElementPropertyChanged;
+                element.FocusChangeRequested += OnFocusChangeRequested;
             }
             OnElementChanged(new ElementChangedEventArgs<TElement>(old, element));
+        }
+
+        /// <summary>
+        /// The native view takes or leaves the focus the element asks for.
+        /// </summary>
+        void OnFocusChangeRequested(object sender, VisualElement.FocusRequestArgs e)
+        {
+            ((IVisualElementController)Element).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, e.Focus);
+            e.Result = true;
         }
 
         protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e)
@@ -142,6 +154,9 @@ namespace Xamarin.Forms.Platform.Android
         }
     }
 
+    /// <summary>
+    /// An entry as an edit text; the keyboard's done key completes it and takes the focus away.
+    /// </summary>
     public class EntryRenderer : ViewRenderer<Entry, FormsEditText>
     {
         public EntryRenderer(Context context) : base(context)
@@ -149,8 +164,33 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         protected override FormsEditText CreateNativeControl() => new FormsEditText(Context);
+
+        protected override void OnElementChanged(ElementChangedEventArgs<Entry> e)
+        {
+            bool created = Control == null;
+            base.OnElementChanged(e);
+            if (created && Control != null)
+            {
+                Control.ImeOptions = ImeAction.Done;
+                Control.EditorAction += (sender, args) =>
+                {
+                    if (args.ActionId == ImeAction.Done)
+                    {
+                        Element.Unfocus();
+                        ((IEntryController)Element).SendCompleted();
+                    }
+                };
+            }
+            if (e.NewElement != null)
+            {
+                Control.Hint = e.NewElement.Placeholder;
+            }
+        }
     }
 
+    /// <summary>
+    /// An editor as an edit text; leaving it completes it.
+    /// </summary>
     public class EditorRenderer : ViewRenderer<Editor, FormsEditText>
     {
         public EditorRenderer(Context context) : base(context)
@@ -158,8 +198,30 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         protected override FormsEditText CreateNativeControl() => new FormsEditText(Context);
+
+        protected override void OnElementChanged(ElementChangedEventArgs<Editor> e)
+        {
+            base.OnElementChanged(e);
+            if (e.NewElement != null)
+            {
+                Control.Hint = e.NewElement.Placeholder;
+            }
+        }
+
+        protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            base.OnElementPropertyChanged(sender, e);
+            if (e.PropertyName == VisualElement.IsFocusedProperty.PropertyName && !Element.IsFocused)
+            {
+                ((IEditorController)Element).SendCompleted();
+            }
+        }
     }
 
+    /// <summary>
+    /// A web view that loads the element's URL source, once the renderer is set up (as the native
+    /// view loads it after the call) and again when the source changes.
+    /// </summary>
     public class WebViewRenderer : ViewRenderer<WebView, AWebView>
     {
         public WebViewRenderer(Context context) : base(context)
@@ -167,6 +229,32 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         protected override AWebView CreateNativeControl() => new AWebView(Context);
+
+        protected override void OnElementChanged(ElementChangedEventArgs<WebView> e)
+        {
+            base.OnElementChanged(e);
+            if (e.NewElement != null)
+            {
+                MainLooper.Post(Load);
+            }
+        }
+
+        protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            base.OnElementPropertyChanged(sender, e);
+            if (e.PropertyName == WebView.SourceProperty.PropertyName)
+            {
+                Load();
+            }
+        }
+
+        void Load()
+        {
+            if (Control != null && Element?.Source is UrlWebViewSource source && !string.IsNullOrEmpty(source.Url))
+            {
+                Control.LoadUrl(source.Url);
+            }
+        }
     }
 
     public class ListViewRenderer : ViewRenderer<ListView, AListView>
@@ -213,7 +301,7 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
     /// <summary>
     /// A tabbed page: a pager of the child pages and a tab layout with a tab for each.
     /// </summary>
-    public class TabbedPageRenderer : VisualElementRenderer<TabbedPage>
+    public class TabbedPageRenderer : VisualElementRenderer<TabbedPage>, TabLayout.IOnTabSelectedListener
     {
         ViewPager _viewPager;
         TabLayout _tabLayout;
@@ -234,8 +322,39 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
                 {
                     _tabLayout.AddTab(_tabLayout.NewTab().SetText(page.Title));
                 }
+                _tabLayout.GetTabAt(e.NewElement.Children.IndexOf(e.NewElement.CurrentPage))?.Select();
+                _tabLayout.AddOnTabSelectedListener(this);
             }
             base.OnElementChanged(e);
+        }
+
+        protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            base.OnElementPropertyChanged(sender, e);
+            if (e.PropertyName == nameof(TabbedPage.CurrentPage) && _tabLayout != null)
+            {
+                var tab = _tabLayout.GetTabAt(Element.Children.IndexOf(Element.CurrentPage));
+                if (tab != null && !tab.IsSelected)
+                {
+                    tab.Select();
+                }
+            }
+        }
+
+        /// <summary>
+        /// A tab the user selects shows its page.
+        /// </summary>
+        void TabLayout.IOnTabSelectedListener.OnTabSelected(TabLayout.Tab tab)
+        {
+            Element.CurrentPage = Element.Children[tab.Position];
+        }
+
+        void TabLayout.IOnTabSelectedListener.OnTabUnselected(TabLayout.Tab tab)
+        {
+        }
+
+        void TabLayout.IOnTabSelectedListener.OnTabReselected(TabLayout.Tab tab)
+        {
         }
     }
 }
