@@ -27,6 +27,7 @@ namespace Xamarin.Forms.Platform.Android
         static long posted;
         static int asyncOperations;
         static long timerBaseline;
+        static int workerBaseline;
         static Thread thread;
 
         /// <summary>The thread the queue belongs to.</summary>
@@ -52,6 +53,7 @@ namespace Xamarin.Forms.Platform.Android
                 thread = Thread.CurrentThread;
                 asyncOperations = 0;
                 timerBaseline = Timer.ActiveCount;
+                workerBaseline = RunningWorkers;
             }
             SynchronizationContext.SetSynchronizationContext(new MainThreadSynchronizationContext());
         }
@@ -118,8 +120,9 @@ namespace Xamarin.Forms.Platform.Android
         /// <summary>
         /// Runs the queue until the app has nothing left to do: no message due within timerWindow of
         /// the start, no async void method of the main thread still running (unless the user must
-        /// answer something first: waitsForUser), no more .NET timers running than when it was last
-        /// idle (Task.Delay, request timeouts), and nothing posted for a short quiet time. Work that
+        /// answer something first: waitsForUser), no more .NET timers (Task.Delay, request timeouts)
+        /// or thread-pool workers running than when it was last idle, no pool work queued, and
+        /// nothing posted for a short quiet time. Work that
         /// seems pending but posts nothing for 3 s is taken to wait for something outside (a dialog,
         /// a popup, an endless loop). Returns false if the app was not idle within timeout.
         /// </summary>
@@ -150,12 +153,13 @@ namespace Xamarin.Forms.Platform.Android
                     postedBefore = posted;
                 }
 
-                bool busy = PendingAsyncOperations > 0 && !(waitsForUser?.Invoke() ?? false) || Timer.ActiveCount > timerBaseline;
+                bool busy = PendingAsyncOperations > 0 && !(waitsForUser?.Invoke() ?? false) || Timer.ActiveCount > timerBaseline || ThreadPool.PendingWorkItemCount > 0 || RunningWorkers > workerBaseline;
                 long quiet = busy ? 3000 : 150;
                 bool timerPending = nextDue <= windowEnd;
                 if (!timerPending && now - lastActivity >= quiet)
                 {
                     timerBaseline = Timer.ActiveCount;
+                    workerBaseline = RunningWorkers;
                     return true;
                 }
                 if (now >= end)
@@ -175,6 +179,20 @@ namespace Xamarin.Forms.Platform.Android
                         lastActivity = Now;
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// The thread pool's workers running something (a Task.Run, a blocking request), this
+        /// thread not counted.
+        /// </summary>
+        static int RunningWorkers
+        {
+            get
+            {
+                ThreadPool.GetMaxThreads(out int maxWorkers, out _);
+                ThreadPool.GetAvailableThreads(out int availableWorkers, out _);
+                return maxWorkers - availableWorkers - (Thread.CurrentThread.IsThreadPoolThread ? 1 : 0);
             }
         }
 
