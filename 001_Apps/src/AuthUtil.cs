@@ -260,11 +260,11 @@ namespace Apps
                             await Application.Current.MainPage.DisplayAlert("", msg, "OK");
                         }
 
-                        // If any modal is IntroPage3, only "WillPopped" is sent; the modal pop and
-                        // the terms check below are skipped.
+                        // If any modal is IntroPage3 (modals are shown in a navigation page), only
+                        // "WillPopped" is sent; the modal pop and the terms check below are skipped.
                         for (var i = 0; i < vm.Navigation.ModalStack.Count; i++)
                         {
-                            if (vm.Navigation.ModalStack[i] is IntroPage3)
+                            if ((vm.Navigation.ModalStack[i] as NavigationPage)?.CurrentPage is IntroPage3)
                             {
                                 MessagingCenter.Send(new Page(), "WillPopped");
                                 return;

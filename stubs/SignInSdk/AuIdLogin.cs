@@ -46,8 +46,8 @@ namespace SignInSdk
         }
 
         /// <summary>
-        /// Answers through the callback: the signed-in user's token, or an error when nobody is
-        /// signed in. A token got this way ends a logout.
+        /// Answers through the callback: the signed-in user's token, or an error text for display
+        /// when nobody is signed in. A token got this way ends a logout.
         /// </summary>
         [JavaMember("getAuidToken.(Landroid/app/Activity;Ljava/lang/String;Z" + TokenCallback + ")" + Result)]
         ASTResult GetAuidToken(object activity, string cpId, bool refresh, object callback)
@@ -59,7 +59,7 @@ namespace SignInSdk
             var token = SignedInUser.Token;
             if (token == null)
             {
-                JavaVM.CallVirtual(callback, "onError.(" + Result + ")V", new ASTResult(ASTResult.ErrNotAuthenticated, "au IDでログインしていません。"));
+                JavaVM.CallVirtual(callback, "onError.(" + Result + ")V", new ASTResult(ASTResult.ErrDisplayText, "au IDでログインしていません。"));
             }
             else
             {
@@ -107,9 +107,9 @@ namespace SignInSdk
     sealed class ASTResult
     {
         public const int Success = 0;
+        public const int ErrDisplayText = 1;
         public const int ErrInvalidArgument = 6;
         public const int ErrIllegalFunctionCall = 7;
-        public const int ErrNotAuthenticated = 8;
         public const int ErrNeedCallGetToken = 12;
 
         readonly int code;
