@@ -70,7 +70,8 @@ namespace SignInSdk
         }
 
         /// <summary>
-        /// The settings menu needs a signed-in user; without one the callback gets an error.
+        /// The settings menu is the SDK's own screen, started over the app's activity, for the
+        /// user signed in on the device; without one the callback gets an error text for display.
         /// </summary>
         [JavaMember("showSettingMenu.(Landroid/app/Activity;" + Callback + ")" + Result)]
         ASTResult ShowSettingMenu(object activity, object callback)
@@ -79,9 +80,13 @@ namespace SignInSdk
             {
                 return ASTResult.NotInitialized();
             }
-            if (SignedInUser.Token == null || loggedOut)
+            if (SignedInUser.Token == null)
             {
-                JavaVM.CallVirtual(callback, "onError.(" + Result + ")V", new ASTResult(ASTResult.ErrNeedCallGetToken, "au IDでログインしてください。"));
+                JavaVM.CallVirtual(callback, "onError.(" + Result + ")V", new ASTResult(ASTResult.ErrDisplayText, "au IDでログインしてください。"));
+            }
+            else
+            {
+                ((Android.App.Activity)activity).StartActivity(new Android.Content.Intent("com.drarinix.android.ast.SETTING_MENU"));
             }
             return new ASTResult(ASTResult.Success, null);
         }
@@ -110,7 +115,6 @@ namespace SignInSdk
         public const int ErrDisplayText = 1;
         public const int ErrInvalidArgument = 6;
         public const int ErrIllegalFunctionCall = 7;
-        public const int ErrNeedCallGetToken = 12;
 
         readonly int code;
         readonly string message;

@@ -240,7 +240,7 @@ namespace Apps.ViewModels
                             App.UserInfoManager.Init(isForceLogin: true, isSyncLogin: true, isSyncTerms: false);
                             // All modals are closed after the login is saved, so the next screen
                             // opens on the main page's navigation.
-                            await NavigationUtil.PopAllModalsAsync(navigation, false);
+                            await NavigationUtil.PopAllModalsAsync(navigation, false, true);
 
                             // Outside the intro flow the terms of service are checked next, using
                             // the main page navigation because the modal stack has been cleared.
