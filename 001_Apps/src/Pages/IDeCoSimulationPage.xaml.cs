@@ -71,6 +71,10 @@ namespace Apps.Pages
 			var vm = new IDeCoSimulationVM(Navigation, fromIntro, null);
 			BindingContext = vm;
 
+			// 閉じるは入力内容を保存してから閉じる
+			ToolbarItems.Clear();
+			ToolbarItems.Add(new ToolbarItem { Text = "閉じる", Command = vm.BackCmd });
+
             vm.ContributionLimitChanged += OnContributionLimitChanged;
 
             _slider.LabelTextFunc = (value) => value.ToString("N0") + "円";

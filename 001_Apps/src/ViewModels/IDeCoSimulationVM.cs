@@ -275,7 +275,6 @@ namespace Apps.ViewModels
         {
             var p = Profession;
             var pfc = ProfessionUtil.GetProfessionCode(p);
-            SetEndAge(pfc);
             if (_Result.Limit == null)
             {
                 GetProfessionLimit(pfc);
@@ -384,6 +383,9 @@ namespace Apps.ViewModels
                 // Writes the field directly, skipping the change notification, so
                 // GetProfessionLimit can later detect zero and apply the new lower limit.
                 _deposit = 0;
+                // A new profession defaults the end age; a chosen or restored end age is kept
+                // otherwise.
+                SetEndAge(ProfessionUtil.GetProfessionCode(profession));
             }
 
             _profession = profession;
