@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Apps.API.Elements.Res;
+using Apps.Persistance;
 using Apps.Persistance.Elements;
 using Apps.ViewModels;
 using Xunit;
@@ -34,6 +35,25 @@ namespace Apps.Tests
             var professionCode = ProfessionUtil.GetProfessionCode(profession);
 
             Assert.Equal((code, insuredCategory), (professionCode, ProfessionUtil.GetInsuredCategory(professionCode)));
+        }
+
+        /// <summary>
+        /// Stored ages are shown again only inside the pickers' bounds (20-59, end 60-75); others
+        /// give the defaults of SimulationAge.
+        /// </summary>
+        [Theory]
+        [InlineData(null, null, "35歳", "64歳")]
+        [InlineData(19, 59, "35歳", "64歳")]
+        [InlineData(20, 60, "20歳", "60歳")]
+        [InlineData(59, 75, "59歳", "75歳")]
+        [InlineData(60, 76, "35歳", "64歳")]
+        public void StoredAgesOutsideTheBoundsGiveTheDefaults(int? age, int? endAge, string shownAge, string shownEndAge)
+        {
+            PersistanceManager.Save(new LocalUserInfo { TaxSim_Age = age, TaxSim_EndAge = endAge, TaxSim_Job = "会社員（企業年金なし）" });
+
+            var vm = new IDeCoSimulationVM(null, false);
+
+            Assert.Equal((shownAge, shownEndAge), (vm.Age, vm.EndAge));
         }
 
         /// <summary>
