@@ -383,6 +383,7 @@ namespace Apps.ViewModels
                 // Writes the field directly, skipping the change notification, so
                 // GetProfessionLimit can later detect zero and apply the new lower limit.
                 _deposit = 0;
+                _profession = profession;
                 // A new profession defaults the end age; a chosen or restored end age is kept
                 // otherwise.
                 SetEndAge(ProfessionUtil.GetProfessionCode(profession));
