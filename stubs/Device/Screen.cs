@@ -26,7 +26,7 @@ namespace StandInPhone
 
         public Action Tap { get; set; }
 
-        /// <summary>What typing a text into it does (an entry, editor or picker); an error or null.</summary>
+        /// <summary>What typing a text into it does (an entry, editor, picker or slider); an error or null.</summary>
         public Func<string, string> Enter { get; set; }
     }
 
@@ -166,6 +166,21 @@ namespace StandInPhone
             return null;
         }
 
+        /// <summary>
+        /// A finger dragging the slider's thumb to the given value.
+        /// </summary>
+        static string Slide(Slider slider, string text)
+        {
+            if (!double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var value) || value < slider.Minimum || value > slider.Maximum)
+            {
+                return "not a value from " + slider.Minimum + " to " + slider.Maximum + ": " + text;
+            }
+            ((ISliderController)slider).SendDragStarted();
+            ((IVisualElementController)slider).SetValueFromRenderer(Slider.ValueProperty, value);
+            ((ISliderController)slider).SendDragCompleted();
+            return null;
+        }
+
         static string ChooseDate(DatePicker picker, string text)
         {
             if (!DateTime.TryParse(text, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var date))
@@ -274,6 +289,9 @@ namespace StandInPhone
                     var chosen = picker.SelectedIndex >= 0 && picker.SelectedIndex < picker.Items.Count ? picker.Items[picker.SelectedIndex] : "";
                     var choices = picker.Items.Count <= 8 ? string.Join("/", picker.Items) : picker.Items.Count + " choices " + picker.Items.First() + " … " + picker.Items.Last();
                     items.Add(new Item { Line = Indent(depth) + "{" + Field(name, picker.Title) + ": " + chosen + "} (" + choices + ")", Text = picker.Title, Name = name, Enter = picker.IsEnabled ? text => Choose(picker, text) : (Func<string, string>)null });
+                    return;
+                case Slider slider:
+                    items.Add(new Item { Line = Indent(depth) + "{" + Field(name, "slider") + ": " + slider.Value + "} (" + slider.Minimum + " … " + slider.Maximum + ")", Text = "slider", Name = name, Enter = slider.IsEnabled ? text => Slide(slider, text) : (Func<string, string>)null });
                     return;
                 case DatePicker datePicker:
                     items.Add(new Item { Line = Indent(depth) + "{" + Field(name, "date") + ": " + datePicker.Date.ToString("yyyy-MM-dd") + "}", Text = "date", Name = name, Enter = datePicker.IsEnabled ? text => ChooseDate(datePicker, text) : (Func<string, string>)null });

@@ -1,20 +1,16 @@
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
-using Apps.Pages;
 using Apps.Persistance;
 using Apps.Persistance.Elements;
-using Apps.ViewModels;
-using Rg.Plugins.Popup.Services;
-using Xamarin.Forms;
+using StandInPhone;
 using Xunit;
-using XApplication = Xamarin.Forms.Application;
 
 namespace Apps.Droid.Tests
 {
     /// <summary>
-    /// The iDeCo contribution simulation (J3) and its notes (J31), opened by a push as the user
-    /// would and used through its controls.
+    /// The iDeCo contribution simulation (J3) and its notes (J31) on the phone stand-in: opened by
+    /// a notification and used through what the screen shows, as `./run` does.
     /// </summary>
     [Collection(DeviceCollection.Name)]
     public class IDeCoSimulationJobTests
@@ -26,62 +22,11 @@ namespace Apps.Droid.Tests
             this.device = device;
         }
 
-        static void Push(string pageId)
-        {
-            var intent = new Intent(Intent.ActionMain);
-            intent.PutExtra("page_id", pageId);
-            Launcher.Launch(intent);
-        }
-
-        static Page Shown => ((NavigationPage)XApplication.Current.MainPage.Navigation.ModalStack.Last()).CurrentPage;
-
-        static IEnumerable<Element> All(Element element)
-        {
-            return new[] { element }.Concat(((IElementController)element).LogicalChildren.SelectMany(All));
-        }
-
-        static T Find<T>(Element root, System.Func<T, bool> match) where T : Element
-        {
-            return All(root).OfType<T>().First(match);
-        }
-
-        static void Pick(Page page, string title, string item)
-        {
-            var picker = Find<Picker>(page, p => p.Title == title);
-            picker.SelectedIndex = picker.Items.IndexOf(item);
-        }
-
-        /// <summary>Types into the income entry as the phone's keyboard does, then settles.</summary>
-        static void TypeIncome(Page page, string text)
-        {
-            var entry = Find<Entry>(page, e => true);
-            var controller = (IVisualElementController)entry;
-            controller.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
-            controller.SetValueFromRenderer(Entry.TextProperty, text);
-            ((IEntryController)entry).SendCompleted();
-            controller.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, false);
-            Launcher.Wait();
-        }
-
-        /// <summary>Drags the monthly amount's slider to a value, then settles.</summary>
-        static void Slide(Page page, double value)
-        {
-            Find<Slider>(page, s => true).Value = value;
-            Launcher.Wait();
-        }
-
-        static void Tap(Element root, string text)
-        {
-            ((IButtonController)Find<Button>(root, b => b.Text == text)).SendClicked();
-            Launcher.Wait();
-        }
-
-        static string[] Texts(Element root)
-        {
-            return All(root).OfType<Label>().Select(l => l.Text).Where(t => t != null).ToArray();
-        }
-
-        void Start(string signedInToken = null)
+        /// <summary>
+        /// The app started with the intro done, signed in with the token if one is given, by the
+        /// launcher or by a tapped notification with the page ID.
+        /// </summary>
+        void Start(string signedInToken = null, string pageId = null)
         {
             device.Reset(signedInToken);
             PersistanceManager.Save(new FirstPopupInfo { State = { [CommonPopupType.Intro] = true } });
@@ -89,7 +34,36 @@ namespace Apps.Droid.Tests
             {
                 PersistanceManager.Save(new AuthInfo { ExternalIDType = ExternalIDType.auID, ExternalToken = signedInToken });
             }
+            device.Phone.Start(pageId == null ? null : Notification(pageId));
         }
+
+        /// <summary>The intent of a tapped notification with the page ID.</summary>
+        static Intent Notification(string pageId)
+        {
+            var intent = new Intent(Android.App.Application.Context, typeof(MainActivity));
+            intent.AddFlags(ActivityFlags.SingleTop);
+            intent.PutExtra("page_id", pageId);
+            return intent;
+        }
+
+        void Push(string pageId)
+        {
+            device.Phone.Deliver(Notification(pageId));
+        }
+
+        void Type(string field, string text)
+        {
+            Assert.Null(Screen.Read().First(i => i.Enter != null && (i.Text == field || i.Name == field)).Enter(text));
+            device.Phone.Settle();
+        }
+
+        void Tap(string text)
+        {
+            Screen.Read().Last(i => i.Tap != null && i.Text == text).Tap();
+            device.Phone.Settle();
+        }
+
+        static List<string> Lines => Screen.Read().Where(i => i.Line != null).Select(i => i.Line.Trim()).ToList();
 
         /// <summary>
         /// J3: 400万円 a year, 40 to 60, 12,000円 a month: the data's 15 % social insurance and
@@ -101,27 +75,23 @@ namespace Apps.Droid.Tests
         {
             Start();
             Push("105");
-            var input = Assert.IsType<IDeCoSimulationPage>(Shown);
 
-            Pick(input, "職業", "会社員（企業型DCのみあり）");
-            Pick(input, "年齢", "40歳");
-            Pick(input, "積立終了年齢", "60歳");
-            TypeIncome(input, "400");
-            Slide(input, 12000);
-            Assert.Contains(Texts(input), t => t.EndsWith("(5,000円～20,000円)"));
-            Tap(input, "ExampleのiDeCoを申し込む");
+            Type("職業", "会社員（企業型DCのみあり）");
+            Type("年齢", "40歳");
+            Type("積立終了年齢", "60歳");
+            Type("_income", "400");
+            Type("slider", "12000");
+            Assert.Contains("ダイヤルを動かして設定 (5,000円～20,000円)", Lines);
+            Tap("ExampleのiDeCoを申し込む");
+            Assert.Contains("576,000円", Lines);
+            Tap("内訳を見る");
+            Assert.Equal(new[] { "2,880,000円", "309,391円", "3,189,391円" }, Lines.SkipWhile(l => !l.StartsWith("-- popup")).Where(l => l.EndsWith("円")));
 
-            var result = Assert.IsType<IDeCoSimulationResultPage>(Shown);
-            Assert.Contains("576,000円", Texts(result));
-            Tap(result, "内訳を見る");
-            var breakdown = Assert.IsType<BreakdownSimulationPopup>(PopupNavigation.Instance.PopupStack.Single());
-            Assert.Equal(new[] { "2,880,000円", "309,391円", "3,189,391円" }, Texts(breakdown).Where(t => t.EndsWith("円")));
-
-            ((BreakdownSimulationPopupVM)breakdown.BindingContext).CloseCmd.Execute(null);
-            Tap(result, "戻る");
-            TypeIncome(input, "600");
-            Tap(input, "ExampleのiDeCoを申し込む");
-            Assert.Contains("864,000円", Texts(Shown));
+            Tap("閉じる");
+            Tap("戻る");
+            Type("_income", "600");
+            Tap("ExampleのiDeCoを申し込む");
+            Assert.Contains("864,000円", Lines);
         }
 
         /// <summary>
@@ -132,21 +102,18 @@ namespace Apps.Droid.Tests
         {
             Start();
             Push("105");
-            var input = Shown;
-            Pick(input, "職業", "公務員");
-            Pick(input, "年齢", "45歳");
-            Pick(input, "積立終了年齢", "62歳");
-            TypeIncome(input, "500");
-            Slide(input, 9000);
+            Type("職業", "公務員");
+            Type("年齢", "45歳");
+            Type("積立終了年齢", "62歳");
+            Type("_income", "500");
+            Type("slider", "9000");
 
-            ((IMenuItemController)input.ToolbarItems.Single(t => t.Text == "閉じる")).Activate();
-            Launcher.Wait();
-            Assert.Empty(XApplication.Current.MainPage.Navigation.ModalStack);
+            Tap("閉じる");
+            Assert.DoesNotContain("{_income 0: 500}", Lines);
             Push("105");
 
-            input = Shown;
-            Assert.Equal(new object[] { "公務員", "45歳", "62歳" }, All(input).OfType<Picker>().Select(p => p.SelectedItem));
-            Assert.Equal(("500", 9000.0), (Find<Entry>(input, e => true).Text, Find<Slider>(input, s => true).Value));
+            Assert.Equal(new[] { "{_profession 職業: 公務員}", "{年齢: 45歳}", "{積立終了年齢: 62歳}", "{_income 0: 500}", "{slider: 9000}" },
+                Lines.Where(l => l.StartsWith("{")).Select(l => l.Substring(0, l.IndexOf('}') + 1)));
         }
 
         /// <summary>
@@ -158,13 +125,12 @@ namespace Apps.Droid.Tests
         {
             Start();
             Push("105");
-            var input = Shown;
 
-            TypeIncome(input, "よんひゃく");
-            Tap(input, "ExampleのiDeCoを申し込む");
+            Type("_income", "よんひゃく");
+            Assert.Contains("{_income 0: }", Lines);
+            Tap("ExampleのiDeCoを申し込む");
 
-            Assert.Equal("", Find<Entry>(input, e => true).Text);
-            Assert.Contains("0円", Texts(Shown));
+            Assert.Contains("0円", Lines);
         }
 
         [Fact]
@@ -174,9 +140,8 @@ namespace Apps.Droid.Tests
 
             Push("118");
 
-            var popup = Assert.IsType<AttentionSimulationPopup>(PopupNavigation.Instance.PopupStack.Single());
-            Assert.Equal("【本シミュレーションの前提条件】", popup.Title);
-            Assert.Contains(((AttentionSimulationPopupVM)popup.BindingContext).TextList, t => t.Content?.StartsWith("運用による収益は一定の利回りを仮定") == true);
+            var popup = Lines.SkipWhile(l => l != "-- popup: 【本シミュレーションの前提条件】 --").ToList();
+            Assert.Contains("- ・ | 運用による収益は一定の利回りを仮定したものであり、将来の運用成果を保証するものではありません。", popup);
         }
 
         /// <summary>
@@ -188,16 +153,10 @@ namespace Apps.Droid.Tests
         [InlineData("au-token-applicant", true)]
         public void Push038OpensTheSimulationNotesOnceAnApplicationHasStarted(string signedInToken, bool opens)
         {
-            Start(signedInToken);
+            Start(signedInToken, "038");
 
-            Push("038");
-
-            var notes = XApplication.Current.MainPage.Navigation.ModalStack.Select(m => ((NavigationPage)m).CurrentPage).OfType<WebViewPage>().ToList();
-            Assert.Equal(opens, notes.Count == 1);
-            if (opens)
-            {
-                Assert.Equal(("ご注意事項", device.Url + "/Web/SimulateNotes"), (notes[0].Title, ((UrlWebViewSource)notes[0].WebView.Source).Url));
-            }
+            Assert.Equal(opens, Lines.Contains("== ご注意事項 =="));
+            Assert.Equal(opens, Lines.Contains("web: " + device.Url + "/Web/SimulateNotes"));
         }
     }
 }

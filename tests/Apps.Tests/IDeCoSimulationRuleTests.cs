@@ -42,11 +42,11 @@ namespace Apps.Tests
         /// give the defaults of SimulationAge.
         /// </summary>
         [Theory]
-        [InlineData(null, null, "35歳", "64歳")]
-        [InlineData(19, 59, "35歳", "64歳")]
+        [InlineData(null, null, "35歳", "65歳")]
+        [InlineData(19, 59, "35歳", "65歳")]
         [InlineData(20, 60, "20歳", "60歳")]
         [InlineData(59, 75, "59歳", "75歳")]
-        [InlineData(60, 76, "35歳", "64歳")]
+        [InlineData(60, 76, "35歳", "65歳")]
         public void StoredAgesOutsideTheBoundsGiveTheDefaults(int? age, int? endAge, string shownAge, string shownEndAge)
         {
             PersistanceManager.Save(new LocalUserInfo { TaxSim_Age = age, TaxSim_EndAge = endAge, TaxSim_Job = "会社員（企業年金なし）" });
