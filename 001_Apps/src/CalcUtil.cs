@@ -10,12 +10,10 @@ public static class CalcUtil
     /// <returns>切り下げ後の値</returns>
     public static double ToRoundDown(double dValue, int iDigits)
     {
-        double dCoef = System.Math.Pow(10, iDigits);
-
         // Floor for positives and Ceiling otherwise both move toward zero, e.g. 1.239 with 2
-        // digits gives 1.23 and -1.239 gives -1.23.
-        return dValue > 0 ? System.Math.Floor(dValue * dCoef) / dCoef :
-                            System.Math.Ceiling(dValue * dCoef) / dCoef;
+        // digits gives 1.23 and -1.239 gives -1.23. Done in decimal, where 0.29 stays 0.29
+        // (0.29 * 100 in double is 28.999..., which would floor to 0.28).
+        return (double)ToRoundDownDec((decimal)dValue, iDigits);
     }
 
     /// <summary>
@@ -26,13 +24,10 @@ public static class CalcUtil
     /// <returns>切り下げ後の値</returns>
     public static decimal ToRoundDownDec(decimal dValue, int iDigits)
     {
-        // The decimal is converted to double before scaling, so the result carries double rounding
-        // error and the cast back can fail for magnitudes beyond the double-to-decimal range.
-        double pDvalue = (double)dValue;
-        double dCoef = System.Math.Pow(10, iDigits);
+        decimal dCoef = (decimal)System.Math.Pow(10, iDigits);
 
-        return dValue > 0 ? (decimal)(System.Math.Floor(pDvalue * dCoef) / dCoef) :
-                            (decimal)(System.Math.Ceiling(pDvalue * dCoef) / dCoef);
+        return dValue > 0 ? System.Math.Floor(dValue * dCoef) / dCoef :
+                            System.Math.Ceiling(dValue * dCoef) / dCoef;
     }
 
     /// <summary>
