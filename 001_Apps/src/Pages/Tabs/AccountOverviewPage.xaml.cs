@@ -13,6 +13,7 @@ namespace Apps.Pages.Tabs
         public AccountOverviewPage()
         {
             InitializeComponent();
+            _items.ItemTemplate = new DataTemplate(LoadDataTemplate);
         }
 
 		public bool IsAnimStartManual { get { return false; } }
