@@ -40,14 +40,23 @@ namespace Apps.ViewModels
         }
 
         /// <summary>
-        /// Marks the popup of this type as shown and closes it.
+        /// Marks the page's first-visit popup as shown (Position and Premium for their two
+        /// variants, which MainPage checks) and closes it. After the balance popup, the terms
+        /// check that MainPage held back on its first appearance runs.
         /// </summary>
         public void ShowPopups(CommonPopupType t, INavigation parentNav)
         {
-            App.UserInfoManager.SavePopupDispState(t);
+            var shown = t == CommonPopupType.Position1 || t == CommonPopupType.Position2 ? CommonPopupType.Position
+                : t == CommonPopupType.Premium1 || t == CommonPopupType.Premium2 ? CommonPopupType.Premium
+                : t;
+            App.UserInfoManager.SavePopupDispState(shown);
             if (PopupNavigation.Instance.PopupStack.Count > 0)
             {
                 PopupNavigation.Instance.PopAsync();
+            }
+            if (shown == CommonPopupType.Position)
+            {
+                TermsOfServiceControllerVM.Execute(parentNav, TermsOfServiceValues.CallingPages.OnStart);
             }
         }
     }
