@@ -12,7 +12,7 @@ namespace Apps
         static readonly Dictionary<int, Color> _categoryColors = new Dictionary<int, Color>
         {
             { ConstSymbolCategory.DOLLAR, Color.FromHex("#B4B4B4") },
-            { ConstSymbolCategory.TIME_DEPOSIT, Color.FromHex("#F5A623") },
+            { ConstSymbolCategory.TIME_DEPOSIT, Color.FromHex("#F5D000") },
             { (int)ENUM_SYMBOLCATEGORY.SYS100029, Color.FromHex("#FF8000") },
             { ConstSymbolCategory.REIT_FUND, Color.FromHex("#8B572A") },
             { ConstSymbolCategory.FOREIGN_BOND_FUND, Color.FromHex("#50E3C2") },

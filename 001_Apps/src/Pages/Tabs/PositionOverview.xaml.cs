@@ -6,6 +6,7 @@ using Apps.API.Elements.Res;
 
 namespace Apps.Pages.Tabs
 {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PositionOverview : ContentView, Views.ITrackingBarController, IScrollToTop, IUserInfoChanged
     {
         public event EventHandler<ScrolledEventArgs> Scrolled;

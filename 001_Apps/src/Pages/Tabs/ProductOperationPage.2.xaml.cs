@@ -56,7 +56,7 @@ namespace Apps.Pages.Tabs
             });
             resources.Add("ValueSmallStyle", valueSmallStyle);
 
-            resources.Add("productRowHeight", new OnPlatform<GridLength>
+            resources.Add("productRowHeight", (GridLength)new OnPlatform<GridLength>
             {
                 Android = new GridLength(63),
                 iOS = new GridLength(63)
