@@ -123,7 +123,7 @@ namespace StandInPhone
             return string.Join(" ", text.Replace("<br>", "\n").Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Trim()));
         }
 
-        static string Indent(int depth) => new string(' ', 2 * depth);
+        static string Indent(int depth) => new string(' ', 2 * Math.Max(0, depth));
 
         static T FindChild<T>(this Android.Views.ViewGroup group) where T : Android.Views.View
         {
