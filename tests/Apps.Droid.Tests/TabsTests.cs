@@ -50,16 +50,16 @@ namespace Apps.Droid.Tests
                 PersistanceManager.Save(new AuthInfo { ExternalIDType = ExternalIDType.auID, ExternalToken = token, UserID = userId });
                 PersistanceManager.Save2(new BRATARENInfo { Registered = true });
             }
-            Launcher.Launch();
+            device.Phone.Start();
             return (MainPage)((NavigationPage)XApplication.Current.MainPage).RootPage;
         }
 
         MainPage StartOperating() => Start("au-token-operating", "2023041000000001");
 
-        static void ShowTab(MainPage main, int index)
+        void ShowTab(MainPage main, int index)
         {
             MainLooper.Invoke(() => main.CurrentPage = main.Children[index]);
-            Launcher.Wait();
+            device.Phone.Wait();
         }
 
         static IEnumerable<Element> Descendants(Element element)
@@ -125,7 +125,7 @@ namespace Apps.Droid.Tests
         /// Lays a tab's view out at the phone's width, as its renderers would, and returns what
         /// each chart painted last.
         /// </summary>
-        static List<SKBitmap> LayOutCharts(View content)
+        List<SKBitmap> LayOutCharts(View content)
         {
             var canvases = Descendants(content).OfType<App16.Circle>().Select(c => (SKCanvasView)c.Content).ToList();
             var painted = canvases.Select(_ => (SKBitmap)null).ToList();
@@ -148,7 +148,7 @@ namespace Apps.Droid.Tests
                 }
                 content.Layout(new Rectangle(0, 0, 411, 2000));
             });
-            Launcher.Wait();
+            device.Phone.Wait();
             return painted;
         }
 
@@ -195,11 +195,11 @@ namespace Apps.Droid.Tests
             Assert.Equal("残高：", groups[6].Rows.Single()[1]);
 
             MainLooper.Invoke(() => RowTap(products, "サンプル日本株式インデックス").Execute(null));
-            Launcher.Wait();
+            device.Phone.Wait();
             Assert.IsType<ExplainFandPage>(TopModal());
 
             MainLooper.Invoke(() => RowTap(products, "サンプル銀行\n確定拠出年金定期預金（5年）").Execute(null));
-            Launcher.Wait();
+            device.Phone.Wait();
             Assert.IsType<ExplainFixedDepositPage>(TopModal());
         }
 
@@ -237,7 +237,7 @@ namespace Apps.Droid.Tests
             Assert.Equal(new[] { "サンプル銀行\n確定拠出年金定期預金（5年）", "4,000円" }, groups[6].Rows.Single());
 
             MainLooper.Invoke(() => RowTap(breakdown, "サンプル先進国債券インデックス").Execute(null));
-            Launcher.Wait();
+            device.Phone.Wait();
             Assert.IsType<ExplainFandPage>(TopModal());
         }
 
@@ -250,7 +250,7 @@ namespace Apps.Droid.Tests
             Assert.True(Shown(row));
 
             MainLooper.Invoke(() => Albezo.Effects.AddCommandWrapper.GetCommand(row).Execute(null));
-            Launcher.Wait();
+            device.Phone.Wait();
 
             var page = Assert.IsType<PriteVexPointPage>(TopModal());
             Assert.Equal("135 ポイント", Texts(page).Single());
@@ -265,7 +265,7 @@ namespace Apps.Droid.Tests
             Start();
 
             var page = new PriteVexPointPage();
-            Launcher.Wait();
+            device.Phone.Wait();
 
             Assert.Equal("0 ポイント", Texts(page).Single());
             Assert.Empty(Descendants(page).OfType<ListView>().Single().TemplatedItems);
@@ -314,7 +314,7 @@ namespace Apps.Droid.Tests
                 ((IUserInfoChanged)position.ItemsSource[1].Content).OnRecv(new GetPositionSummaryResult { PositionSummaryList = new[] { 1, 2, 5, 10, 11, 9 }.Select(Position).ToList() });
                 ((IUserInfoChanged)premium.ItemsSource[1].Content).OnRecv(new GetContributionSummaryResult { ContributionSummaryList = new[] { 2, 5, 10, 11, 9 }.Select(Contribution).ToList() });
             });
-            Launcher.Wait();
+            device.Phone.Wait();
 
             Assert.Equal(new[] { "c11：", "c9：", "c5：", "c2：" }, Groups(position.ItemsSource[1].Content).Select(g => g.Header[0]));
             Assert.Equal(new[] { "c11：", "c9：", "c5：", "c2：" }, Groups(premium.ItemsSource[1].Content).Select(g => g.Header[0]));
@@ -333,8 +333,8 @@ namespace Apps.Droid.Tests
             Assert.Contains("残高", Texts(popup));
 
             MainLooper.Invoke(() => ((ViewModels.PopupVM)popup.BindingContext).OkCommands.Execute(null));
-            Launcher.Wait();
-            Launcher.Launch();
+            device.Phone.Wait();
+            device.Phone.Start();
 
             Assert.Empty(PopupNavigation.Instance.PopupStack);
         }
