@@ -1,13 +1,14 @@
 using Apps.API;
 using Apps.API.Elements.Req;
 using Apps.API.Elements.Res;
+using Apps.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace Apps.Pages
 {
     /// <summary>
-    /// 会社からの書類: the documents GetNotification makes available; a tap opens one.
+    /// 会社からの書類: the documents GetNotification makes available; a tap marks one read and opens it.
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class InformationPage : ContentPageBase
@@ -30,6 +31,7 @@ namespace Apps.Pages
         {
             if (e.Item is GetNotificationDetailResult notification)
             {
+                OtherVM.SetRead(notification);
                 await Navigation.PushAsync(new InformationDetailPage(notification));
             }
         }

@@ -43,22 +43,22 @@ namespace Apps.Pages.Tabs
             await _scrollView.ScrollToAsync(0, 0, false);
         }
 
-        // 重要なお知らせ
+        // アプリの使い方 (the manual)
         private void OpenManualFoodBoard(object sender, EventArgs e)
         {
-            _ = ((App)Application.Current).MovePage("019");
+            UIUtil.OpenUrl(App.OutsideURL.AppUsedURL);
         }
 
-        // お問い合わせ
+        // お問い合わせ (reporting an error)
         private void OpenReportLink(object sender, EventArgs e)
         {
             _ = ((App)Application.Current).MovePage("026");
         }
 
-        // 利用規約
+        // 利用規約 (from the その他 screen)
         private void OpenPrivacyPolicy(object sender, EventArgs e)
         {
-            _ = ((App)Application.Current).MovePage("057");
+            _ = ((App)Application.Current).MovePage("104");
         }
 
         // iDeCoのWEBサイト
@@ -73,7 +73,7 @@ namespace Apps.Pages.Tabs
             _ = ((App)Application.Current).MovePage("131");
         }
 
-        // お問い合わせ
+        // お問い合わせ (the phone number)
         private void OpenContactsPage(object sender, EventArgs e)
         {
             _ = ((App)Application.Current).MovePage("026");
@@ -85,16 +85,16 @@ namespace Apps.Pages.Tabs
             _ = ((App)Application.Current).MovePage("047");
         }
 
-        // おすすめコラム
+        // おすすめコラム (in the app's browser)
         private void OpenBrowserBookmarkPage(object sender, EventArgs e)
         {
             _ = ((App)Application.Current).MovePage("032");
         }
 
-        // 掛金について
+        // 推し投信 (the favourite funds)
         private void OpenPrideBoardPage(object sender, EventArgs e)
         {
-            _ = ((App)Application.Current).MovePage("027");
+            _ = ((App)Application.Current).MovePage("069");
         }
 
         // 基礎情報の変更申請
@@ -109,19 +109,19 @@ namespace Apps.Pages.Tabs
             _ = ((App)Application.Current).MovePage("042");
         }
 
-        // 会社からの書類
+        // 会社からの書類 (お知らせ)
         private void OpenAnnouncePage(object sender, EventArgs e)
         {
             _ = ((App)Application.Current).MovePage("029");
         }
 
-        // コラムのWEBサイト
+        // 会社のWEBサイト (its public page)
         private void OpenTwitterPage(object sender, EventArgs e)
         {
-            UIUtil.OpenUrl(App.OutsideURL.Column);
+            UIUtil.OpenUrl(App.OutsideURL.DalraViaHomePage);
         }
 
-        // よくあるご質問
+        // よくあるご質問 (the project's help)
         private void OpenGitHubPage(object sender, EventArgs e)
         {
             UIUtil.OpenUrl(App.OutsideURL.FAQ);
