@@ -86,6 +86,7 @@ namespace PensionApi
                 ["GetDocumentHistory"] = GetDocumentHistory,
                 ["RegistDocumentHistory"] = RegistDocumentHistory,
                 ["GetSuggest"] = GetSuggest,
+                ["GetNotification"] = GetNotification,
                 ["GetTodo"] = GetTodo,
                 ["GetPositionSummary"] = GetPositionSummary,
                 ["GetContributionSummary"] = GetContributionSummary,
@@ -238,6 +239,34 @@ namespace PensionApi
                     ExternalURL = PensionStore.Absolute(call.BaseUrl, s.ExternalURL),
                     State = (string)null,
                 }).ToList(),
+            };
+        }
+
+        /// <summary>
+        /// The company's documents published by today, newest first: NotifyRange 1 for everyone,
+        /// 2 only for users in operation.
+        /// </summary>
+        object GetNotification(ApiCall call)
+        {
+            var inOperation = (call.Session.User?.ProgressState ?? 0) >= 5;
+            var today = Market.Today;
+            return new
+            {
+                Result = 0,
+                Message = (string)null,
+                AvailableNotification = _store.Data.Notifications
+                    .Select(n => (Notice: n, From: DateTime.ParseExact(n.ApplyDateFrom, "yyyy/MM/dd", CultureInfo.InvariantCulture)))
+                    .Where(n => n.From <= today && (n.Notice.NotifyRange == 1 || inOperation))
+                    .OrderByDescending(n => n.From).Select(n => new
+                    {
+                        n.Notice.ID,
+                        n.Notice.NotifyRange,
+                        ApplyDateFrom = n.From.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture),
+                        n.Notice.ContentType,
+                        n.Notice.Title,
+                        n.Notice.Contents,
+                        n.Notice.Importance,
+                    }).ToList(),
             };
         }
 

@@ -27,6 +27,7 @@ namespace PensionApi
         public SimulationSetting Simulation { get; set; }
         public TermsDocument Terms { get; set; }
         public List<Suggestion> Suggestions { get; set; }
+        public List<Notification> Notifications { get; set; }
         public List<Todo> Todos { get; set; }
         /// <summary>EVENT of the record-keeper page to its title.</summary>
         public Dictionary<string, string> SsoPages { get; set; }
@@ -172,6 +173,20 @@ namespace PensionApi
         public string Contents { get; set; }
         public int ContentType { get; set; }
         public string ExternalURL { get; set; }
+    }
+
+    /// <summary>A document of the company (お知らせ) for GetNotification.</summary>
+    public class Notification
+    {
+        public string ID { get; set; }
+        /// <summary>1: everyone; 2: users in operation only.</summary>
+        public int NotifyRange { get; set; }
+        /// <summary>Publication day, yyyy/MM/dd; not shown before it.</summary>
+        public string ApplyDateFrom { get; set; }
+        public int ContentType { get; set; }
+        public string Title { get; set; }
+        public string Contents { get; set; }
+        public int Importance { get; set; }
     }
 
     public class Todo
