@@ -18,9 +18,9 @@ namespace Apps.Views
         }
 
         public static readonly BindableProperty HorizontalTextAlignmentProperty =
-            BindableProperty.Create(nameof(HorizontalTextAlignment), typeof(TextAlignment), typeof(BarButton), TextAlignment.Start);
+            BindableProperty.Create(nameof(HorizontalTextAlignment), typeof(TextAlignment), typeof(BarButton), TextAlignment.Start, propertyChanged: (b, o, n) => ((BarButton)b)._label.HorizontalTextAlignment = (TextAlignment)n);
 
-        /// <summary>(b, o, n) => ((BarButton)b)._label.HorizontalTextAlignment = (TextAlignment)n</summary>
+        /// <summary>Alignment of the text within the button.</summary>
         public TextAlignment HorizontalTextAlignment
         {
             get { return (TextAlignment)GetValue(HorizontalTextAlignmentProperty); }
