@@ -34,9 +34,12 @@ namespace Apps.Droid.Tests
 
         public string Url { get; }
 
-        public void StartServer()
+        /// <summary>
+        /// Starts the backend on Url with the data file given (default: the shipped pension-data.json).
+        /// </summary>
+        public void StartServer(string dataFile = null)
         {
-            server = PensionApiServer.Build(new[] { "--urls", Url }, Path.Combine(AppContext.BaseDirectory, "pension-data.json"));
+            server = PensionApiServer.Build(new[] { "--urls", Url }, dataFile ?? Path.Combine(AppContext.BaseDirectory, "pension-data.json"));
             // Off the app's main thread, so the server's own work never waits for the app's queue.
             Task.Run(() => server.StartAsync()).GetAwaiter().GetResult();
         }

@@ -1,0 +1,173 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.Json.Nodes;
+using Apps.Pages;
+using Apps.Pages.Tabs;
+using Apps.Persistance;
+using Apps.Persistance.Elements;
+using Apps.ViewModels;
+using Apps.Views;
+using Xamarin.Forms;
+using Xunit;
+using XApplication = Xamarin.Forms.Application;
+
+namespace Apps.Droid.Tests
+{
+    /// <summary>
+    /// J25: the suggestion bar of the tabs, on the backend stand-in serving the suggestions given.
+    /// </summary>
+    [Collection(DeviceCollection.Name)]
+    public class SuggestTests : IDisposable
+    {
+        readonly DeviceFixture device;
+        readonly string dataFile = Path.Combine(Path.GetTempPath(), "suggest-data-" + Guid.NewGuid().ToString("N") + ".json");
+
+        public SuggestTests(DeviceFixture device)
+        {
+            this.device = device;
+            device.Reset();
+            PersistanceManager.Save(new FirstPopupInfo { State = { [CommonPopupType.Intro] = true } });
+        }
+
+        public void Dispose()
+        {
+            device.StopServer();
+            device.StartServer();
+            File.Delete(dataFile);
+        }
+
+        /// <summary>
+        /// The backend answers everyone with these suggestions (content type, page code or URL, text).
+        /// </summary>
+        void Serve(params (int Type, string Url, string Contents)[] suggestions)
+        {
+            var data = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "pension-data.json")));
+            data["Suggestions"] = new JsonArray(suggestions.Select((s, i) => (JsonNode)new JsonObject
+            {
+                ["ID"] = "T" + i,
+                ["ProgressStates"] = new JsonArray(0, 1, 2, 3, 4, 5),
+                ["Title"] = s.Contents,
+                ["Contents"] = s.Contents,
+                ["ContentType"] = s.Type,
+                ["ExternalURL"] = s.Url,
+            }).ToArray());
+            File.WriteAllText(dataFile, data.ToJsonString());
+            device.StopServer();
+            device.StartServer(dataFile);
+        }
+
+        /// <summary>The bar of the tab shown.</summary>
+        static SuggestVM Bar()
+        {
+            var main = (MainPage)((NavigationPage)XApplication.Current.MainPage).RootPage;
+            return (SuggestVM)((ContainerBase)main.CurrentPage).FindByName<SuggestView>("_suggest").BindingContext;
+        }
+
+        /// <summary>The bar refreshed, as when its tab appears.</summary>
+        static SuggestVM Refresh()
+        {
+            var bar = Bar();
+            bar.OnActivate();
+            Launcher.Wait();
+            return bar;
+        }
+
+        /// <summary>The bar refreshed until it shows the text (each appearance shows the next one).</summary>
+        static SuggestVM RefreshUntil(string contents, int suggestions)
+        {
+            var bar = Refresh();
+            for (var i = 1; i < suggestions && bar.SuggestContent != contents; i++)
+            {
+                bar = Refresh();
+            }
+            Assert.Equal(contents, bar.SuggestContent);
+            return bar;
+        }
+
+        static void Tap(SuggestVM bar)
+        {
+            bar.SuggestCommand.Execute(null);
+            Launcher.Wait();
+        }
+
+        [Fact]
+        public void TheBarShowsTheSuggestionsInTurnAndATapOpensThePageOrTheUrl()
+        {
+            Serve((3, "032", "コラムを読む"), (2, "/Web/FAQ", "よくあるご質問"));
+            Launcher.Launch();
+
+            var bar = RefreshUntil("コラムを読む", 2);
+            Assert.True(bar.IsSuggestBarShown);
+            Tap(bar);
+            var modal = (NavigationPage)XApplication.Current.MainPage.Navigation.ModalStack.Last();
+            Assert.IsType<ColumnPage>(modal.CurrentPage);
+            Assert.True(App.ShowDot);
+
+            XApplication.Current.MainPage.Navigation.PopModalAsync();
+            bar = RefreshUntil("よくあるご質問", 2);
+            Assert.Equal(device.Url + "/Web/FAQ", OtherTabTests.UrlOpenedBy(() => Tap(bar)));
+            Assert.False(App.ShowDot);
+        }
+
+        /// <summary>
+        /// Page links (type 3) to the codes the bar leaves out are dropped; the same value in
+        /// another type, and other codes, are shown.
+        /// </summary>
+        [Theory]
+        [InlineData(3, "036", false)]
+        [InlineData(3, "133", false)]
+        [InlineData(3, "132", true)]
+        [InlineData(1, "036", true)]
+        [InlineData(3, "029", true)]
+        public void PageLinksToTheLeftOutCodesAreNotShown(int type, string url, bool shown)
+        {
+            Serve((type, url, "サジェスト"));
+            Launcher.Launch();
+
+            Assert.Equal(shown, Refresh().IsSuggestBarShown);
+        }
+
+        [Fact]
+        public void EachRefreshShowsTheNextSuggestionAndWrapsAround()
+        {
+            Serve((1, "", "A"), (1, "", "B"), (1, "", "C"));
+            Launcher.Launch();
+
+            var shown = Enumerable.Range(0, 4).Select(_ => Refresh().SuggestContent).ToList();
+
+            var first = "ABC".IndexOf(shown[0]);
+            Assert.Equal(Enumerable.Range(first, 4).Select(i => "ABC"[i % 3].ToString()), shown);
+        }
+
+        /// <summary>
+        /// A tapped suggestion is read from then on, also after a restart; the red dot stays
+        /// while any is unread.
+        /// </summary>
+        [Fact]
+        public void ReadStateAndRedDotFollowTheTapsAcrossARestart()
+        {
+            Serve((1, "", "A"), (1, "", "B"));
+            Launcher.Launch();
+            var bar = Refresh();
+            Assert.True(App.ShowDot);
+            Assert.False(bar.Model.SuggestState);
+
+            Tap(bar);
+            Assert.True(bar.Model.SuggestState);
+            Assert.True(App.ShowDot);
+
+            bar = Refresh();
+            Assert.False(bar.Model.SuggestState);
+            Tap(bar);
+            Assert.False(App.ShowDot);
+
+            Launcher.Launch();
+            bar = Refresh();
+            Assert.False(App.ShowDot);
+            Assert.True(bar.Model.SuggestState);
+            Assert.Equal(new[] { "T0", "T1" }, PersistanceManager.Get<SuggestReadState>().ReadState.Keys.OrderBy(k => k));
+        }
+    }
+}
