@@ -34,7 +34,7 @@ namespace Apps.Droid.Tests
             {
                 PersistanceManager.Save(new AuthInfo { ExternalIDType = ExternalIDType.auID, ExternalToken = token });
             }
-            Launcher.Launch();
+            device.Phone.Start();
             return (App)XApplication.Current;
         }
 
@@ -45,19 +45,19 @@ namespace Apps.Droid.Tests
             return modal?.CurrentPage;
         }
 
-        static T Push<T>(App app, string code) where T : Page
+        T Push<T>(App app, string code) where T : Page
         {
             app.MovePage(code);
-            Launcher.Wait();
+            device.Phone.Wait();
             return Assert.IsType<T>(Shown());
         }
 
         /// <summary>The URL opened outside the app by the action, or null.</summary>
-        internal static string UrlOpenedBy(System.Action action)
+        internal static string UrlOpenedBy(DeviceFixture device, System.Action action)
         {
             var before = ActivityManager.StartedActivities.Count;
             action();
-            Launcher.Wait();
+            device.Phone.Wait();
             return ActivityManager.StartedActivities.Skip(before).LastOrDefault()?.Data.ToString();
         }
 
@@ -79,7 +79,7 @@ namespace Apps.Droid.Tests
             var page = Push<InquiryModal>(app, "026");
 
             Assert.Contains("0120-000-000", Texts(page));
-            Assert.Equal(App.OutsideURL.FAQ, UrlOpenedBy(() => Tap(Find(page, "よくあるご質問"))));
+            Assert.Equal(App.OutsideURL.FAQ, UrlOpenedBy(device, () => Tap(Find(page, "よくあるご質問"))));
         }
 
         [Fact]
@@ -111,7 +111,7 @@ namespace Apps.Droid.Tests
         {
             var app = Start();
             OtherVM.Instance.UpdateUnreadCnt();
-            Launcher.Wait();
+            device.Phone.Wait();
             Assert.Equal(2, OtherVM.Instance.UnreadCnt);
 
             var page = Push<InformationPage>(app, "029");
@@ -119,15 +119,15 @@ namespace Apps.Droid.Tests
             Assert.Equal(new[] { "年末年始の休業について", "利用規約改定のお知らせ" },
                 list.ItemsSource.Cast<API.Elements.Res.GetNotificationDetailResult>().Select(n => n.Title));
             list.NotifyRowTapped(0, null);
-            Launcher.Wait();
+            device.Phone.Wait();
 
             var detail = Assert.IsType<InformationDetailPage>(Shown());
             Assert.Equal("年末年始の休業について", ((InformationDetailVM)detail.BindingContext).Title);
             Assert.Equal(1, OtherVM.Instance.UnreadCnt);
 
-            Launcher.Launch();
+            device.Phone.Start();
             OtherVM.Instance.UpdateUnreadCnt();
-            Launcher.Wait();
+            device.Phone.Wait();
             Assert.Equal(1, OtherVM.Instance.UnreadCnt);
         }
 
@@ -156,7 +156,7 @@ namespace Apps.Droid.Tests
             var other = (ContainerBase)((MainPage)((NavigationPage)app.MainPage).RootPage).Children[3];
             var view = (View)other.ItemsSource[0].Content;
 
-            var url = UrlOpenedBy(() => Tap(Find(view, button)));
+            var url = UrlOpenedBy(device, () => Tap(Find(view, button)));
 
             if (opens.StartsWith("/"))
             {

@@ -66,16 +66,16 @@ namespace Apps.Droid.Tests
         }
 
         /// <summary>The bar refreshed, as when its tab appears.</summary>
-        static SuggestVM Refresh()
+        SuggestVM Refresh()
         {
             var bar = Bar();
             bar.OnActivate();
-            Launcher.Wait();
+            device.Phone.Wait();
             return bar;
         }
 
         /// <summary>The bar refreshed until it shows the text (each appearance shows the next one).</summary>
-        static SuggestVM RefreshUntil(string contents, int suggestions)
+        SuggestVM RefreshUntil(string contents, int suggestions)
         {
             var bar = Refresh();
             for (var i = 1; i < suggestions && bar.SuggestContent != contents; i++)
@@ -86,17 +86,17 @@ namespace Apps.Droid.Tests
             return bar;
         }
 
-        static void Tap(SuggestVM bar)
+        void Tap(SuggestVM bar)
         {
             bar.SuggestCommand.Execute(null);
-            Launcher.Wait();
+            device.Phone.Wait();
         }
 
         [Fact]
         public void TheBarShowsTheSuggestionsInTurnAndATapOpensThePageOrTheUrl()
         {
             Serve((3, "032", "コラムを読む"), (2, "/Web/FAQ", "よくあるご質問"));
-            Launcher.Launch();
+            device.Phone.Start();
 
             var bar = RefreshUntil("コラムを読む", 2);
             Assert.True(bar.IsSuggestBarShown);
@@ -107,7 +107,7 @@ namespace Apps.Droid.Tests
 
             XApplication.Current.MainPage.Navigation.PopModalAsync();
             bar = RefreshUntil("よくあるご質問", 2);
-            Assert.Equal(device.Url + "/Web/FAQ", OtherTabTests.UrlOpenedBy(() => Tap(bar)));
+            Assert.Equal(device.Url + "/Web/FAQ", OtherTabTests.UrlOpenedBy(device, () => Tap(bar)));
             Assert.False(App.ShowDot);
         }
 
@@ -124,7 +124,7 @@ namespace Apps.Droid.Tests
         public void PageLinksToTheLeftOutCodesAreNotShown(int type, string url, bool shown)
         {
             Serve((type, url, "サジェスト"));
-            Launcher.Launch();
+            device.Phone.Start();
 
             Assert.Equal(shown, Refresh().IsSuggestBarShown);
         }
@@ -133,7 +133,7 @@ namespace Apps.Droid.Tests
         public void EachRefreshShowsTheNextSuggestionAndWrapsAround()
         {
             Serve((1, "", "A"), (1, "", "B"), (1, "", "C"));
-            Launcher.Launch();
+            device.Phone.Start();
 
             var shown = Enumerable.Range(0, 4).Select(_ => Refresh().SuggestContent).ToList();
 
@@ -149,7 +149,7 @@ namespace Apps.Droid.Tests
         public void ReadStateAndRedDotFollowTheTapsAcrossARestart()
         {
             Serve((1, "", "A"), (1, "", "B"));
-            Launcher.Launch();
+            device.Phone.Start();
             var bar = Refresh();
             Assert.True(App.ShowDot);
             Assert.False(bar.Model.SuggestState);
@@ -163,7 +163,7 @@ namespace Apps.Droid.Tests
             Tap(bar);
             Assert.False(App.ShowDot);
 
-            Launcher.Launch();
+            device.Phone.Start();
             bar = Refresh();
             Assert.False(App.ShowDot);
             Assert.True(bar.Model.SuggestState);
