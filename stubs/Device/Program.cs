@@ -179,7 +179,9 @@ namespace StandInPhone
                 Console.WriteLine(Dialogs.Open.Count > 0 ? "! an alert is open: answer it" : items.Any(i => i.Text == text) ? "! \"" + text + "\" does nothing when tapped" : "! nothing to tap with the text \"" + text + "\"");
                 return;
             }
-            target.Tap();
+            // A touch reaches the app as a message of its main thread, after which the pages shown
+            // are told they appear (a tab selected).
+            MainLooper.Post(target.Tap);
             phone.Settle();
         }
 
