@@ -61,14 +61,24 @@ namespace Apps.Droid.Tests
             return ActivityManager.StartedActivities.Skip(before).LastOrDefault()?.Data.ToString();
         }
 
-        [Fact]
-        public void J26ColumnsPageShowsTheColumnSite()
+        /// <summary>
+        /// The columns page shows the columns site; a link of it marked open=browser goes to the
+        /// browser instead.
+        /// </summary>
+        [Theory]
+        [InlineData("/Web/Column/1?open=browser", true)]
+        [InlineData("/Web/Column/1", false)]
+        public void J26ColumnsPageShowsTheSiteAndSendsOpenBrowserLinksOut(string path, bool external)
         {
             var app = Start();
+            var webView = Push<ColumnPage>(app, "032").FindByName<ColumnWebView>("_webView");
+            var args = new WebNavigatingEventArgs(WebNavigationEvent.NewPage, null, device.Url + path);
 
-            var page = Push<ColumnPage>(app, "032");
+            var url = UrlOpenedBy(device, () => ((IWebViewController)webView).SendNavigating(args));
 
-            Assert.Equal(App.OutsideURL.Column, ((UrlWebViewSource)page.FindByName<ColumnWebView>("_webView").Source).Url);
+            Assert.Equal(App.OutsideURL.Column, ((UrlWebViewSource)webView.Source).Url);
+            Assert.Equal(external ? device.Url + path : null, url);
+            Assert.Equal(external, args.Cancel);
         }
 
         [Fact]
