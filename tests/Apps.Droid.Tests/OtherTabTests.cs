@@ -16,7 +16,7 @@ namespace Apps.Droid.Tests
     /// J26-J30 and the その他 tab, on the started app with the backend stand-in.
     /// </summary>
     [Collection(DeviceCollection.Name)]
-    public class OtherTabTests
+    public class OtherTabTests : System.IDisposable
     {
         readonly DeviceFixture device;
 
@@ -25,7 +25,15 @@ namespace Apps.Droid.Tests
             this.device = device;
         }
 
-        /// <summary>The app after its walkthrough, as the user given (null: a guest).</summary>
+        public void Dispose()
+        {
+            App.UseAST = true;
+        }
+
+        /// <summary>
+        /// The app after its walkthrough, as the user given (null: a guest), whose stored login
+        /// UserInfoManager restores (the AST sign-in path is left out).
+        /// </summary>
         App Start(string token = null)
         {
             device.Reset(token);
@@ -33,6 +41,7 @@ namespace Apps.Droid.Tests
             if (token != null)
             {
                 PersistanceManager.Save(new AuthInfo { ExternalIDType = ExternalIDType.auID, ExternalToken = token });
+                App.UseAST = false;
             }
             device.Phone.Start();
             return (App)XApplication.Current;
