@@ -6,6 +6,10 @@ namespace Apps
     public enum VariablePopupType
     {
         DocumentRequest,
-        Limit60Age
+        /// <summary>
+        /// The document request's popup for applicants aged 60 or over: the popup that
+        /// IntroToApplication opens as DocumentRequest, under the name VariableCommonPopupVM reads.
+        /// </summary>
+        Limit60Age = DocumentRequest
     }
 }

@@ -65,6 +65,7 @@ namespace PensionApi
         readonly PensionStore _store;
         readonly Portfolio _portfolio;
         readonly Simulations _simulations;
+        readonly Dictionary<string, JsonObject> _workingHistories = new Dictionary<string, JsonObject>();
 
         public Dictionary<string, Func<ApiCall, object>> Posts { get; }
         public Dictionary<string, Func<ApiCall, object>> Gets { get; }
@@ -101,6 +102,7 @@ namespace PensionApi
                 ["CollateAccount"] = CollateAccount,
                 ["CollateUserID"] = CollateUserID,
                 ["RegistBRATARENPassword"] = RegistBRATARENPassword,
+                ["RegistRequestWorkingHistory"] = RegistRequestWorkingHistory,
             };
         }
 
@@ -239,6 +241,18 @@ namespace PensionApi
                     State = (string)null,
                 }).ToList(),
             };
+        }
+
+        /// <summary>
+        /// Keeps the latest entries of the document request form, by the UserID sent (au ID) or
+        /// else the session; Result 1 is 登録済み, 2 未登録 (no entries sent).
+        /// </summary>
+        object RegistRequestWorkingHistory(ApiCall call)
+        {
+            if (call.Body == null)
+                return new { Result = 2, Message = _store.Message(10502) };
+            _workingHistories[call.Str("UserID") ?? call.Session.ID] = call.Body;
+            return new { Result = 1, Message = (string)null };
         }
 
         /// <summary>To-dos of the application steps reached so far (at least step 1).</summary>

@@ -17,6 +17,7 @@ using Microsoft.AppCenter.Crashes;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
+using static Apps.API.Elements.Req.RegistSuggest;
 
 namespace Apps.ViewModels
 {

@@ -14,12 +14,23 @@ namespace Apps.Albezo.Pages
 		{
 			InitializeComponent();
 			this.On<Xamarin.Forms.PlatformConfiguration.iOS>().SetUseSafeArea(true);
-			BindingContext = new iDecoReqPageVM(eidtype, token, ua, App.model, Navigation, fromFstPopup, fromIntro);
+			var vm = new iDecoReqPageVM(eidtype, token, ua, App.model, Navigation, fromFstPopup, fromIntro);
+			// The phone number and mail are checked by View4 itself.
+			vm.ViewValidation = () => page4.Finish_Validation() && page4.EntryValidation();
+			BindingContext = vm;
 
             // Holds the form sections in display order.
             _viewPages = new View[] { page1, page2, page3, page4, page4_1 };
 
         }
+        /// <summary>
+        /// A field of the page's own sections was left.
+        /// </summary>
+        void OnChanged(object sender, FocusEventArgs e)
+        {
+            (BindingContext as iDecoReqPageVM)?.SendRequestWorkingHistory();
+        }
+
         protected override bool OnBackButtonPressed()
         {
             //Android.PCLやハードウェアキーを押したときトリガされる

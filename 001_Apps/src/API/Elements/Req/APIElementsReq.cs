@@ -224,6 +224,48 @@ namespace Apps.API.Elements.Req
     }
 
     /// <summary>
+    /// 資料請求フォームの入力内容（作業履歴）
+    /// </summary>
+    public class RegistRequestWorkingHistory
+    {
+        /// <summary>
+        /// 受付社コード
+        /// </summary>
+        public string ReceiptVendor { get; set; }
+        /// <summary>
+        /// ユーザーID（au IDで資料請求した時のみ）
+        /// </summary>
+        public string UserID { get; set; }
+        public string JobCategory { get; set; }
+        public string AnnualIncome { get; set; }
+        public string Surname { get; set; }
+        public string Name { get; set; }
+        public string PhoneticSurname { get; set; }
+        public string PhoneticName { get; set; }
+        public string Gender { get; set; }
+        /// <summary>
+        /// 生年月日(yyyyMMdd)、未入力はnull
+        /// </summary>
+        public string BirthDay { get; set; }
+        public string PostalCode { get; set; }
+        public string Address { get; set; }
+        public string PhoneNum1 { get; set; }
+        public string PhoneNum2 { get; set; }
+        public string PhoneNum3 { get; set; }
+        public string Mail { get; set; }
+        public string PensionNum { get; set; }
+        public string FormType { get; set; }
+        public string DonationType { get; set; }
+    }
+
+    /// <summary>
+    /// サジェスト登録（RequestFormFinVMがstaticメンバーを取り込むのみ）
+    /// </summary>
+    public class RegistSuggest
+    {
+    }
+
+    /// <summary>
     /// 積立金上限下限値の取得
     /// </summary>
     public class ContributionLimitSimulate

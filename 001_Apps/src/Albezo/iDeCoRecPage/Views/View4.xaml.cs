@@ -1,5 +1,6 @@
 using System.Text.RegularExpressions;
 using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
 
 using Apps.Albezo.Pages;
@@ -227,6 +228,12 @@ namespace Apps.Albezo.iDeCoRecPage.Views
             root.Children.Add(mailContainer);
 
             Content = root;
+
+            // The page finds the message views by name, as it does in the sections built from XAML.
+            INameScope nameScope = new NameScope();
+            NameScope.SetNameScope(this, nameScope);
+            nameScope.RegisterName("Vd4_1", Vd4_1);
+            nameScope.RegisterName("Vd4_2", Vd4_2);
         }
 
         /// <summary>

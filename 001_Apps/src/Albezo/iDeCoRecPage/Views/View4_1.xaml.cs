@@ -16,6 +16,11 @@ namespace Apps.Albezo.iDeCoRecPage.Views
         private Image image5;
         private ValidateMessageView Vd4_1_1;
 
+        public View4_1()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Resources must be assigned before any FindStaticResource call, because every helper
         /// below resolves styles and the converter group through it.
