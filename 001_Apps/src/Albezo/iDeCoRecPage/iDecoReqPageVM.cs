@@ -257,7 +257,7 @@ namespace Apps.Albezo.iDeCoRecPage
             {
                 if (!Validate())
                 {
-                    ViewChanged?.Invoke(0);
+                    OnViewChanged(0);
                     return;
                 }
                 SetConfirmationLabels();
@@ -275,7 +275,7 @@ namespace Apps.Albezo.iDeCoRecPage
                             return;
                         }
                         await Device.InvokeOnMainThreadAsync(() => Navigation.PushModalAsync(
-                            new CustomNavigationPage(new iDeCoReqPage2(_ua?.UserID, _fromFstPopup, _fromIntro)), true));
+                            new CustomNavigationPage(CreateCompletionPage(_ua?.UserID, _fromFstPopup, _fromIntro)), true));
                     });
             });
 
@@ -290,7 +290,18 @@ namespace Apps.Albezo.iDeCoRecPage
         public void ReturnToRequestForm()
         {
             View6 = false;
-            ViewChanged?.Invoke(0);
+            OnViewChanged(0);
+        }
+
+        protected void OnViewChanged(int index)
+        {
+            ViewChanged?.Invoke(index);
+        }
+
+        /// <summary>The page the submitted form ends on.</summary>
+        protected virtual Page CreateCompletionPage(string amID, bool fromFstPopup, bool fromIntro)
+        {
+            return new iDeCoReqPage2(amID, fromFstPopup, fromIntro);
         }
 
         /// <summary>
@@ -329,7 +340,7 @@ namespace Apps.Albezo.iDeCoRecPage
             return (ViewValidation?.Invoke() ?? true) && ok;
         }
 
-        void SelectJob(string job)
+        protected virtual void SelectJob(string job)
         {
             _model.JobCategory = job;
             _model.SelfEmploy = job == "1" ? CheckImage : null;
