@@ -229,11 +229,23 @@ namespace Apps.Albezo.iDeCoRecPage.Views
 
             Content = root;
 
-            // The page finds the message views by name, as it does in the sections built from XAML.
+            // The named elements are found by name, as in the sections built from XAML.
             INameScope nameScope = new NameScope();
             NameScope.SetNameScope(this, nameScope);
-            nameScope.RegisterName("Vd4_1", Vd4_1);
-            nameScope.RegisterName("Vd4_2", Vd4_2);
+            RegisterElementName(nameScope, "Phone_Entry1_Title", Phone_Entry1_Title);
+            RegisterElementName(nameScope, "Phone_Entry1", Phone_Entry1);
+            RegisterElementName(nameScope, "Phone_Entry2", Phone_Entry2);
+            RegisterElementName(nameScope, "Phone_Entry3", Phone_Entry3);
+            RegisterElementName(nameScope, "Vd4_1", Vd4_1);
+            RegisterElementName(nameScope, "Mail_Entry_Title", Mail_Entry_Title);
+            RegisterElementName(nameScope, "Mail_Entry", Mail_Entry);
+            RegisterElementName(nameScope, "Vd4_2", Vd4_2);
+        }
+
+        private static void RegisterElementName(INameScope nameScope, string name, Element element)
+        {
+            nameScope.RegisterName(name, element);
+            element.StyleId = name;
         }
 
         /// <summary>
