@@ -1,21 +1,15 @@
-using System;
 using System.Linq;
 using Android.Content;
-using Apps.Albezo.iDeCoRecPage;
-using Apps.Albezo.Pages;
-using Apps.Pages;
 using Apps.Persistance;
 using Apps.Persistance.Elements;
-using Apps.ViewModels;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
+using StandInPhone;
 using Xunit;
-using XApplication = Xamarin.Forms.Application;
 
 namespace Apps.Droid.Tests
 {
     /// <summary>
-    /// J8 (資料請求: the application form) and J9 (お申し込み状況), from a push as the user starts them.
+    /// J8 (資料請求: the application form) and J9 (お申し込み状況) on the phone stand-in, started
+    /// from a push and worked as the user does.
     /// </summary>
     [Collection(DeviceCollection.Name)]
     public class ApplicationTests
@@ -27,73 +21,61 @@ namespace Apps.Droid.Tests
             this.device = device;
         }
 
-        static void LaunchWithPush(string pageId)
+        void StartWithPush(string pageId)
         {
             PersistanceManager.Save(new FirstPopupInfo { State = { [CommonPopupType.Intro] = true } });
             var intent = new Intent(Intent.ActionMain);
             intent.PutExtra("page_id", pageId);
-            Launcher.Launch(intent);
+            device.Phone.Start(intent);
         }
 
-        static Page Top()
+        void Tap(string text)
         {
-            var top = XApplication.Current.MainPage.Navigation.ModalStack.Last();
-            return top is NavigationPage nav ? nav.CurrentPage : top;
+            Screen.Read().First(i => i.Tap != null && i.Text == text).Tap();
+            device.Phone.Settle();
         }
 
-        static void Run(Action action)
+        void Type(string field, string text)
         {
-            MainLooper.Invoke(action);
-            Launcher.Wait();
+            Assert.Null(Screen.Read().First(i => i.Enter != null && (i.Name == field || i.Text == field)).Enter(text));
+            device.Phone.Settle();
         }
+
+        static string[] Texts() => Screen.Read().Where(i => i.Text != null).Select(i => i.Text).ToArray();
 
         [Fact]
         public void Push108WithoutIdFillsTheAddressChecksTheFormAndEndsOnItsCompletionPage()
         {
             device.Reset();
-            LaunchWithPush("108");
-            Run(() => ((IntroToApplicationVM)Top().BindingContext).ToNextWithoutLogin.Execute(null));
-            var form = Assert.IsType<iDeCoReqPage1>(Top());
-            var vm = (iDecoReqPageVM)form.BindingContext;
+            StartWithPush("108");
+            Tap("IDなしで資料請求");
 
-            Run(() =>
-            {
-                vm.EntryPostalCode = "1000001";
-                vm.SearchAddress.Execute(null);
-            });
-            Assert.Equal("東京都千代田区千代田", vm.EntryMunicipality);
+            Type("PostalCodeEntry", "1000001");
+            Tap("住所自動入力");
+            Assert.EndsWith(": 東京都千代田区千代田}", Screen.Read().Single(i => i.Name == "_phEditor").Line);
+            Tap("入力内容を確認する");
+            Assert.Contains("正しく入力してください。", Texts());
 
-            Run(() =>
-            {
-                vm.Model.EntrySurname = null;
-                vm.ToConfirm.Execute(null);
-            });
-            Assert.False(vm.View6);
-            Assert.True(form.FindByName<ValidateMessageView>("Vd2_1").IsVisible);
+            Tap("会社員");
+            Type("400", "450");
+            Type("姓", "山田");
+            Type("名", "太郎");
+            Type("セイ", "ヤマダ");
+            Type("メイ", "タロウ");
+            Tap("男性");
+            Type("date", "1990-04-01");
+            Type("Phone_Entry1", "090");
+            Type("Phone_Entry2", "1234");
+            Type("Phone_Entry3", "5678");
+            Type("Mail_Entry", "taro@example.com");
+            Tap("新規加入");
+            Tap("入力内容を確認する");
+            Assert.DoesNotContain("正しく入力してください。", Texts());
+            Assert.Contains("〒100-0001", Texts());
+            Tap("この内容で資料請求する");
 
-            Run(() =>
-            {
-                vm.JobTapCmd.Execute("2");
-                vm.Model.AnnualIncome = "400";
-                vm.Model.EntrySurname = "山田";
-                vm.Model.EntryName = "太郎";
-                vm.Model.EntryPhonetic = "ヤマダ";
-                vm.Model.EntryPhoneticName = "タロウ";
-                vm.GenderTapCmd.Execute("1");
-                vm.BirthDay = new DateTime(1990, 4, 1);
-                vm.EntryMunicipality += "1-1";
-                vm.EntryPhoneNum1 = "090";
-                vm.EntryPhoneNum2 = "1234";
-                vm.EntryPhoneNum3 = "5678";
-                vm.EntryMail = "taro@example.com";
-                vm.FormTypeTapCmd.Execute("1");
-                vm.ToConfirm.Execute(null);
-            });
-            Assert.True(vm.View6);
-            Run(() => vm.Submit.Execute(null));
-
-            var done = Assert.IsType<iDeCoReqPage2>(Top());
-            Assert.Equal("本人確認書類を準備する", ((RequestFormFinVM)done.BindingContext).ApplyProcVM.Items[0].ToDoList.Single().Text);
+            Assert.Equal("== 資料請求手続き完了 ==", Screen.Read().First().Line);
+            Assert.Contains("本人確認書類を準備する", Texts());
         }
 
         [Fact]
@@ -102,17 +84,19 @@ namespace Apps.Droid.Tests
             device.Reset("au-token-applicant");
             PersistanceManager.Save(new AuthInfo { ExternalIDType = ExternalIDType.auID, ExternalToken = "au-token-applicant" });
             PersistanceManager.Save(new LOLaInfo { LOLaLogined = true });
-            LaunchWithPush("031");
+            PersistanceManager.Save(new TermsOfServiceInfo());
+            StartWithPush("031");
 
-            var steps = ((ApplyProcessVM)Assert.IsType<ApplyProcessPage>(Top()).BindingContext).Items;
-            Assert.Equal(new[] { false, true, false, false }, steps.Select(s => s.IsCurrent));
-            Assert.Equal(new[] { "申し込み用紙の書き方を見る", "基礎年金番号を確認する" }, steps[1].ToDoList.Select(t => t.Text));
-            Run(() => steps[1].ToDoList[0].TapCmd.Execute(null));
+            var texts = Texts();
+            Assert.Equal(new[] { "申し込み用紙の書き方を見る", "基礎年金番号を確認する" },
+                texts.SkipWhile(t => t != "お手元に届いた書類にご記入の上、ご返送ください。").Where(t => t.EndsWith("る")).ToArray());
+            Assert.Equal(3, texts.Count(t => t == "－"));
+            Tap("申し込み用紙の書き方を見る");
 
-            Run(() => ((App)XApplication.Current).MovePage("031"));
+            device.Phone.Back();
+            device.Phone.Deliver(new Intent(Intent.ActionMain).PutExtra("page_id", "031"));
 
-            steps = ((ApplyProcessVM)Top().BindingContext).Items;
-            Assert.Equal(new[] { true, false }, steps[1].ToDoList.Select(t => t.IsRead));
+            Assert.Equal(2, Texts().Count(t => t == "－"));
         }
     }
 }
