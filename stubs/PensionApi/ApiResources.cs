@@ -243,18 +243,6 @@ namespace PensionApi
             };
         }
 
-        /// <summary>
-        /// Keeps the latest entries of the document request form, by the UserID sent (au ID) or
-        /// else the session; Result 1 is 登録済み, 2 未登録 (no entries sent).
-        /// </summary>
-        object RegistRequestWorkingHistory(ApiCall call)
-        {
-            if (call.Body == null)
-                return new { Result = 2, Message = _store.Message(10502) };
-            _workingHistories[call.Str("UserID") ?? call.Session.ID] = call.Body;
-            return new { Result = 1, Message = (string)null };
-        }
-
         /// <summary>To-dos of the application steps reached so far (at least step 1).</summary>
         object GetTodo(ApiCall call)
         {
@@ -276,6 +264,18 @@ namespace PensionApi
                     ExternalURL = PensionStore.Absolute(call.BaseUrl, t.ExternalURL),
                 }).ToList(),
             };
+        }
+
+        /// <summary>
+        /// Keeps the latest entries of the document request form, by the UserID sent (au ID) or
+        /// else the session; Result 1 is 登録済み, 2 未登録 (no entries sent).
+        /// </summary>
+        object RegistRequestWorkingHistory(ApiCall call)
+        {
+            if (call.Body == null)
+                return new { Result = 2, Message = _store.Message(10502) };
+            _workingHistories[call.Str("UserID") ?? call.Session.ID] = call.Body;
+            return new { Result = 1, Message = (string)null };
         }
 
         object GetPositionSummary(ApiCall call)
