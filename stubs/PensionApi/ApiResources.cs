@@ -65,6 +65,7 @@ namespace PensionApi
         readonly PensionStore _store;
         readonly Portfolio _portfolio;
         readonly Simulations _simulations;
+        readonly Dictionary<string, JsonObject> _workingHistories = new Dictionary<string, JsonObject>();
 
         public Dictionary<string, Func<ApiCall, object>> Posts { get; }
         public Dictionary<string, Func<ApiCall, object>> Gets { get; }
@@ -86,6 +87,7 @@ namespace PensionApi
                 ["GetDocumentHistory"] = GetDocumentHistory,
                 ["RegistDocumentHistory"] = RegistDocumentHistory,
                 ["GetSuggest"] = GetSuggest,
+                ["GetNotification"] = GetNotification,
                 ["GetTodo"] = GetTodo,
                 ["GetPositionSummary"] = GetPositionSummary,
                 ["GetContributionSummary"] = GetContributionSummary,
@@ -101,6 +103,7 @@ namespace PensionApi
                 ["CollateAccount"] = CollateAccount,
                 ["CollateUserID"] = CollateUserID,
                 ["RegistBRATARENPassword"] = RegistBRATARENPassword,
+                ["RegistRequestWorkingHistory"] = RegistRequestWorkingHistory,
             };
         }
 
@@ -241,6 +244,34 @@ namespace PensionApi
             };
         }
 
+        /// <summary>
+        /// The company's documents published by today, newest first: NotifyRange 1 for everyone,
+        /// 2 only for users in operation.
+        /// </summary>
+        object GetNotification(ApiCall call)
+        {
+            var inOperation = (call.Session.User?.ProgressState ?? 0) >= 5;
+            var today = Market.Today;
+            return new
+            {
+                Result = 0,
+                Message = (string)null,
+                AvailableNotification = _store.Data.Notifications
+                    .Select(n => (Notice: n, From: DateTime.ParseExact(n.ApplyDateFrom, "yyyy/MM/dd", CultureInfo.InvariantCulture)))
+                    .Where(n => n.From <= today && (n.Notice.NotifyRange == 1 || inOperation))
+                    .OrderByDescending(n => n.From).Select(n => new
+                    {
+                        n.Notice.ID,
+                        n.Notice.NotifyRange,
+                        ApplyDateFrom = n.From.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture),
+                        n.Notice.ContentType,
+                        n.Notice.Title,
+                        n.Notice.Contents,
+                        n.Notice.Importance,
+                    }).ToList(),
+            };
+        }
+
         /// <summary>To-dos of the application steps reached so far (at least step 1).</summary>
         object GetTodo(ApiCall call)
         {
@@ -262,6 +293,18 @@ namespace PensionApi
                     ExternalURL = PensionStore.Absolute(call.BaseUrl, t.ExternalURL),
                 }).ToList(),
             };
+        }
+
+        /// <summary>
+        /// Keeps the latest entries of the document request form, by the UserID sent (au ID) or
+        /// else the session; Result 1 is 登録済み, 2 未登録 (no entries sent).
+        /// </summary>
+        object RegistRequestWorkingHistory(ApiCall call)
+        {
+            if (call.Body == null)
+                return new { Result = 2, Message = _store.Message(10502) };
+            _workingHistories[call.Str("UserID") ?? call.Session.ID] = call.Body;
+            return new { Result = 1, Message = (string)null };
         }
 
         object GetPositionSummary(ApiCall call)
