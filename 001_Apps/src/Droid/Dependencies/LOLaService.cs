@@ -163,7 +163,7 @@ namespace Apps.Droid.Dependencies
             }
 
             /// <summary>
-            /// Only p2 is kept, and it is stored as access_token. The other values, including the
+            /// Only p2 is kept, and it is stored as Token. The other values, including the
             /// long p1, are discarded.
             /// </summary>
             public void OnSuccess(string p0, long p1, string p2, string p3, string p4)
