@@ -5,7 +5,7 @@ using Xamarin.Forms;
 namespace Apps.ViewModels
 {
     /// <summary>
-    /// Popup of the contribution allocation change: 変更 opens the record-keeper page DCWGE051-01 over the caller.
+    /// Popup of the contribution allocation change: 変更 opens the record-keeper page DCWGE051-01 over the caller, below the split of the stored fund simulation.
     /// </summary>
     public class PremiumActionPopupVM : ViewModelBase
     {
@@ -20,7 +20,7 @@ namespace Apps.ViewModels
             ToChange = GetSingleNavCommand(async () =>
             {
                 await PopupNavigation.Instance.PopAsync();
-                await parentNav.PushModalAsync(new CustomNavigationPage(new PremiumActionWebViewPage("DCWGE051-01", false) { Title = "掛金の配分変更" }));
+                await parentNav.PushModalAsync(new CustomNavigationPage(new PremiumActionWebViewPage("DCWGE051-01", true) { Title = "掛金の配分変更" }));
             });
             ToFAQ = new Command(() => UIUtil.OpenUrl(App.OutsideURL.FAQ));
             Close = new Command(() => PopupNavigation.Instance.PopAsync());
