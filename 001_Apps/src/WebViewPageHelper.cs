@@ -51,11 +51,11 @@ namespace Apps {
             _cookie = WC.ResponseHeaders[HttpResponseHeader.SetCookie];
             try {
                 if (_cookie != null) {
-                    // Set-Cookie values are joined by commas, and an expires date also has one
+                    // Set-Cookie values are joined by ", ", and an expires date also has a comma
                     // ("expires=Wed, 01 ..."), so a comma right after "expires=" plus three
-                    // characters does not split.
+                    // characters does not split, and each value is trimmed before its name is read.
                     var parser = new Func<string, System.Collections.Generic.IEnumerable<Cookie>> ((c) => System.Text.RegularExpressions.Regex.Split (c, "(?<!expires=.{3}),")
-                        .Select (s => s.Split (';').First ().Split ('='))
+                        .Select (s => s.Trim ().Split (';').First ().Split ('='))
                         .Select (xs => new { Name = xs.First (), Value = String.Join ("=", xs.Skip (1).ToArray ()) })
                         .Select (a => new Cookie (a.Name, a.Value) {
                             Domain = App.OutsideURL.SSO_BRATAREN.Replace ("https://", string.Empty).Replace ("http://", string.Empty),

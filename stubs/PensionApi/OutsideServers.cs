@@ -51,7 +51,7 @@ namespace PensionApi
             var color = values.TryGetValue("COLOR1", out var c) ? c : "#FF8000";
             var session = _store.FindSsoSession(ctx.Request.Cookies[SessionCookie]);
             if (session == null || session.User.JISTID != account)
-                return Page("ログイン", color, "<p>セッションの有効期限が切れました。もう一度ログインしてください。</p>", StatusCodes.Status401Unauthorized);
+                return Page("ログイン", color, "<p>ログインされていないか、セッションの有効期限が切れました。もう一度ログインしてください。</p>");
             if (pageId == null || !_store.Data.SsoPages.TryGetValue(pageId, out var title))
                 return Page("エラー", color, "<p>このページは表示できません。</p>", StatusCodes.Status404NotFound);
 
