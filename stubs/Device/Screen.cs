@@ -26,7 +26,7 @@ namespace StandInPhone
 
         public Action Tap { get; set; }
 
-        /// <summary>What typing a text into it does (an entry, editor or picker); an error or null.</summary>
+        /// <summary>What typing a text into it does (an entry, editor, picker or slider); an error or null.</summary>
         public Func<string, string> Enter { get; set; }
     }
 
@@ -59,11 +59,12 @@ namespace StandInPhone
                 }
                 foreach (var tabbed in shown.OfType<TabbedPage>())
                 {
-                    var tabs = tabbed.Children.Select(child => new Item
+                    var tabLayout = (XPlatform.GetRenderer(tabbed)?.ViewGroup as Android.Views.ViewGroup)?.FindChild<Google.Android.Material.Tabs.TabLayout>();
+                    var tabs = tabbed.Children.Select((child, index) => new Item
                     {
                         Text = child.Title,
                         Line = child.Title + (child == tabbed.CurrentPage ? "*" : ""),
-                        Tap = () => tabbed.CurrentPage = child,
+                        Tap = tabLayout != null ? () => tabLayout.GetTabAt(index).Select() : (Action)(() => tabbed.CurrentPage = child),
                     }).ToList();
                     pageItems.Add(new Item { Line = "tabs: " + string.Join(" | ", tabs.Select(t => t.Line)) });
                     pageItems.AddRange(tabs.Select(t => new Item { Text = t.Text, Tap = t.Tap }));
@@ -122,7 +123,21 @@ namespace StandInPhone
             return string.Join(" ", text.Replace("<br>", "\n").Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Trim()));
         }
 
-        static string Indent(int depth) => new string(' ', 2 * depth);
+        static string Indent(int depth) => new string(' ', 2 * Math.Max(0, depth));
+
+        static T FindChild<T>(this Android.Views.ViewGroup group) where T : Android.Views.View
+        {
+            for (int i = 0; group != null && i < group.ChildCount; i++)
+            {
+                var child = group.GetChildAt(i);
+                var found = child as T ?? (child as Android.Views.ViewGroup).FindChild<T>();
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
 
         static string Field(string name, string label)
         {
@@ -138,6 +153,24 @@ namespace StandInPhone
             var controller = (IVisualElementController)input;
             controller.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
             controller.SetValueFromRenderer(InputView.TextProperty, text);
+            // With a native edit text the keyboard's action key (done, next) goes to it.
+            var editText = (XPlatform.GetRenderer(input)?.ViewGroup as Android.Views.ViewGroup)?.FindChild<Android.Widget.EditText>();
+            if (editText != null)
+            {
+                editText.Text = text;
+                var action = editText.ImeOptions;
+                if (action != 0)
+                {
+                    editText.OnEditorAction(action);
+                }
+                // An editor's keyboard has no action key unless it is given one: the finger leaves
+                // the field instead; after "next" the focus has moved on.
+                if (input.IsFocused && (input is Editor || action == Android.Views.InputMethods.ImeAction.Next))
+                {
+                    controller.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, false);
+                }
+                return null;
+            }
             if (input is Entry entry)
             {
                 ((IEntryController)entry).SendCompleted();
@@ -163,6 +196,21 @@ namespace StandInPhone
             ((IVisualElementController)picker).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
             picker.SelectedIndex = index;
             ((IVisualElementController)picker).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, false);
+            return null;
+        }
+
+        /// <summary>
+        /// A finger dragging the slider's thumb to the given value.
+        /// </summary>
+        static string Slide(Slider slider, string text)
+        {
+            if (!double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var value) || value < slider.Minimum || value > slider.Maximum)
+            {
+                return "not a value from " + slider.Minimum + " to " + slider.Maximum + ": " + text;
+            }
+            ((ISliderController)slider).SendDragStarted();
+            ((IVisualElementController)slider).SetValueFromRenderer(Slider.ValueProperty, value);
+            ((ISliderController)slider).SendDragCompleted();
             return null;
         }
 
@@ -275,6 +323,9 @@ namespace StandInPhone
                     var choices = picker.Items.Count <= 8 ? string.Join("/", picker.Items) : picker.Items.Count + " choices " + picker.Items.First() + " … " + picker.Items.Last();
                     items.Add(new Item { Line = Indent(depth) + "{" + Field(name, picker.Title) + ": " + chosen + "} (" + choices + ")", Text = picker.Title, Name = name, Enter = picker.IsEnabled ? text => Choose(picker, text) : (Func<string, string>)null });
                     return;
+                case Slider slider:
+                    items.Add(new Item { Line = Indent(depth) + "{" + Field(name, "slider") + ": " + slider.Value + "} (" + slider.Minimum + " … " + slider.Maximum + ")", Text = "slider", Name = name, Enter = slider.IsEnabled ? text => Slide(slider, text) : (Func<string, string>)null });
+                    return;
                 case DatePicker datePicker:
                     items.Add(new Item { Line = Indent(depth) + "{" + Field(name, "date") + ": " + datePicker.Date.ToString("yyyy-MM-dd") + "}", Text = "date", Name = name, Enter = datePicker.IsEnabled ? text => ChooseDate(datePicker, text) : (Func<string, string>)null });
                     return;
@@ -291,8 +342,17 @@ namespace StandInPhone
                     }
                     return;
                 case WebView web:
-                    var source = web.Source is UrlWebViewSource url ? url.Url : web.Source is HtmlWebViewSource html ? "(html) " + OneLine(html.Html ?? "") : "";
-                    items.Add(new Item { Line = Indent(depth) + "web: " + source });
+                    // What the native web view loaded (a renderer may post a form to it), else the source.
+                    var native = (XPlatform.GetRenderer(web)?.ViewGroup as Android.Views.ViewGroup)?.FindChild<Android.Webkit.WebView>();
+                    var source = native?.Url ?? (web.Source as UrlWebViewSource)?.Url;
+                    if (source == null)
+                    {
+                        items.Add(new Item { Line = Indent(depth) + "web: " + (web.Source is HtmlWebViewSource html ? "(html) " + OneLine(html.Html ?? "") : "") });
+                        return;
+                    }
+                    items.Add(new Item { Line = Indent(depth) + "web: " + source + (native?.PostData != null ? " (form posted)" : "") });
+                    var cookie = Android.Webkit.CookieManager.Instance.GetCookie(source);
+                    items.AddRange(WebText.Read(source, native?.PostData, cookie, 12).Select(line => new Item { Line = Indent(depth + 1) + "| " + line }));
                     return;
                 case SegmentedControl segments:
                     var options = segments.Children.Select((option, i) => new Item
