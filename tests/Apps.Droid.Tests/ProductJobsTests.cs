@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using Android.Content;
 using Apps.Pages;
 using Apps.Pages.Tabs;
@@ -42,6 +43,9 @@ namespace Apps.Droid.Tests
         void Start(string pageId, bool fundPopupShown = true)
         {
             device.Reset("au-token-operating");
+            // Nothing a former test left in the app's statics (a new process has none).
+            PopupNavigation.Instance.PopAllAsync(false);
+            typeof(NavigationUtil).GetField("_isRunning", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
             var popups = new FirstPopupInfo();
             foreach (CommonPopupType type in Enum.GetValues(typeof(CommonPopupType)))
             {
