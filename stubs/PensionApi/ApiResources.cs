@@ -122,12 +122,17 @@ namespace PensionApi
             return user.BRATARENPassword == null ? 10201 : 0;
         }
 
+        /// <summary>
+        /// The settings, also during maintenance (Result 101), since the app's maintenance notice
+        /// links to SvcOfflineNotifyURL_101.
+        /// </summary>
         object GetClientSetting(ApiCall call)
         {
+            var maintenance = _store.Data.Maintenance;
             return new
             {
-                Result = 0,
-                Message = (string)null,
+                Result = maintenance.Enabled ? 101 : 0,
+                Message = maintenance.Enabled ? maintenance.Message : null,
                 ClientSettingList = _store.Data.ClientSettings.ToDictionary(kv => kv.Key, kv => PensionStore.Absolute(call.BaseUrl, kv.Value)),
             };
         }

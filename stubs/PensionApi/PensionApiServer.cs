@@ -64,7 +64,8 @@ namespace PensionApi
                 var body = await ReadJson(ctx);
                 lock (store)
                 {
-                    if (store.Data.Maintenance.Enabled)
+                    // GetClientSetting answers 101 itself, with the settings the notice links to.
+                    if (store.Data.Maintenance.Enabled && resource != "GetClientSetting")
                         return Json(new { Result = 101, Message = store.Data.Maintenance.Message });
                     var session = store.FindSession(ctx.Request.Headers["X-SessionID"]);
                     if (session == null)
@@ -143,9 +144,6 @@ namespace PensionApi
             var version = ctx.Request.Headers["X-APP-Version"].ToString();
             log.LogInformation("Login {Client} version {Version} UseAST {UseAST} UseMAGI {UseMAGI} token {Token} user {User}",
                 clientId, version, ctx.Request.Headers["X-API-UseAST"].ToString(), ctx.Request.Headers["X-API-UseMAGI"].ToString(), token, userId);
-            if (data.Maintenance.Enabled)
-                return Json(new { Result = 101, data.Maintenance.Message, SessionID = (string)null, StartupDecision = 0 });
-
             var user = store.UserByToken(token);
             var result = 0;
             if (token != null && user == null)
