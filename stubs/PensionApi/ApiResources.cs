@@ -213,7 +213,7 @@ namespace PensionApi
                 return Error(10502);
             if (call.Str("DocumentID") != _store.Data.Terms.DocumentID || call.Int("Revision") != _store.Data.Terms.Revision)
                 return Error(10601);
-            _store.Agreements[terminal] = (_store.Data.Terms.Revision, DateTime.Now);
+            _store.Agree(terminal, _store.Data.Terms.Revision);
             return Error(0);
         }
 

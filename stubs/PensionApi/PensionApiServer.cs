@@ -31,10 +31,11 @@ namespace PensionApi
         };
 
         /// <summary>
-        /// The server for the given command-line arguments (--urls, default 127.0.0.1:5080) and
-        /// data file; start it with Run or StartAsync.
+        /// The server for the given command-line arguments (--urls, default 127.0.0.1:5080), data
+        /// file and state file (the terms agreements, kept between runs; null: none); start it
+        /// with Run or StartAsync.
         /// </summary>
-        public static WebApplication Build(string[] args, string dataPath)
+        public static WebApplication Build(string[] args, string dataPath, string statePath = null)
         {
             var builder = WebApplication.CreateBuilder(new WebApplicationOptions { Args = args, ContentRootPath = AppContext.BaseDirectory });
             if (string.IsNullOrEmpty(builder.Configuration["urls"]))
@@ -42,7 +43,7 @@ namespace PensionApi
             builder.Logging.AddFilter("Microsoft.AspNetCore", LogLevel.Warning);
             var app = builder.Build();
 
-            var store = new PensionStore(dataPath);
+            var store = new PensionStore(dataPath, statePath);
             var resources = new ApiResources(store);
             var outside = new OutsideServers(store);
             var log = app.Logger;

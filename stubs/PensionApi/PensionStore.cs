@@ -20,6 +20,13 @@ namespace PensionApi
         public DateTime Expires { get; set; }
     }
 
+    /// <summary>The terms revision a terminal agreed to (RegistDocumentHistory) and when.</summary>
+    public class Agreement
+    {
+        public int Revision { get; set; }
+        public DateTime Date { get; set; }
+    }
+
     /// <summary>A record-keeper site session, set as a cookie by its form login.</summary>
     public class SsoSession
     {
@@ -39,14 +46,27 @@ namespace PensionApi
         readonly Dictionary<string, Session> _sessions = new Dictionary<string, Session>();
         readonly Dictionary<string, SsoSession> _ssoSessions = new Dictionary<string, SsoSession>();
         /// <summary>Terminal ID to the terms revision it agreed to and when.</summary>
-        public Dictionary<string, (int Revision, DateTime Date)> Agreements { get; } = new Dictionary<string, (int, DateTime)>();
+        public Dictionary<string, Agreement> Agreements { get; } = new Dictionary<string, Agreement>();
+        /// <summary>The file the agreements are kept in between runs (null: memory only).</summary>
+        readonly string _statePath;
         /// <summary>UserID to its login times (SetDrarinixLoginHistory).</summary>
         public Dictionary<string, List<DateTime>> LoginHistory { get; } = new Dictionary<string, List<DateTime>>();
 
-        public PensionStore(string dataPath)
+        public PensionStore(string dataPath, string statePath = null)
         {
             Data = JsonSerializer.Deserialize<PensionData>(File.ReadAllText(dataPath));
             Market = new Market(Data);
+            _statePath = statePath;
+            if (statePath != null && File.Exists(statePath))
+                Agreements = JsonSerializer.Deserialize<Dictionary<string, Agreement>>(File.ReadAllText(statePath));
+        }
+
+        /// <summary>Records a terminal's agreement, in the state file too when there is one.</summary>
+        public void Agree(string terminal, int revision)
+        {
+            Agreements[terminal] = new Agreement { Revision = revision, Date = DateTime.Now };
+            if (_statePath != null)
+                File.WriteAllText(_statePath, JsonSerializer.Serialize(Agreements));
         }
 
         public Session NewSession(User user, string token)

@@ -7,14 +7,17 @@ namespace PensionApi
     public static class Program
     {
         /// <summary>
-        /// dotnet run --project stubs/PensionApi -- --urls http://127.0.0.1:PORT [--data FILE];
-        /// the data file defaults to pension-data.json beside the program.
+        /// dotnet run --project stubs/PensionApi -- --urls http://127.0.0.1:PORT [--data FILE]
+        /// [--state FILE]; the data file defaults to pension-data.json beside the program, the
+        /// state file (terms agreements kept between runs) to none.
         /// </summary>
         public static void Main(string[] args)
         {
             var index = Array.IndexOf(args, "--data");
             var dataPath = index >= 0 && index + 1 < args.Length ? args[index + 1] : Path.Combine(AppContext.BaseDirectory, "pension-data.json");
-            PensionApiServer.Build(args, dataPath).Run();
+            index = Array.IndexOf(args, "--state");
+            var statePath = index >= 0 && index + 1 < args.Length ? args[index + 1] : null;
+            PensionApiServer.Build(args, dataPath, statePath).Run();
         }
     }
 }
