@@ -68,8 +68,8 @@ namespace Apps.Droid.Tests
         }
 
         /// <summary>
-        /// Nothing moves before the walkthrough is done, nor where the code's guard says no (031
-        /// is for applicants; a guest has no progress).
+        /// Nothing moves while the walkthrough is not recorded as done, nor where the code's guard
+        /// says no (031 is for applicants; a guest has no progress).
         /// </summary>
         [Theory]
         [InlineData(false, "105", false)]
@@ -77,10 +77,10 @@ namespace Apps.Droid.Tests
         [InlineData(true, "105", true)]
         public void MovePageKeepsTheIntroAndTheGuard(bool introDone, string pageId, bool moved)
         {
+            device.Phone.StartFresh();
             var info = PersistanceManager.Get<FirstPopupInfo>();
             info.State[CommonPopupType.Intro] = introDone;
             PersistanceManager.Save(info);
-            device.Phone.StartFresh();
 
             bool result = Move(pageId);
 

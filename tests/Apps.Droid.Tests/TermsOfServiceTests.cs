@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using Apps.API;
 using Apps.API.Elements.Req;
@@ -19,7 +20,7 @@ namespace Apps.Droid.Tests
     /// J2: the terms of service against the backend stand-in's document history.
     /// </summary>
     [Collection(DeviceCollection.Name)]
-    public class TermsOfServiceTests
+    public class TermsOfServiceTests : IDisposable
     {
         readonly DeviceFixture device;
 
@@ -27,6 +28,14 @@ namespace Apps.Droid.Tests
         {
             this.device = device;
             device.Reset();
+        }
+
+        /// <summary>
+        /// The walkthrough's flag lives as long as the process; the next test's app is a new one.
+        /// </summary>
+        public void Dispose()
+        {
+            FreshStart.EndIntro();
         }
 
         static Page Shown => Platform.Current.Shown.Last();
@@ -62,6 +71,10 @@ namespace Apps.Droid.Tests
             {
                 device.Phone.StartFresh();
                 Assert.Equal("利用規約更新確認", PopupNavigation.Instance.PopupStack.OfType<CheckTermsOfServicePopup>().Single().Title);
+                // An alert another request of the start may raise is closed first.
+                while (Dialogs.Answer(null))
+                {
+                }
                 Tap("OK");
                 Assert.IsType<TermsOfServicePage>(Shown);
             }
@@ -77,6 +90,7 @@ namespace Apps.Droid.Tests
         [InlineData("3", true, StatusListTermsOfServicePage.既読)]
         public void TheStatusFollowsTheServerAndTheStoredRevision(string storedRevision, bool agreed, StatusListTermsOfServicePage status)
         {
+            PersistanceManager.Save(new FirstPopupInfo { State = { [CommonPopupType.Intro] = true } });
             device.Phone.StartFresh();
             if (agreed)
             {
