@@ -31,10 +31,11 @@ namespace PensionApi
         };
 
         /// <summary>
-        /// The server for the given command-line arguments (--urls, default 127.0.0.1:5080) and
-        /// data file; start it with Run or StartAsync.
+        /// The server for the given command-line arguments (--urls, default 127.0.0.1:5080), data
+        /// file and state file (the terms agreements, kept between runs; null: none); start it
+        /// with Run or StartAsync.
         /// </summary>
-        public static WebApplication Build(string[] args, string dataPath)
+        public static WebApplication Build(string[] args, string dataPath, string statePath = null)
         {
             var builder = WebApplication.CreateBuilder(new WebApplicationOptions { Args = args, ContentRootPath = AppContext.BaseDirectory });
             if (string.IsNullOrEmpty(builder.Configuration["urls"]))
@@ -42,7 +43,7 @@ namespace PensionApi
             builder.Logging.AddFilter("Microsoft.AspNetCore", LogLevel.Warning);
             var app = builder.Build();
 
-            var store = new PensionStore(dataPath);
+            var store = new PensionStore(dataPath, statePath);
             var resources = new ApiResources(store);
             var outside = new OutsideServers(store);
             var log = app.Logger;
@@ -64,7 +65,8 @@ namespace PensionApi
                 var body = await ReadJson(ctx);
                 lock (store)
                 {
-                    if (store.Data.Maintenance.Enabled)
+                    // GetClientSetting answers 101 itself, with the settings the notice links to.
+                    if (store.Data.Maintenance.Enabled && resource != "GetClientSetting")
                         return Json(new { Result = 101, Message = store.Data.Maintenance.Message });
                     var session = store.FindSession(ctx.Request.Headers["X-SessionID"]);
                     if (session == null)
@@ -143,9 +145,6 @@ namespace PensionApi
             var version = ctx.Request.Headers["X-APP-Version"].ToString();
             log.LogInformation("Login {Client} version {Version} UseAST {UseAST} UseMAGI {UseMAGI} token {Token} user {User}",
                 clientId, version, ctx.Request.Headers["X-API-UseAST"].ToString(), ctx.Request.Headers["X-API-UseMAGI"].ToString(), token, userId);
-            if (data.Maintenance.Enabled)
-                return Json(new { Result = 101, data.Maintenance.Message, SessionID = (string)null, StartupDecision = 0 });
-
             var user = store.UserByToken(token);
             var result = 0;
             if (token != null && user == null)
