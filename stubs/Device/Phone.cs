@@ -6,7 +6,6 @@ using Android.Content;
 using Android.OS;
 using Apps.Droid;
 using Java.Interop;
-using Rg.Plugins.Popup.Services;
 using Xamarin.Forms.Platform.Android;
 
 namespace StandInPhone
@@ -41,20 +40,18 @@ namespace StandInPhone
         public bool Running => Activity != null && !Activity.IsFinishing;
 
         /// <summary>
-        /// Whether the app is waiting for the user: an alert, action sheet or popup is open.
-        /// </summary>
-        public static bool WaitsForUser() => Dialogs.Open.Count > 0 || PopupNavigation.Instance.PopupStack.Count > 0;
-
-        /// <summary>
         /// Starts the app as the launcher (or a notification tap) does: a new MainActivity with the
         /// intent, attached, created and resumed.
         /// </summary>
         public void Start(Intent intent = null)
         {
             Activity = new MainActivity { Intent = intent ?? new Intent(Intent.ActionMain) };
-            JavaVM.CallVirtual(Activity, "attachBaseContext.(Landroid/content/Context;)V", Application.Context);
-            JavaVM.CallVirtual(Activity, "onCreate.(Landroid/os/Bundle;)V", (Bundle)null);
-            JavaVM.CallVirtual(Activity, "onResume.()V");
+            OnMainThread(() =>
+            {
+                JavaVM.CallVirtual(Activity, "attachBaseContext.(Landroid/content/Context;)V", Application.Context);
+                JavaVM.CallVirtual(Activity, "onCreate.(Landroid/os/Bundle;)V", (Bundle)null);
+            });
+            OnMainThread(() => JavaVM.CallVirtual(Activity, "onResume.()V"));
             Settle();
         }
 
@@ -69,9 +66,12 @@ namespace StandInPhone
                 Start(intent);
                 return;
             }
-            JavaVM.CallVirtual(Activity, "onPause.()V");
-            JavaVM.CallVirtual(Activity, "onNewIntent.(Landroid/content/Intent;)V", intent);
-            JavaVM.CallVirtual(Activity, "onResume.()V");
+            OnMainThread(() =>
+            {
+                JavaVM.CallVirtual(Activity, "onPause.()V");
+                JavaVM.CallVirtual(Activity, "onNewIntent.(Landroid/content/Intent;)V", intent);
+                JavaVM.CallVirtual(Activity, "onResume.()V");
+            });
             Settle();
         }
 
@@ -80,16 +80,38 @@ namespace StandInPhone
         /// </summary>
         public void Back()
         {
-            if (!Dialogs.Answer(null))
+            OnMainThread(() =>
             {
-                JavaVM.CallVirtual(Activity, "onBackPressed.()V");
-            }
+                if (!Dialogs.Answer(null))
+                {
+                    JavaVM.CallVirtual(Activity, "onBackPressed.()V");
+                }
+            });
             Settle();
         }
 
         public void Pause()
         {
-            JavaVM.CallVirtual(Activity, "onPause.()V");
+            OnMainThread(() => JavaVM.CallVirtual(Activity, "onPause.()V"));
+        }
+
+        /// <summary>
+        /// A touch, key or answer of the user: a message of the main thread, then what it started
+        /// is let finish.
+        /// </summary>
+        public void Touch(Action action)
+        {
+            OnMainThread(action);
+            Settle();
+        }
+
+        /// <summary>
+        /// Runs a call as Android makes it: as a message of the main thread's queue, after which
+        /// the platform sees what changed (pages appearing, layout).
+        /// </summary>
+        static void OnMainThread(Action call)
+        {
+            MainLooper.Invoke(call);
         }
 
         /// <summary>
@@ -97,7 +119,7 @@ namespace StandInPhone
         /// </summary>
         public bool Settle()
         {
-            bool idle = MainLooper.RunUntilIdle(TimeSpan.Zero, TimeSpan.FromSeconds(15), WaitsForUser);
+            bool idle = MainLooper.RunUntilIdle(TimeSpan.Zero, TimeSpan.FromSeconds(15));
             CheckFinished();
             return idle;
         }
@@ -107,7 +129,7 @@ namespace StandInPhone
         /// </summary>
         public bool Wait()
         {
-            bool idle = MainLooper.RunUntilIdle(TimeSpan.FromSeconds(5), TimeSpan.FromSeconds(30), WaitsForUser);
+            bool idle = MainLooper.RunUntilIdle(TimeSpan.FromSeconds(5), TimeSpan.FromSeconds(30));
             CheckFinished();
             return idle;
         }
@@ -130,9 +152,12 @@ namespace StandInPhone
             {
                 var finished = Activity;
                 Activity = null;
-                JavaVM.CallVirtual(finished, "onPause.()V");
-                JavaVM.CallVirtual(finished, "onStop.()V");
-                JavaVM.CallVirtual(finished, "onDestroy.()V");
+                OnMainThread(() =>
+                {
+                    JavaVM.CallVirtual(finished, "onPause.()V");
+                    JavaVM.CallVirtual(finished, "onStop.()V");
+                    JavaVM.CallVirtual(finished, "onDestroy.()V");
+                });
                 Closed?.Invoke();
             }
         }

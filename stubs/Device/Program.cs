@@ -101,11 +101,12 @@ namespace StandInPhone
                     Type(phone, argument);
                     break;
                 case "answer":
-                    if (!Dialogs.Answer(argument))
+                    bool answered = false;
+                    phone.Touch(() => answered = Dialogs.Answer(argument));
+                    if (!answered)
                     {
                         Console.WriteLine(Dialogs.Open.Count == 0 ? "! no alert is open" : "! the alert has no button " + argument);
                     }
-                    phone.Settle();
                     break;
                 case "back":
                     if (Running(phone))
@@ -179,10 +180,7 @@ namespace StandInPhone
                 Console.WriteLine(Dialogs.Open.Count > 0 ? "! an alert is open: answer it" : items.Any(i => i.Text == text) ? "! \"" + text + "\" does nothing when tapped" : "! nothing to tap with the text \"" + text + "\"");
                 return;
             }
-            // A touch reaches the app as a message of its main thread, after which the pages shown
-            // are told they appear (a tab selected).
-            MainLooper.Post(target.Tap);
-            phone.Settle();
+            phone.Touch(target.Tap);
         }
 
         /// <summary>
@@ -209,12 +207,12 @@ namespace StandInPhone
                 Console.WriteLine(dialog != null ? "! an alert is open: answer it" : "! no field with that placeholder, title or name (usage: type FIELD TEXT)");
                 return;
             }
-            var error = target.Enter(argument.Substring(field.Length + 1));
+            string error = null;
+            phone.Touch(() => error = target.Enter(argument.Substring(field.Length + 1)));
             if (error != null)
             {
                 Console.WriteLine("! " + error);
             }
-            phone.Settle();
         }
     }
 }

@@ -25,7 +25,6 @@ namespace Xamarin.Forms.Platform.Android
         static readonly Stopwatch clock = Stopwatch.StartNew();
         static long sequence;
         static long posted;
-        static int asyncOperations;
         static long timerBaseline;
         static int workerBaseline;
         static Thread thread;
@@ -34,9 +33,6 @@ namespace Xamarin.Forms.Platform.Android
         public static Thread Thread => thread;
 
         public static bool IsMainThread => thread == Thread.CurrentThread;
-
-        /// <summary>Async void methods started on the main thread that have not finished.</summary>
-        public static int PendingAsyncOperations => Volatile.Read(ref asyncOperations);
 
         /// <summary>Runs after each message the queue runs (the platform checks what is shown).</summary>
         public static event Action MessageHandled;
@@ -51,7 +47,6 @@ namespace Xamarin.Forms.Platform.Android
             {
                 queue.Clear();
                 thread = Thread.CurrentThread;
-                asyncOperations = 0;
                 timerBaseline = Timer.ActiveCount;
                 workerBaseline = RunningWorkers;
             }
@@ -119,14 +114,14 @@ namespace Xamarin.Forms.Platform.Android
 
         /// <summary>
         /// Runs the queue until the app has nothing left to do: no message due within timerWindow of
-        /// the start, no async void method of the main thread still running (unless the user must
-        /// answer something first: waitsForUser), no more .NET timers (Task.Delay, request timeouts)
-        /// or thread-pool workers running than when it was last idle, no pool work queued, and
-        /// nothing posted for a short quiet time. Work that
-        /// seems pending but posts nothing for 3 s is taken to wait for something outside (a dialog,
-        /// a popup, an endless loop). Returns false if the app was not idle within timeout.
+        /// the start, no more .NET timers (Task.Delay, a request's timeout) or thread-pool workers
+        /// running than when it was last idle, no pool work queued, and nothing posted for a short
+        /// quiet time. An async method that waits while none of these is pending waits for
+        /// something outside (the user's answer, a popup); a timer that posts nothing for 3 s is
+        /// taken to be one that stays (a connection pool's, a long delay). Returns false if the app
+        /// was not idle within timeout.
         /// </summary>
-        public static bool RunUntilIdle(TimeSpan timerWindow, TimeSpan timeout, Func<bool> waitsForUser = null)
+        public static bool RunUntilIdle(TimeSpan timerWindow, TimeSpan timeout)
         {
             long start = Now;
             long windowEnd = start + (long)timerWindow.TotalMilliseconds;
@@ -153,8 +148,8 @@ namespace Xamarin.Forms.Platform.Android
                     postedBefore = posted;
                 }
 
-                bool busy = PendingAsyncOperations > 0 && !(waitsForUser?.Invoke() ?? false) || Timer.ActiveCount > timerBaseline || ThreadPool.PendingWorkItemCount > 0 || RunningWorkers > workerBaseline;
-                long quiet = busy ? 3000 : 150;
+                bool busy = Timer.ActiveCount > timerBaseline || ThreadPool.PendingWorkItemCount > 0 || RunningWorkers > workerBaseline;
+                long quiet = busy ? 3000 : 50;
                 bool timerPending = nextDue <= windowEnd;
                 if (!timerPending && now - lastActivity >= quiet)
                 {
@@ -273,16 +268,6 @@ namespace Xamarin.Forms.Platform.Android
                     });
                     done.Wait();
                 }
-            }
-
-            public override void OperationStarted()
-            {
-                Interlocked.Increment(ref asyncOperations);
-            }
-
-            public override void OperationCompleted()
-            {
-                Interlocked.Decrement(ref asyncOperations);
             }
 
             public override SynchronizationContext CreateCopy()
