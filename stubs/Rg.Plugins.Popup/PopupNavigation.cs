@@ -54,9 +54,39 @@ namespace Rg.Plugins.Popup.Services
                 }
 
                 stack.Add(page);
-                page.IsPlatformEnabled = true;
+                Attach(page);
                 page.SendAppearing();
                 return Task.CompletedTask;
+            }
+
+            /// <summary>
+            /// As the platform shows a popup: each of its elements gets its renderer
+            /// (IsPlatformEnabled), those added later too, and the popup is laid out over the
+            /// whole screen, so Forms lays out its content and again whenever it changes.
+            /// </summary>
+            static void Attach(PopupPage page)
+            {
+                Enable(page);
+                page.DescendantAdded += OnDescendantAdded;
+                page.Layout(new Rectangle(Point.Zero, Device.Info.ScaledScreenSize));
+            }
+
+            static void Enable(Element element)
+            {
+                if (element is VisualElement visual)
+                {
+                    visual.IsPlatformEnabled = true;
+                }
+
+                foreach (var child in ((IElementController)element).LogicalChildren)
+                {
+                    Enable(child);
+                }
+            }
+
+            static void OnDescendantAdded(object sender, ElementEventArgs e)
+            {
+                Enable(e.Element);
             }
 
             public Task PopAsync(bool animate = true)
@@ -76,6 +106,7 @@ namespace Rg.Plugins.Popup.Services
             {
                 if (stack.Remove(page))
                 {
+                    page.DescendantAdded -= OnDescendantAdded;
                     page.SendDisappearing();
                     if (page.Parent == Application.Current)
                     {

@@ -105,15 +105,36 @@ namespace Xamarin.Forms.Platform.Android
 
     /// <summary>
     /// The application's pages on the screen: the main page and the modal pages over it. It is the
-    /// application's navigation for modals, tells pages when they appear and disappear, as
-    /// Android's page renderers do when attached to and detached from the window, and gives the
-    /// shown elements whose type has a renderer registered (ExportRenderer) that renderer.
+    /// application's navigation for modals (pushed and popped with Android's 300 ms slide), tells
+    /// pages when they appear and disappear, as Android's page renderers do when attached to and
+    /// detached from the window, lays the pages out at the window's size, and gives the shown
+    /// elements whose type has a renderer registered (ExportRenderer) that renderer.
     /// </summary>
     public sealed class Platform : INavigation
     {
+        /// <summary>The status bar over the window, in units.</summary>
+        const double StatusBarHeight = 24;
+
+        /// <summary>A navigation page's bar (the toolbar), in units.</summary>
+        const double NavigationBarHeight = 56;
+
+        /// <summary>A tabbed page's tab bar, in units.</summary>
+        const double TabBarHeight = 48;
+
+        /// <summary>A list row when the list gives no row height.</summary>
+        const double DefaultRowHeight = 44;
+
+        static readonly TimeSpan ModalAnimation = TimeSpan.FromMilliseconds(300);
         static readonly ConditionalWeakTable<VisualElement, IVisualElementRenderer> renderers = new ConditionalWeakTable<VisualElement, IVisualElementRenderer>();
         readonly List<Page> modals = new List<Page>();
+        readonly List<Page> leaving = new List<Page>();
+        readonly HashSet<Page> attached = new HashSet<Page>();
+        readonly HashSet<ListView> lists = new HashSet<ListView>();
+        readonly ConditionalWeakTable<View, Cell> rows = new ConditionalWeakTable<View, Cell>();
+        bool treeChanged;
         List<Page> shown = new List<Page>();
+        int animations;
+        bool presenting;
         bool updating;
         bool dirty;
 
@@ -164,6 +185,11 @@ namespace Xamarin.Forms.Platform.Android
 
         public IReadOnlyList<Page> ModalStack => modals.ToList();
 
+        /// <summary>
+        /// The pages in the window: the main page, the modal pages and those still sliding away.
+        /// </summary>
+        IEnumerable<Page> Windows => new[] { Application.MainPage }.Where(p => p != null).Concat(modals).Concat(leaving);
+
         public IReadOnlyList<Page> NavigationStack => new List<Page>();
 
         void OnApplicationPropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -186,12 +212,14 @@ namespace Xamarin.Forms.Platform.Android
         void SetPage()
         {
             modals.Clear();
+            leaving.Clear();
             Update();
         }
 
         /// <summary>
-        /// Sends Disappearing to the pages no longer shown (innermost first) and Appearing to the
-        /// pages newly shown (outermost first).
+        /// Lays out the window's pages, then sends Disappearing to the pages no longer shown
+        /// (innermost first) and Appearing to the pages newly shown (outermost first); while a
+        /// modal page slides in or out, the pages it uncovers or brings appear when it ends.
         /// </summary>
         public void Update()
         {
@@ -206,33 +234,173 @@ namespace Xamarin.Forms.Platform.Android
                 do
                 {
                     dirty = false;
+                    var windows = Windows.ToList();
+                    foreach (var page in attached.Where(p => !windows.Contains(p)).ToList())
+                    {
+                        Detach(page);
+                    }
+                    foreach (var page in windows)
+                    {
+                        Attach(page);
+                        Layout(page);
+                    }
                     var now = Shown;
                     var before = shown;
-                    shown = now.ToList();
+                    shown = now.Where(p => before.Contains(p) || animations == 0).ToList();
+                    treeChanged |= !shown.SequenceEqual(before);
                     foreach (var page in before.AsEnumerable().Reverse().Where(p => !now.Contains(p)))
                     {
                         page.SendDisappearing();
                     }
-                    foreach (var page in now.Where(p => !before.Contains(p)))
+                    foreach (var page in shown.Where(p => !before.Contains(p)))
                     {
-                        // A shown page has its renderer: alerts it was asked for go out now.
-                        foreach (var child in (page as MultiPage<Page>)?.Children ?? Enumerable.Empty<Page>())
-                        {
-                            child.IsPlatformEnabled = true;
-                        }
-                        page.IsPlatformEnabled = true;
                         page.SendAppearing();
                     }
                 }
                 while (dirty);
-                foreach (var page in shown.ToList())
+                if (treeChanged)
                 {
-                    AttachRenderers(page);
+                    treeChanged = false;
+                    foreach (var page in shown.ToList())
+                    {
+                        AttachRenderers(page);
+                    }
                 }
             }
             finally
             {
                 updating = false;
+            }
+        }
+
+        /// <summary>
+        /// A page comes into the window: each of its elements gets its renderer
+        /// (IsPlatformEnabled), as do the elements added to it later, as Android's renderers
+        /// make the renderers of their children; Forms then lays them out and lays them out again
+        /// whenever they change (a layout posts its new layout to the main thread).
+        /// </summary>
+        void Attach(Page page)
+        {
+            if (attached.Contains(page))
+            {
+                return;
+            }
+            attached.Add(page);
+            EnablePlatform(page);
+            page.DescendantAdded += OnDescendantAdded;
+            treeChanged = true;
+        }
+
+        void Detach(Page page)
+        {
+            attached.Remove(page);
+            page.DescendantAdded -= OnDescendantAdded;
+            lists.RemoveWhere(l => IsIn(l, page));
+        }
+
+        void OnDescendantAdded(object sender, ElementEventArgs e)
+        {
+            EnablePlatform(e.Element);
+            treeChanged = true;
+        }
+
+        void EnablePlatform(Element element)
+        {
+            if (element is VisualElement visual)
+            {
+                visual.IsPlatformEnabled = true;
+            }
+            if (element is ListView list)
+            {
+                lists.Add(list);
+            }
+            foreach (var child in ((IElementController)element).LogicalChildren)
+            {
+                EnablePlatform(child);
+            }
+        }
+
+        /// <summary>
+        /// A page of the window at the window's size (the screen less the status bar); each
+        /// container page in it gives its child pages the room its renderer leaves them (below a
+        /// navigation page's bar while the current page has one, below a tabbed page's tab bar),
+        /// and each list lays out its rows at its width.
+        /// </summary>
+        void Layout(Page window)
+        {
+            var screen = Device.Info.ScaledScreenSize;
+            window.Layout(new Rectangle(0, 0, screen.Width, screen.Height - StatusBarHeight));
+            LayOutContainers(window);
+            foreach (var list in lists.Where(l => l.Width > 0 && IsIn(l, window)).ToList())
+            {
+                LayOutRows(list);
+            }
+        }
+
+        static bool IsIn(Element element, Page window)
+        {
+            while (element != null && element != window)
+            {
+                element = element.Parent;
+            }
+            return element != null;
+        }
+
+        static void LayOutContainers(Page page)
+        {
+            Rectangle? area = null;
+            if (page is NavigationPage navigation)
+            {
+                var bar = navigation.CurrentPage != null && NavigationPage.GetHasNavigationBar(navigation.CurrentPage) ? NavigationBarHeight : 0;
+                area = new Rectangle(0, 0, page.Width, Math.Max(0, page.Height - bar));
+            }
+            else if (page is TabbedPage)
+            {
+                area = new Rectangle(0, TabBarHeight, page.Width, Math.Max(0, page.Height - TabBarHeight));
+            }
+            if (area is Rectangle container && page.Width > 0 && page.Height > 0 && page.ContainerArea != container)
+            {
+                page.ContainerArea = container;
+            }
+            foreach (var child in ((IElementController)page).LogicalChildren.OfType<Page>())
+            {
+                LayOutContainers(child);
+            }
+        }
+
+        /// <summary>
+        /// Each row of a list (group headers included) at the list's width: as high as its
+        /// content with uneven rows, else the list's row height.
+        /// </summary>
+        void LayOutRows(ListView list)
+        {
+            var templated = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+            var cells = new List<Cell>();
+            if (list.IsGroupingEnabled)
+            {
+                for (int g = 0; g < templated.Count; g++)
+                {
+                    var group = templated.GetGroup(g);
+                    cells.Add(group.HeaderContent);
+                    cells.AddRange(group);
+                }
+            }
+            else
+            {
+                cells.AddRange(templated);
+            }
+            foreach (var cell in cells.OfType<ViewCell>().Where(c => c.View != null))
+            {
+                var view = cell.View;
+                if (!rows.TryGetValue(view, out _))
+                {
+                    rows.Add(view, cell);
+                    EnablePlatform(view);
+                    view.DescendantAdded += OnDescendantAdded;
+                }
+                double height = list.HasUnevenRows ? cell.Height > 0 ? cell.Height : view.Measure(list.Width, double.PositiveInfinity, MeasureFlags.IncludeMargins).Request.Height
+                    : list.RowHeight > 0 ? list.RowHeight : DefaultRowHeight;
+                Xamarin.Forms.Layout.LayoutChildIntoBoundingRegion(view, new Rectangle(0, 0, list.Width, height));
             }
         }
 
@@ -270,6 +438,11 @@ namespace Xamarin.Forms.Platform.Android
         /// </summary>
         internal bool SendBackPressed()
         {
+            // While a modal page slides in, the back key does nothing.
+            if (presenting)
+            {
+                return true;
+            }
             var top = modals.LastOrDefault() ?? Application.MainPage;
             return top != null && top.SendBackButtonPressed();
         }
@@ -279,11 +452,26 @@ namespace Xamarin.Forms.Platform.Android
             return PushModalAsync(page, true);
         }
 
+        /// <summary>
+        /// The page goes over the shown one at once (which disappears); it slides in (animated)
+        /// and appears when it is in place, and the push then completes.
+        /// </summary>
         public Task PushModalAsync(Page page, bool animated)
         {
+            var pushed = new TaskCompletionSource<bool>();
             modals.Add(page);
-            Update();
-            return Task.CompletedTask;
+            if (!animated)
+            {
+                Update();
+                return Task.CompletedTask;
+            }
+            presenting = true;
+            Animate(() =>
+            {
+                presenting = false;
+                pushed.SetResult(true);
+            });
+            return pushed.Task;
         }
 
         public Task<Page> PopModalAsync()
@@ -291,6 +479,11 @@ namespace Xamarin.Forms.Platform.Android
             return PopModalAsync(true);
         }
 
+        /// <summary>
+        /// The top modal page leaves the modal stack at once and disappears; animated, it slides
+        /// away and stays in the window until that ends, when the page under it appears and the
+        /// pop completes.
+        /// </summary>
         public Task<Page> PopModalAsync(bool animated)
         {
             if (modals.Count == 0)
@@ -299,8 +492,41 @@ namespace Xamarin.Forms.Platform.Android
             }
             var page = modals[modals.Count - 1];
             modals.RemoveAt(modals.Count - 1);
+            if (!animated)
+            {
+                Update();
+                return Task.FromResult(page);
+            }
+            var popped = new TaskCompletionSource<Page>();
+            leaving.Add(page);
+            Animate(() =>
+            {
+                leaving.Remove(page);
+                popped.SetResult(page);
+            });
+            return popped.Task;
+        }
+
+        /// <summary>
+        /// A modal page's slide: a frame every 16 ms on the main thread for 300 ms, then the end.
+        /// </summary>
+        void Animate(Action end)
+        {
+            animations++;
             Update();
-            return Task.FromResult(page);
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            void Frame()
+            {
+                if (clock.Elapsed < ModalAnimation)
+                {
+                    MainLooper.PostDelayed(Frame, TimeSpan.FromMilliseconds(16));
+                    return;
+                }
+                animations--;
+                end();
+                Update();
+            }
+            MainLooper.PostDelayed(Frame, TimeSpan.FromMilliseconds(16));
         }
 
         public Task PushAsync(Page page)

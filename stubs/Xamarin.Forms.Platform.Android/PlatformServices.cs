@@ -139,11 +139,11 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         /// <summary>
-        /// Native views measure themselves in their renderers; without one a view asks for no room.
+        /// The size the native view of a Forms view asks for (an estimate: nothing is drawn).
         /// </summary>
         public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint)
         {
-            return new SizeRequest(Size.Zero);
+            return NativeSize.Of(view, widthConstraint, heightConstraint);
         }
 
         /// <summary>
@@ -219,15 +219,18 @@ namespace Xamarin.Forms.Platform.Android
     }
 
     /// <summary>
-    /// The screen of the stand-in phone: 1080 x 2340 pixels at 2.625 pixels a unit.
+    /// The screen of the stand-in phone, as its display metrics say: 720 x 1280 pixels at 2 pixels
+    /// a unit (360 x 640 units).
     /// </summary>
     sealed class AndroidDeviceInfo : DeviceInfo
     {
-        public override Size PixelScreenSize => new Size(1080, 2340);
+        static global::Android.Util.DisplayMetrics Metrics => global::Android.Content.Res.Resources.System.DisplayMetrics;
+
+        public override Size PixelScreenSize => new Size(Metrics.WidthPixels, Metrics.HeightPixels);
 
         public override Size ScaledScreenSize => new Size(PixelScreenSize.Width / ScalingFactor, PixelScreenSize.Height / ScalingFactor);
 
-        public override double ScalingFactor => 2.625;
+        public override double ScalingFactor => Metrics.Density;
     }
 
     /// <summary>
