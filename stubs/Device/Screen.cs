@@ -53,7 +53,10 @@ namespace StandInPhone
             if (page != null)
             {
                 pageItems.Add(new Item { Line = "== " + (string.IsNullOrWhiteSpace(page.Title) ? "(" + page.GetType().Name + ")" : page.Title) + " ==" });
-                foreach (var toolbarItem in shown.SelectMany(p => p.ToolbarItems).Where(t => !string.IsNullOrEmpty(t.Text)))
+                // Toolbar items are on a navigation page's bar, which its current page may hide.
+                var navigation = shown.OfType<NavigationPage>().LastOrDefault();
+                bool bar = navigation?.CurrentPage != null && NavigationPage.GetHasNavigationBar(navigation.CurrentPage);
+                foreach (var toolbarItem in shown.SelectMany(p => p.ToolbarItems).Where(t => bar && !string.IsNullOrEmpty(t.Text)))
                 {
                     pageItems.Add(new Item { Line = "[" + toolbarItem.Text + "]", Text = toolbarItem.Text, Tap = ((IMenuItemController)toolbarItem).Activate });
                 }
@@ -63,7 +66,7 @@ namespace StandInPhone
                     var tabs = tabbed.Children.Select((child, index) => new Item
                     {
                         Text = child.Title,
-                        Line = child.Title + (child == tabbed.CurrentPage ? "*" : ""),
+                        Line = child.Title + (child == tabbed.CurrentPage ? "*" : "") + Marks(tabLayout?.GetTabAt(index)),
                         Tap = tabLayout != null ? () => tabLayout.GetTabAt(index).Select() : (Action)(() => tabbed.CurrentPage = child),
                     }).ToList();
                     pageItems.Add(new Item { Line = "tabs: " + string.Join(" | ", tabs.Select(t => t.Line)) });
@@ -137,6 +140,31 @@ namespace StandInPhone
                 }
             }
             return null;
+        }
+
+        /// <summary>
+        /// The marks laid over a tab's icon (the views after the first in the tab's own view) that
+        /// can be seen: an image by its drawable's name, any other view as a dot.
+        /// </summary>
+        static string Marks(Google.Android.Material.Tabs.TabLayout.Tab tab)
+        {
+            var marks = new List<string>();
+            var view = tab?.CustomView as Android.Views.ViewGroup;
+            for (int i = 1; view != null && i < view.ChildCount; i++)
+            {
+                var mark = view.GetChildAt(i);
+                if (mark.Visibility == Android.Views.ViewStates.Visible)
+                {
+                    marks.Add(mark is Android.Widget.ImageView image ? DrawableName(image.ImageResource) : "•");
+                }
+            }
+            return marks.Count == 0 ? "" : " (" + string.Join(" ", marks) + ")";
+        }
+
+        static string DrawableName(int id)
+        {
+            var field = Xamarin.Forms.Platform.Android.ResourceManager.DrawableClass?.GetFields().FirstOrDefault(f => f.IsStatic && Equals(f.GetValue(null), id));
+            return field?.Name ?? "image";
         }
 
         static string Field(string name, string label)
