@@ -307,10 +307,13 @@ namespace PensionApi
             return new { Result = 1, Message = (string)null };
         }
 
+        /// <summary>An error still carries the (empty) list, as the held-products view reads it whatever the Result.</summary>
         object GetPositionSummary(ApiCall call)
         {
             var error = AccountError(call.Session);
-            return error != 0 ? Error(error) : _portfolio.PositionSummary(call.Session.User, Market.Today);
+            if (error != 0)
+                return new { Result = error, Message = _store.Message(error), PositionSummaryList = new List<object>() };
+            return _portfolio.PositionSummary(call.Session.User, Market.Today);
         }
 
         object GetContributionSummary(ApiCall call)
