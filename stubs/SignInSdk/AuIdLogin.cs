@@ -46,8 +46,8 @@ namespace SignInSdk
         }
 
         /// <summary>
-        /// Answers through the callback: the signed-in user's token, or an error when nobody is
-        /// signed in. A token got this way ends a logout.
+        /// Answers through the callback: the signed-in user's token, or an error text for display
+        /// when nobody is signed in. A token got this way ends a logout.
         /// </summary>
         [JavaMember("getAuidToken.(Landroid/app/Activity;Ljava/lang/String;Z" + TokenCallback + ")" + Result)]
         ASTResult GetAuidToken(object activity, string cpId, bool refresh, object callback)
@@ -59,7 +59,7 @@ namespace SignInSdk
             var token = SignedInUser.Token;
             if (token == null)
             {
-                JavaVM.CallVirtual(callback, "onError.(" + Result + ")V", new ASTResult(ASTResult.ErrNotAuthenticated, "au IDでログインしていません。"));
+                JavaVM.CallVirtual(callback, "onError.(" + Result + ")V", new ASTResult(ASTResult.ErrDisplayText, "au IDでログインしていません。"));
             }
             else
             {
@@ -70,7 +70,8 @@ namespace SignInSdk
         }
 
         /// <summary>
-        /// The settings menu needs a signed-in user; without one the callback gets an error.
+        /// The settings menu is the SDK's own screen, started over the app's activity, for the
+        /// user signed in on the device; without one the callback gets an error text for display.
         /// </summary>
         [JavaMember("showSettingMenu.(Landroid/app/Activity;" + Callback + ")" + Result)]
         ASTResult ShowSettingMenu(object activity, object callback)
@@ -79,9 +80,13 @@ namespace SignInSdk
             {
                 return ASTResult.NotInitialized();
             }
-            if (SignedInUser.Token == null || loggedOut)
+            if (SignedInUser.Token == null)
             {
-                JavaVM.CallVirtual(callback, "onError.(" + Result + ")V", new ASTResult(ASTResult.ErrNeedCallGetToken, "au IDでログインしてください。"));
+                JavaVM.CallVirtual(callback, "onError.(" + Result + ")V", new ASTResult(ASTResult.ErrDisplayText, "au IDでログインしてください。"));
+            }
+            else
+            {
+                ((Android.App.Activity)activity).StartActivity(new Android.Content.Intent("com.drarinix.android.ast.SETTING_MENU"));
             }
             return new ASTResult(ASTResult.Success, null);
         }
@@ -107,10 +112,9 @@ namespace SignInSdk
     sealed class ASTResult
     {
         public const int Success = 0;
+        public const int ErrDisplayText = 1;
         public const int ErrInvalidArgument = 6;
         public const int ErrIllegalFunctionCall = 7;
-        public const int ErrNotAuthenticated = 8;
-        public const int ErrNeedCallGetToken = 12;
 
         readonly int code;
         readonly string message;
