@@ -458,13 +458,13 @@ namespace Xamarin.Forms.Platform.Android
         /// </summary>
         public Task PushModalAsync(Page page, bool animated)
         {
-            var pushed = new TaskCompletionSource<bool>();
             modals.Add(page);
             if (!animated)
             {
                 Update();
                 return Task.CompletedTask;
             }
+            var pushed = new TaskCompletionSource<bool>();
             presenting = true;
             Animate(() =>
             {
