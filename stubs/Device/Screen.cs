@@ -56,6 +56,17 @@ namespace StandInPhone
                 // Toolbar items are on a navigation page's bar, which its current page may hide.
                 var navigation = shown.OfType<NavigationPage>().LastOrDefault();
                 bool bar = navigation?.CurrentPage != null && NavigationPage.GetHasNavigationBar(navigation.CurrentPage);
+                // First what the navigation page's renderer put on its bar (an icon by its file).
+                var toolbar = bar ? (XPlatform.GetRenderer(navigation)?.ViewGroup as Android.Views.ViewGroup)?.FindChild<AndroidX.AppCompat.Widget.Toolbar>() : null;
+                for (int i = 0; toolbar != null && i < toolbar.ChildCount; i++)
+                {
+                    var view = toolbar.GetChildAt(i);
+                    var text = view is Android.Widget.TextView label ? label.Text : view is Android.Widget.ImageView icon ? IconFile(icon.ImageResource) : null;
+                    if (view.Visibility == Android.Views.ViewStates.Visible && !string.IsNullOrEmpty(text))
+                    {
+                        pageItems.Add(new Item { Line = "[" + text + "]", Text = text, Tap = () => view.PerformClick() });
+                    }
+                }
                 foreach (var toolbarItem in shown.SelectMany(p => p.ToolbarItems).Where(t => bar && !string.IsNullOrEmpty(t.Text)))
                 {
                     pageItems.Add(new Item { Line = "[" + toolbarItem.Text + "]", Text = toolbarItem.Text, Tap = ((IMenuItemController)toolbarItem).Activate });
@@ -165,6 +176,14 @@ namespace StandInPhone
         {
             var field = Xamarin.Forms.Platform.Android.ResourceManager.DrawableClass?.GetFields().FirstOrDefault(f => f.IsStatic && Equals(f.GetValue(null), id));
             return field?.Name ?? "image";
+        }
+
+        /// <summary>
+        /// The image file of a drawable: the app's images are PNG files named like their resource.
+        /// </summary>
+        static string IconFile(int id)
+        {
+            return DrawableName(id) + ".png";
         }
 
         static string Field(string name, string label)

@@ -299,6 +299,17 @@ namespace Xamarin.Forms.Platform.Android
 namespace Xamarin.Forms.Platform.Android.AppCompat
 {
     /// <summary>
+    /// A navigation page: its bar (the toolbar of ToolbarResource) over the current page.
+    /// </summary>
+    public class NavigationPageRenderer : VisualElementRenderer<NavigationPage>
+    {
+        public NavigationPageRenderer(Context context) : base(context)
+        {
+            AddView(new AndroidX.AppCompat.Widget.Toolbar(context));
+        }
+    }
+
+    /// <summary>
     /// A tabbed page: a pager of the child pages and a tab layout with a tab for each.
     /// </summary>
     public class TabbedPageRenderer : VisualElementRenderer<TabbedPage>, TabLayout.IOnTabSelectedListener

@@ -90,15 +90,6 @@ namespace Apps.Droid.Tests
             Phone.Settle();
         }
 
-        static string Star(ExplainFandPage page) => ((FileImageSource)page.LeftItems[0].IconImageSource).File;
-
-        /// <summary>The star of the fund page's bar, as Android's toolbar shows it beside the title.</summary>
-        void TapStar(ExplainFandPage page)
-        {
-            page.LeftItems[0].Command.Execute(null);
-            Phone.Settle();
-        }
-
         [Fact]
         public void ProductListTabListsTheFundsUnderTheirCategoriesAndThenTheDeposit()
         {
@@ -125,16 +116,15 @@ namespace Apps.Droid.Tests
             Tap("詳細情報");
             Assert.Contains("年0.2090%（税込）", Texts());
 
-            Assert.Equal("staroff.png", Star(page));
-            TapStar(page);
-            Assert.Equal("staron.png", Star(page));
+            // The star lies on the navigation bar beside the title.
+            Tap("staroff.png");
+            Assert.Contains("staron.png", Texts());
 
             Tap("閉じる");
             Tap("サンプル・バランスファンド （安定型）");
-            var again = Assert.IsType<ExplainFandPage>(Shown);
-            Assert.Equal("staron.png", Star(again));
-            TapStar(again);
-            Assert.Equal("staroff.png", Star(again));
+            Assert.IsType<ExplainFandPage>(Shown);
+            Tap("staron.png");
+            Assert.Contains("staroff.png", Texts());
         }
 
         [Fact]

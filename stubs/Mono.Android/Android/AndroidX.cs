@@ -26,6 +26,17 @@ namespace AndroidX.AppCompat.App
 
 namespace AndroidX.AppCompat.Widget
 {
+    /// <summary>
+    /// An activity's or navigation page's bar; the views added to it lie on the bar.
+    /// </summary>
+    [Register("androidx/appcompat/widget/Toolbar", DoNotGenerateAcw = true)]
+    public class Toolbar : ViewGroup
+    {
+        public Toolbar(Context context) : base(context)
+        {
+        }
+    }
+
     [Register("androidx/appcompat/widget/AppCompatImageView", DoNotGenerateAcw = true)]
     public class AppCompatImageView : ImageView
     {

@@ -173,6 +173,17 @@ namespace Android.Views
             IsDirty = true;
         }
 
+        public event EventHandler Click;
+
+        /// <summary>
+        /// A finger's tap on the view: its click listener runs, if it has one.
+        /// </summary>
+        public bool PerformClick()
+        {
+            Click?.Invoke(this, EventArgs.Empty);
+            return Click != null;
+        }
+
         public void Measure(int widthMeasureSpec, int heightMeasureSpec)
         {
             OnMeasure(widthMeasureSpec, heightMeasureSpec);
