@@ -15,7 +15,7 @@ namespace StandInPhone
     /// </summary>
     public static class Program
     {
-        const string Help = @"commands: screen | tap TEXT | type FIELD TEXT | answer BUTTON | back | push PAGEID | url URL | link URI | wait | quit";
+        const string Help = @"commands: screen | tap TEXT | type FIELD TEXT | drag FIELD DX DY | answer BUTTON | back | push PAGEID | url URL | link URI | wait | quit";
 
         public static int Main(string[] args)
         {
@@ -100,6 +100,9 @@ namespace StandInPhone
                 case "type":
                     Type(phone, argument);
                     break;
+                case "drag":
+                    Drag(phone, argument);
+                    break;
                 case "answer":
                     bool answered = false;
                     phone.Touch(() => answered = Dialogs.Answer(argument));
@@ -181,6 +184,34 @@ namespace StandInPhone
                 return;
             }
             phone.Touch(target.Tap);
+        }
+
+        /// <summary>
+        /// A finger put down on the element with that placeholder, title or x:Name, moved by DX, DY
+        /// units and lifted.
+        /// </summary>
+        static void Drag(Phone phone, string argument)
+        {
+            if (!Running(phone))
+            {
+                return;
+            }
+            var parts = argument.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            var style = System.Globalization.NumberStyles.Float;
+            var culture = System.Globalization.CultureInfo.InvariantCulture;
+            if (parts.Length < 3 || !double.TryParse(parts[parts.Length - 2], style, culture, out var dx) || !double.TryParse(parts[parts.Length - 1], style, culture, out var dy))
+            {
+                Console.WriteLine("! usage: drag FIELD DX DY");
+                return;
+            }
+            var field = string.Join(" ", parts.Take(parts.Length - 2));
+            var target = Screen.Read().FirstOrDefault(i => i.Drag != null && (i.Text == field || i.Name == field));
+            if (target == null)
+            {
+                Console.WriteLine(Dialogs.Open.Count > 0 ? "! an alert is open: answer it" : "! nothing to drag with that placeholder, title or name");
+                return;
+            }
+            phone.Touch(() => target.Drag(dx, dy));
         }
 
         /// <summary>

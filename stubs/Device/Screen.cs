@@ -9,6 +9,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using XPlatform = Xamarin.Forms.Platform.Android.Platform;
 using Dialogs = Xamarin.Forms.Platform.Android.Dialogs;
+using Point = Xamarin.Forms.Point;
 
 namespace StandInPhone
 {
@@ -28,6 +29,9 @@ namespace StandInPhone
 
         /// <summary>What typing a text into it does (an entry, editor, picker or slider); an error or null.</summary>
         public Func<string, string> Enter { get; set; }
+
+        /// <summary>What a finger put down on it, moved by (dx, dy) units and lifted does.</summary>
+        public Action<double, double> Drag { get; set; }
     }
 
     /// <summary>
@@ -122,6 +126,7 @@ namespace StandInPhone
                 {
                     item.Tap = null;
                     item.Enter = null;
+                    item.Drag = null;
                 }
                 items.Add(item);
             }
@@ -322,10 +327,82 @@ namespace StandInPhone
         }
 
         /// <summary>
-        /// Adds the element and what is in it. tap is what a tap on it does through an element
-        /// around it (a tap gesture, a list row).
+        /// The native view of the element's renderer if it takes touches (a head renderer that
+        /// overrides OnTouchEvent).
         /// </summary>
-        static void Walk(Element element, Action tap, List<Item> items, int depth)
+        static Android.Views.View TouchView(Element element)
+        {
+            var view = (XPlatform.GetRenderer(element as VisualElement)?.ViewGroup as Android.Views.View);
+            return view?.GetType().GetMethod(nameof(Android.Views.View.OnTouchEvent)).DeclaringType == typeof(Android.Views.View) ? null : view;
+        }
+
+        /// <summary>
+        /// A finger on a view that takes touches, as Android sends it: put down at a place (in
+        /// units of the view's element), moved by (dx, dy) in ten steps and lifted.
+        /// </summary>
+        static void Finger(Android.Views.View view, Point at, double dx, double dy)
+        {
+            var density = view.Resources.DisplayMetrics.Density;
+            long down = Environment.TickCount64;
+            void Send(Android.Views.MotionEventActions action, double x, double y)
+            {
+                view.DispatchTouchEvent(Android.Views.MotionEvent.Obtain(down, Environment.TickCount64, action, (float)(x * density), (float)(y * density), 0));
+            }
+            Send(Android.Views.MotionEventActions.Down, at.X, at.Y);
+            for (int step = 1; (dx != 0 || dy != 0) && step <= 10; step++)
+            {
+                Send(Android.Views.MotionEventActions.Move, at.X + dx * step / 10, at.Y + dy * step / 10);
+            }
+            Send(Android.Views.MotionEventActions.Up, at.X + dx, at.Y + dy);
+        }
+
+        /// <summary>
+        /// The middle of an element in an element around it, in units.
+        /// </summary>
+        static Point PlaceIn(VisualElement element, VisualElement container)
+        {
+            double x = element.Width / 2, y = element.Height / 2;
+            for (var e = element; e != null && e != container; e = e.Parent as VisualElement)
+            {
+                x += e.X + e.TranslationX;
+                y += e.Y + e.TranslationY;
+            }
+            return new Point(x, y);
+        }
+
+        /// <summary>
+        /// What a drag on the element does: a renderer that takes touches gets the finger, else
+        /// its pan gesture moves by ten steps.
+        /// </summary>
+        static Action<double, double> DragOf(VisualElement element, Android.Views.View touchView)
+        {
+            if (touchView != null)
+            {
+                return (dx, dy) => Finger(touchView, new Point(element.Width / 2, element.Height / 2), dx, dy);
+            }
+            var pan = (element as View)?.GestureRecognizers.OfType<PanGestureRecognizer>().FirstOrDefault();
+            if (pan == null)
+            {
+                return null;
+            }
+            return (dx, dy) =>
+            {
+                var controller = (IPanGestureController)pan;
+                controller.SendPanStarted(element, 1);
+                for (int step = 1; step <= 10; step++)
+                {
+                    controller.SendPan(element, dx * step / 10, dy * step / 10, 1);
+                }
+                controller.SendPanCompleted(element, 1);
+            };
+        }
+
+        /// <summary>
+        /// Adds the element and what is in it. tap is what a tap on it does through an element
+        /// around it (a tap gesture, a list row); touch, what a tap does on a text in a renderer
+        /// that takes touches.
+        /// </summary>
+        static void Walk(Element element, Action tap, List<Item> items, int depth, Func<VisualElement, Action> touch = null)
         {
             if (element == null || element is VisualElement visual && (!visual.IsVisible || visual.Opacity <= 0))
             {
@@ -337,6 +414,7 @@ namespace StandInPhone
             {
                 case Label label:
                     var text = TextOf(label);
+                    tap = tap ?? touch?.Invoke(label);
                     if (!string.IsNullOrWhiteSpace(text))
                     {
                         text = OneLine(text);
@@ -418,28 +496,46 @@ namespace StandInPhone
                     WalkItems(itemsView, items, depth);
                     return;
             }
+            // A renderer that takes touches gets them before anything around it: a text in it that
+            // nothing inside takes is a finger put down and lifted at the text's place.
+            var touchView = TouchView(element);
+            if (touchView != null)
+            {
+                tap = null;
+                touch = target => () => Finger(touchView, PlaceIn(target, (VisualElement)element), 0, 0);
+            }
+            if (element is VisualElement dragged && DragOf(dragged, touchView) is Action<double, double> drag)
+            {
+                items.Add(new Item { Name = name, Drag = drag });
+            }
             var children = ((IElementController)element).LogicalChildren;
             for (int i = 0; i < children.Count; i++)
             {
-                Walk(children[i], element is Grid ? Beneath(children, i) ?? tap : tap, items, depth);
+                Walk(children[i], element is Grid ? Beneath(children, i) ?? tap : tap, items, depth, touch);
             }
         }
 
         /// <summary>
-        /// In a grid, what lies under a child in its cell: a touch the child does not take falls
-        /// through to the last earlier child there that takes taps.
+        /// In a grid, what lies under a child in its cells: a touch the child does not take falls
+        /// through to the last earlier child spanning one of them that takes taps.
         /// </summary>
         static Action Beneath(IReadOnlyList<Element> children, int index)
         {
             var child = children[index] as BindableObject;
             for (int i = index - 1; i >= 0; i--)
             {
-                if (children[i] is VisualElement under && under.IsVisible && Grid.GetRow(under) == Grid.GetRow(child) && Grid.GetColumn(under) == Grid.GetColumn(child) && TapOf(under) is Action action)
+                if (children[i] is VisualElement under && under.IsVisible && Overlap(Grid.GetRow(under), Grid.GetRowSpan(under), Grid.GetRow(child), Grid.GetRowSpan(child))
+                    && Overlap(Grid.GetColumn(under), Grid.GetColumnSpan(under), Grid.GetColumn(child), Grid.GetColumnSpan(child)) && TapOf(under) is Action action)
                 {
                     return action;
                 }
             }
             return null;
+        }
+
+        static bool Overlap(int start, int span, int otherStart, int otherSpan)
+        {
+            return start < otherStart + otherSpan && otherStart < start + span;
         }
 
         /// <summary>

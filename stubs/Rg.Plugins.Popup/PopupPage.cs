@@ -17,5 +17,13 @@ namespace Rg.Plugins.Popup.Pages
             get { return (bool)GetValue(CloseWhenBackgroundIsClickedProperty); }
             set { SetValue(CloseWhenBackgroundIsClickedProperty, value); }
         }
+
+        /// <summary>
+        /// The back key closes the popup (Popup.SendBackPressed) unless the popup handles it itself.
+        /// </summary>
+        protected override bool OnBackButtonPressed()
+        {
+            return false;
+        }
     }
 }

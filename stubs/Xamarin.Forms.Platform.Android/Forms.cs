@@ -86,6 +86,17 @@ namespace Xamarin.Forms.Platform.Android
         }
     }
 
+    public static class ContextExtensions
+    {
+        /// <summary>
+        /// Pixels of the screen in Forms units (at the screen's density).
+        /// </summary>
+        public static double FromPixels(this Context self, double pixels)
+        {
+            return pixels / self.Resources.DisplayMetrics.Density;
+        }
+    }
+
     /// <summary>
     /// Finds the app's resources by name in its generated Resource class.
     /// </summary>

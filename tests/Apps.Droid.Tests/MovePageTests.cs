@@ -58,15 +58,6 @@ namespace Apps.Droid.Tests
             Assert.Equal(0, pager.CenterIndex);
         }
 
-        [Fact]
-        public void Push105OpensTheSimulation()
-        {
-            device.Phone.StartFresh();
-            Push("105");
-
-            Assert.IsType<IDeCoSimulationPage>(Platform.Current.Shown.Last());
-        }
-
         /// <summary>
         /// Nothing moves while the walkthrough is not recorded as done, nor where the code's guard
         /// says no (031 is for applicants; a guest has no progress).

@@ -203,6 +203,25 @@ namespace Apps.Droid.Tests
             Assert.IsType<ExplainFixedDepositPage>(TopModal());
         }
 
+        /// <summary>What the phone's screen shows, as texts.</summary>
+        static List<string> ScreenTexts() => StandInPhone.Screen.Read().Select(i => i.Text).Where(t => t != null).ToList();
+
+        [Fact]
+        public void SubMenuHeaderTapSwitchesBetweenSummaryAndHeldProducts()
+        {
+            StartOperating();
+
+            // A finger on the header's item, as the phone's tap sends it to the header's renderer.
+            device.Phone.Touch(StandInPhone.Screen.Read().First(i => i.Text == "運用中商品").Tap);
+            device.Phone.Wait();
+            Assert.Contains("国内株式：", ScreenTexts());
+            Assert.DoesNotContain("これまでの拠出額", ScreenTexts());
+
+            device.Phone.Touch(StandInPhone.Screen.Read().First(i => i.Text == "残高サマリー").Tap);
+            device.Phone.Wait();
+            Assert.DoesNotContain("国内株式：", ScreenTexts());
+        }
+
         [Fact]
         public void ContributionOverviewShowsTheMonthlyAmountSplitAndRings()
         {

@@ -55,10 +55,41 @@ namespace Android.Views
         DrawsSystemBarBackgrounds = unchecked((int)0x80000000),
     }
 
+    public enum MotionEventActions
+    {
+        Down = 0,
+        Up = 1,
+        Move = 2,
+        Cancel = 3,
+    }
+
+    /// <summary>
+    /// A touch: what the finger did and where, in pixels of the view it is sent to.
+    /// </summary>
+    [Register("android/view/MotionEvent", DoNotGenerateAcw = true)]
+    public sealed class MotionEvent : Java.Lang.Object
+    {
+        float x;
+        float y;
+
+        public MotionEventActions ActionMasked { get; private set; }
+
+        public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
+        {
+            return new MotionEvent { ActionMasked = action, x = x, y = y };
+        }
+
+        public float GetX() => x;
+
+        public float GetY() => y;
+    }
+
     [Register("android/view/ViewParent", "", "Android.Views.IViewParentInvoker")]
     public interface IViewParent : IJavaObject
     {
         IViewParent Parent { get; }
+
+        void RequestDisallowInterceptTouchEvent(bool disallowIntercept);
     }
 
     [Register("android/view/View", DoNotGenerateAcw = true)]
@@ -171,6 +202,19 @@ namespace Android.Views
         public void Invalidate()
         {
             IsDirty = true;
+        }
+
+        /// <summary>
+        /// A touch sent to the view: it goes to OnTouchEvent; true if the view took it.
+        /// </summary>
+        public virtual bool DispatchTouchEvent(MotionEvent e)
+        {
+            return OnTouchEvent(e);
+        }
+
+        public virtual bool OnTouchEvent(MotionEvent e)
+        {
+            return false;
         }
 
         public event EventHandler Click;
@@ -307,6 +351,14 @@ namespace Android.Views
                 child.Parent = null;
             }
             children.Clear();
+        }
+
+        /// <summary>
+        /// A child asks that its touches not be taken from it: the group's parents are asked too.
+        /// </summary>
+        public virtual void RequestDisallowInterceptTouchEvent(bool disallowIntercept)
+        {
+            Parent?.RequestDisallowInterceptTouchEvent(disallowIntercept);
         }
 
         public void SetClipChildren(bool clipChildren)
