@@ -1,10 +1,12 @@
 // Stand-in for the phone: Android's part in running the app (activity lifecycle, main thread, back key, intents).
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.OS;
 using Apps.Droid;
+using Firebase.Messaging;
 using Java.Interop;
 using Xamarin.Forms.Platform.Android;
 
@@ -21,13 +23,20 @@ namespace StandInPhone
         {
             ActivityManager.ActivityStarted += (sender, intent) =>
             {
-                // The app's own activity (a notification's intent) is not something opened outside.
                 if (intent.ComponentType == null)
                 {
                     Opened?.Invoke(intent.Data?.ToString() ?? intent.Action);
                 }
+                // The app's own activity (a tapped notification's intent) is started or given the intent.
+                else if (intent.ComponentType == typeof(MainActivity))
+                {
+                    Deliver(intent);
+                }
             };
         }
+
+        /// <summary>A notification the app posted is shown.</summary>
+        public event Action<Notification> Notified;
 
         /// <summary>What the app opened outside itself: a browser's or dialer's URI.</summary>
         public event Action<string> Opened;
@@ -74,6 +83,36 @@ namespace StandInPhone
             });
             Settle();
         }
+
+        /// <summary>
+        /// A push message arrives and its notification is tapped: as the messaging service's host
+        /// does, the app's registered FirebaseMessagingService is made (whether or not an activity
+        /// runs) and given, on a worker thread, a RemoteMessage whose intent holds the
+        /// notification's title and body and the data key; the notification it posts is shown
+        /// and tapped, which sends its content intent.
+        /// </summary>
+        public void Push(string key, string value, string title = null)
+        {
+            var message = new Bundle();
+            message.PutString("gcm.notification.title", title ?? "");
+            message.PutString("gcm.notification.body", "");
+            message.PutString(key, value);
+            var service = (FirebaseMessagingService)System.Activator.CreateInstance(MessagingService);
+            Task.Run(() => service.OnMessageReceived(new RemoteMessage(message))).GetAwaiter().GetResult();
+            var notification = ((NotificationManager)Application.Context.GetSystemService(Context.NotificationService)).GetActiveNotifications().LastOrDefault();
+            if (notification != null)
+            {
+                Notified?.Invoke(notification);
+                notification.ContentIntent?.Send();
+            }
+        }
+
+        /// <summary>
+        /// The app's service for the messaging host's event: the class whose intent filter names
+        /// it, as the build registers it in the manifest.
+        /// </summary>
+        static Type MessagingService => typeof(MainActivity).Assembly.GetTypes().Single(type => type.GetCustomAttributes(typeof(IntentFilterAttribute), false)
+            .Cast<IntentFilterAttribute>().Any(filter => filter.Actions.Contains("com.google.firebase.MESSAGING_EVENT")));
 
         /// <summary>
         /// The back key: an open dialog takes it (cancelled), else the activity.

@@ -15,13 +15,14 @@ namespace StandInPhone
     /// </summary>
     public static class Program
     {
-        const string Help = @"commands: screen | tap TEXT | type FIELD TEXT | drag FIELD DX DY | answer BUTTON | back | push PAGEID | url URL | link URI | wait | quit";
+        const string Help = @"commands: screen | tap TEXT | type FIELD TEXT | drag FIELD DX DY | answer BUTTON | back | push PAGEID [TITLE] | url URL | link URI | wait | quit";
 
         public static int Main(string[] args)
         {
             var phone = new Phone();
             phone.Opened += uri => Console.WriteLine("[opened] " + uri);
             phone.Closed += () => Console.WriteLine("[closed] the app has finished");
+            phone.Notified += notification => Console.WriteLine("[notification] " + notification.Extras.GetString(Android.App.Notification.ExtraTitle) + " | " + notification.Extras.GetString(Android.App.Notification.ExtraText));
             Dialogs.Opened += dialog => Console.WriteLine("[" + dialog.Kind + "] " + (string.IsNullOrWhiteSpace(dialog.Title) ? dialog.Message : dialog.Title));
             bool echo = Console.IsInputRedirected;
 
@@ -118,10 +119,11 @@ namespace StandInPhone
                     }
                     break;
                 case "push":
-                    phone.Deliver(Notification("page_id", argument));
+                    var push = argument.Split(new[] { ' ' }, 2);
+                    phone.Push("page_id", push[0], push.Length > 1 ? push[1] : null);
                     break;
                 case "url":
-                    phone.Deliver(Notification("url", argument));
+                    phone.Push("url", argument);
                     break;
                 case "link":
                     phone.Deliver(new Intent(Intent.ActionView, Android.Net.Uri.Parse(argument)));
@@ -152,17 +154,6 @@ namespace StandInPhone
                 Console.WriteLine("! the app is not running");
             }
             return phone.Running;
-        }
-
-        /// <summary>
-        /// The intent of a tapped notification: MainActivity, single top, with the message's data.
-        /// </summary>
-        static Intent Notification(string key, string value)
-        {
-            var intent = new Intent(Android.App.Application.Context, typeof(Apps.Droid.MainActivity));
-            intent.AddFlags(ActivityFlags.SingleTop);
-            intent.PutExtra(key, value);
-            return intent;
         }
 
         /// <summary>

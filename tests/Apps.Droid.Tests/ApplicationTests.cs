@@ -94,7 +94,7 @@ namespace Apps.Droid.Tests
             Tap("申し込み用紙の書き方を見る");
 
             device.Phone.Back();
-            device.Phone.Deliver(new Intent(Intent.ActionMain).PutExtra("page_id", "031"));
+            device.Phone.Push("page_id", "031");
 
             Assert.Equal(2, Texts().Count(t => t == "－"));
         }

@@ -65,10 +65,7 @@ namespace Apps.Droid.Tests
 
         void Push(string pageId)
         {
-            var intent = new Intent(Application.Context, typeof(MainActivity));
-            intent.AddFlags(ActivityFlags.SingleTop);
-            intent.PutExtra("page_id", pageId);
-            device.Phone.Deliver(intent);
+            device.Phone.Push("page_id", pageId);
         }
 
         void Tap(string text)
@@ -253,11 +250,13 @@ namespace Apps.Droid.Tests
         {
             Reset(signedIn);
             device.Phone.Start();
-            var started = ActivityManager.StartedActivities.Count;
+            // Screens outside the app: not the app's own activity, which the push's notification starts.
+            var outside = ActivityManager.StartedActivities.Where(i => i.ComponentType == null).ToList();
 
             Push("131");
 
-            Assert.Equal(shown, ActivityManager.StartedActivities.Count > started ? "[opened] " + ActivityManager.StartedActivities.Last().Action : Answer("OK"));
+            var opened = ActivityManager.StartedActivities.Where(i => i.ComponentType == null).ToList();
+            Assert.Equal(shown, opened.Count > outside.Count ? "[opened] " + opened.Last().Action : Answer("OK"));
         }
 
         [Fact]

@@ -48,7 +48,7 @@ namespace Apps.Droid.Tests
 
         void Push(string pageId)
         {
-            device.Phone.Deliver(Notification(pageId));
+            device.Phone.Push("page_id", pageId);
         }
 
         void Type(string field, string text)

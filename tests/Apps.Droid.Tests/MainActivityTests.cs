@@ -32,28 +32,33 @@ namespace Apps.Droid.Tests
         }
 
         [Fact]
-        public void PageIdOfTheStartingIntentGoesToMovePage()
+        public void PushToTheClosedAppShowsItsNotificationWhoseTapStartsTheAppOnThePage()
         {
             device.Reset();
             PersistanceManager.Save(new FirstPopupInfo { State = { [CommonPopupType.Intro] = true } });
-            var intent = new Intent(Intent.ActionMain);
-            intent.PutExtra("page_id", "024");
+            device.Phone.Start();
+            device.Phone.Activity.Finish();
+            device.Phone.Settle();
+            Notification shown = null;
+            System.Action<Notification> show = notification => shown = notification;
+            device.Phone.Notified += show;
 
-            device.Phone.Start(intent);
+            device.Phone.Push("page_id", "024", "お知らせ");
 
+            device.Phone.Notified -= show;
+            Assert.Equal("お知らせ", shown.Extras.GetString(Notification.ExtraTitle));
+            Assert.True(device.Phone.Running);
             var main = (MainPage)((Xamarin.Forms.NavigationPage)XApplication.Current.MainPage).RootPage;
             Assert.Equal("その他", main.CurrentPage.Title);
         }
 
         [Fact]
-        public void UrlOfANewIntentGoesToMoveURL()
+        public void UrlOfAPushGoesToMoveURL()
         {
             device.Reset();
             device.Phone.Start();
-            var intent = new Intent(Intent.ActionMain);
-            intent.PutExtra("url", "https://www.example.com/news");
 
-            device.Phone.Deliver(intent);
+            device.Phone.Push("url", "https://www.example.com/news");
 
             var opened = ActivityManager.StartedActivities.Last();
             Assert.Equal(Intent.ActionView, opened.Action);

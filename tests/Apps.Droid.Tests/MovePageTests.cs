@@ -30,7 +30,7 @@ namespace Apps.Droid.Tests
 
         void Push(string pageId)
         {
-            device.Phone.Deliver(new Intent(Intent.ActionMain).PutExtra("page_id", pageId));
+            device.Phone.Push("page_id", pageId);
         }
 
         static MainPage Main => (MainPage)((NavigationPage)XApplication.Current.MainPage).RootPage;

@@ -71,9 +71,7 @@ namespace Apps.Droid.Tests
         /// <summary>A tapped notification carrying the page id.</summary>
         void Push(string pageId)
         {
-            var intent = new Intent(Intent.ActionMain);
-            intent.PutExtra("page_id", pageId);
-            Phone.Deliver(intent);
+            Phone.Push("page_id", pageId);
             Phone.Settle();
         }
 
