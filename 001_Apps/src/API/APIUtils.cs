@@ -43,8 +43,8 @@ namespace Apps.API
         }
 
         /// <summary>
-        /// Returns null when the call is not successful; Post itself returns null on a network
-        /// failure, which makes the Result check throw.
+        /// Returns null when the call is not successful, including when Post returns null on a
+        /// network failure.
         /// </summary>
         internal static Apps.API.Elements.Res.DiversifiedFundSymbolDetailInfo GetSymbolDetailDiversifiedFund(string fund_symbol)
         {
@@ -57,7 +57,7 @@ namespace Apps.API
 
             var res = APIProxy.Post<Elements.Req.GetSymbolDetailDiversifiedFund, GetSymbolDetailDiversifiedFundResult>("GetSymbolDetailDiversifiedFund", get, true);
 
-            if (res.Result != 0) return null;
+            if (res == null || res.Result != 0) return null;
             return res.DiversifiedFundSymbolDetail;
         }
         const string GoogleGeoCodeApiKey = "<GOOGLE_GEOCODING_API_KEY>";
