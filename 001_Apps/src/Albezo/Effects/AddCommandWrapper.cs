@@ -124,7 +124,7 @@ namespace Apps.Albezo.Effects
 
         public static object GetCommandParameter(BindableObject view)
         {
-            return view.GetValue(AiForms.Effects.AddCommand.CommandParameterProperty);
+            return view.GetValue(CommandParameterProperty);
         }
 
         static void OnEffectColorChanged(BindableObject bindable, object oldValue, object newValue)
