@@ -69,6 +69,14 @@ namespace Apps.Droid.Tests
             Type("Phone_Entry3", "5678");
             Type("Mail_Entry", "taro@example.com");
             Tap("新規加入");
+            // A two-digit area code passes; a mail address with no dot in its domain stops the form
+            // at the mail.
+            Type("Phone_Entry1", "03");
+            Type("Mail_Entry", "taro@examplecom");
+            Tap("入力内容を確認する");
+            Assert.Equal(new[] { "メールアドレス", "正しく入力してください。" },
+                Texts().Where(t => t == "メールアドレス" || t == "正しく入力してください。").ToArray());
+            Type("Mail_Entry", "taro@example.com");
             Tap("入力内容を確認する");
             Assert.DoesNotContain("正しく入力してください。", Texts());
             Assert.Contains("〒100-0001", Texts());

@@ -366,9 +366,8 @@ namespace Apps.Albezo.iDeCoRecPage.Views
                 Vd4_1.Message = App.failValidationMessages["entryInput"];
                 return false;
             }
-            // Length is counted after conversion. "03" is 2 characters and fails. "03" with one
-            // more digit passes.
-            if (Phone_Entry1.Text.Length < 3 || Phone_Entry1.Text.Length > 5) //3~5桁
+            // Length is counted after conversion. "03" is 2 characters and passes.
+            if (Phone_Entry1.Text.Length < 2 || Phone_Entry1.Text.Length > 5) //2~5桁
             {
                 Vd4_1.IsVisible = true;
                 Vd4_1.Message = App.failValidationMessages["entryInput"];
@@ -417,7 +416,7 @@ namespace Apps.Albezo.iDeCoRecPage.Views
                 Vd4_2.Message = App.failValidationMessages["entryInput"];
                 return false;
             }
-            else if (!Regex.IsMatch(Mail_Entry.Text, @"^[A-Za-z0-9]{1}[A-Za-z0-9_.-]*@{1}[A-Za-z0-9_.-]+.[A-Za-z0-9]+$"))
+            else if (!Regex.IsMatch(Mail_Entry.Text, @"^[A-Za-z0-9]{1}[A-Za-z0-9_.-]*@{1}[A-Za-z0-9_.-]+\.[A-Za-z0-9]+$"))
             {
                 Vd4_2.IsVisible = true;
                 Vd4_2.Message = App.failValidationMessages["entryInput"];
@@ -943,7 +942,7 @@ namespace Apps.Albezo.iDeCoRecPage.Views
                         sslOut = sslOut + "-";
                         break;
                     case 0xFF0E:
-                        sslOut = sslOut + "．";
+                        sslOut = sslOut + ".";
                         break;
                     case 0xFF0F:
                         sslOut = sslOut + "/";
