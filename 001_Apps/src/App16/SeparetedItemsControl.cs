@@ -60,6 +60,10 @@ namespace App16
                 {
                     itemTemplate = c.ItemTemplate;
                 }
+                if (itemTemplate is null)
+                {
+                    continue;
+                }
                 var itemViewCell = itemTemplate.CreateContent();
                 // The template may yield a ViewCell, whose View is used, or a View. Anything else
                 // fails the cast.
@@ -90,7 +94,8 @@ namespace App16
         }
 
         public static readonly BindableProperty ItemTemplateProperty =
-            BindableProperty.Create<SeparetedItemsControl, DataTemplate>(p => p.ItemTemplate, default(DataTemplate), BindingMode.TwoWay);
+            BindableProperty.Create<SeparetedItemsControl, DataTemplate>(p => p.ItemTemplate, default(DataTemplate), BindingMode.TwoWay,
+                propertyChanged: (bindable, oldValue, newValue) => OnItemsSourceChanged(bindable, ((SeparetedItemsControl)bindable).ItemsSource, ((SeparetedItemsControl)bindable).ItemsSource));
         public DataTemplate ItemTemplate
         {
             get { return (DataTemplate)GetValue(ItemTemplateProperty); }
@@ -98,7 +103,14 @@ namespace App16
         }
 
         public static readonly BindableProperty OrientationProperty =
-            BindableProperty.Create("Orientation", typeof(StackOrientation), typeof(SeparetedItemsControl), StackOrientation.Vertical, BindingMode.TwoWay);
+            BindableProperty.Create("Orientation", typeof(StackOrientation), typeof(SeparetedItemsControl), StackOrientation.Vertical, BindingMode.TwoWay,
+                propertyChanged: (bindable, oldValue, newValue) =>
+                {
+                    if (((SeparetedItemsControl)bindable).itemsPanel is StackLayout panel)
+                    {
+                        panel.Orientation = (StackOrientation)newValue;
+                    }
+                });
         public StackOrientation Orientation
         {
             get { return (StackOrientation)GetValue(OrientationProperty); }
@@ -133,7 +145,24 @@ namespace App16
         {
             if (e.OldItems is not null)
             {
-                this.ItemsPanel.Children.RemoveAt(e.OldStartingIndex);
+                for (int i = 0; i < e.OldItems.Count; i++)
+                {
+                    int removeIndex = e.OldStartingIndex;
+                    if (SepalatorTemplate is not null)
+                    {
+                        removeIndex *= 2;
+                        if (removeIndex > 0)
+                        {
+                            this.ItemsPanel.Children.RemoveAt(removeIndex - 1);
+                            removeIndex--;
+                        }
+                        else if (this.ItemsPanel.Children.Count > 1)
+                        {
+                            this.ItemsPanel.Children.RemoveAt(1);
+                        }
+                    }
+                    this.ItemsPanel.Children.RemoveAt(removeIndex);
+                }
                 this.UpdateChildrenLayout();
                 this.InvalidateLayout();
             }
@@ -147,7 +176,8 @@ namespace App16
 
             foreach (var item in e.NewItems)
             {
-                var itemViewCell = ItemTemplate.CreateContent();
+                var template = ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, this) : ItemTemplate;
+                var itemViewCell = template.CreateContent();
                 var itemView = itemViewCell is ViewCell ? ((ViewCell)itemViewCell).View : (View)itemViewCell;
 
                 int insertIndex = 0;
@@ -163,12 +193,20 @@ namespace App16
                     insertIndex++;
                 }
                 itemView.BindingContext = item;
-                // Insert a new sepalator before each item except first one
+                // Insert a new sepalator next to the item so one stands between neighbouring items
                 if (ItemsPanel.Children.Count > 0 && SepalatorTemplate is not null)
                 {
                     var sepalator = (View)(SepalatorTemplate.CreateContent());
-                    ItemsPanel.Children.Insert(insertIndex, sepalator);
-                    insertIndex++;
+                    if (insertIndex > 0)
+                    {
+                        insertIndex = insertIndex * 2 - 1;
+                        ItemsPanel.Children.Insert(insertIndex, sepalator);
+                        insertIndex++;
+                    }
+                    else
+                    {
+                        ItemsPanel.Children.Insert(0, sepalator);
+                    }
                 }
                 ItemsPanel.Children.Insert(insertIndex, itemView);
             }
