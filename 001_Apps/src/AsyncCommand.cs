@@ -32,8 +32,14 @@ namespace Apps
                 // Cleared before awaiting, so taps that arrive while the action runs are ignored
                 // instead of starting a second run.
                 ChangeCanExecute(false);
-                await _action();
-                ChangeCanExecute(true);
+                try
+                {
+                    await _action();
+                }
+                finally
+                {
+                    ChangeCanExecute(true);
+                }
             }
         }
 
