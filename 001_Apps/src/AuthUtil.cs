@@ -86,8 +86,23 @@ namespace Apps
                 {
                     token = auIdToken,
                 };
-                var responseJson = await webClient.UploadStringTaskAsync(App.OutsideURL.ASTAuthURL, JsonConvert.SerializeObject(param));
-                var resp = JsonConvert.DeserializeObject<ResponseParam>(responseJson);
+                ResponseParam resp = null;
+                try
+                {
+                    var responseJson = await webClient.UploadStringTaskAsync(App.OutsideURL.ASTAuthURL, JsonConvert.SerializeObject(param));
+                    resp = JsonConvert.DeserializeObject<ResponseParam>(responseJson);
+                }
+                catch (Exception)
+                {
+                }
+                if (resp == null)
+                {
+                    Device.BeginInvokeOnMainThread(async () =>
+                    await Application.Current.MainPage.DisplayAlert("ログイン失敗", "ログインが失敗しました。", "OK")
+                    );
+                    InLoginSequece = false;
+                    return;
+                }
                 if (resp.ResultCode != 0)
                 {
                     // A result code of 1 on the first attempt asks the service for a fresh token
@@ -112,7 +127,10 @@ namespace Apps
                 var lOLaResult = DependencyService.Get<ILOLaService>().ImportAstCredential("ellelia_token", auIdToken, importResult =>
                 {
                     if (!CheckLOLaResultErrorMessage(importResult))
+                    {
+                        InLoginSequece = false;
                         return;
+                    }
                     // The aST session is logged out once the credential is in LOLa, so later calls
                     // use the LOLa token.
                     DependencyService.Get<IASTService>().Logout();
