@@ -52,11 +52,11 @@ namespace Apps.Droid
 
                     control.SetSingleLine();
                     control.SetIncludeFontPadding(false);
-                    control.TextFormatted = attr.ToAttributed(Xamarin.Forms.Font.Default, label.BackgroundColor, control);
+                    control.TextFormatted = attr.ToAttributed(Xamarin.Forms.Font.Default, Xamarin.Forms.Color.Default, control);
                 }
                 else if (label.OrgFormattedText != null)
                 {
-                    control.TextFormatted = label.FormattedText.ToAttributed(Xamarin.Forms.Font.Default, label.BackgroundColor, control);
+                    control.TextFormatted = label.FormattedText.ToAttributed(Xamarin.Forms.Font.Default, Xamarin.Forms.Color.Default, control);
                 }
             }
         }
@@ -181,8 +181,7 @@ namespace Apps.Droid
         }
 
         /// <summary>
-        /// Copies only the text, attributes, size and foreground color of each span, so the font
-        /// family of a span is lost in the copy.
+        /// Copies only the text, attributes, size, font family and foreground color of each span.
         /// </summary>
         static FormattedString CopyFormattedString(FormattedString dst)
         {
@@ -194,6 +193,7 @@ namespace Apps.Droid
                     Text = span.Text,
                     FontAttributes = span.FontAttributes,
                     FontSize = span.FontSize,
+                    FontFamily = span.FontFamily,
                     ForegroundColor = span.ForegroundColor
                 };
                 ret.Spans.Add(newSpan);
