@@ -21,10 +21,10 @@ using Xamarin.Forms.Platform.Android;
 namespace Apps.Droid
 {
     /// <summary>
-    /// The activity is not exported and not the launcher. The browsable filter lets links with the
+    /// The activity is exported but is not the launcher. The browsable filter lets links with the
     /// pensionsaver scheme open it.
     /// </summary>
-    [Activity(Label = "Pension Saver", Icon = "@drawable/icon", Theme = "@style/MainTheme", MainLauncher = false, ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation, ScreenOrientation = ScreenOrientation.Portrait, Exported = false)]
+    [Activity(Label = "Pension Saver", Icon = "@drawable/icon", Theme = "@style/MainTheme", MainLauncher = false, ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation, ScreenOrientation = ScreenOrientation.Portrait, Exported = true)]
     [IntentFilter(new string[] { Intent.ActionView },
     Categories = new string[] { Intent.CategoryDefault, Intent.CategoryBrowsable },
     DataScheme = "pensionsaver")]
@@ -39,7 +39,9 @@ namespace Apps.Droid
             FormsAppCompatActivity.TabLayoutResource = Resource.Layout.Tabbar;
             FormsAppCompatActivity.ToolbarResource = Resource.Layout.Toolbar;
             base.OnCreate(bundle);
+#if DEBUG
             Android.Webkit.WebView.SetWebContentsDebuggingEnabled(true);
+#endif
 
             // Flags must be set before Forms.Init to take effect.
             global::Xamarin.Forms.Forms.SetFlags(new string[]
