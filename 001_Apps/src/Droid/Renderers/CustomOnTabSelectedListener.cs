@@ -21,15 +21,15 @@ namespace Apps.Droid.Renderers
 
 		public void OnTabSelected(TabLayout.Tab tab)
 		{
-			// A tab with no custom view makes the "as" cast null and the GetChildAt call throw;
-			// only the ImageView cast is guarded.
-			var imgView = (((tab.CustomView as Android.Widget.FrameLayout).GetChildAt(0)) as ImageView);
+			// A tab with no custom view makes the "as" cast null;
+			// both the FrameLayout and the ImageView casts are guarded.
+			var imgView = (((tab.CustomView as Android.Widget.FrameLayout)?.GetChildAt(0)) as ImageView);
 			imgView?.SetColorFilter(UIUtil.ToColor("LightOrange").ToAndroid(), Android.Graphics.PorterDuff.Mode.SrcIn);
 		}
 
 		public void OnTabUnselected(TabLayout.Tab tab)
 		{
-			var imgView = (((tab.CustomView as Android.Widget.FrameLayout).GetChildAt(0)) as ImageView);
+			var imgView = (((tab.CustomView as Android.Widget.FrameLayout)?.GetChildAt(0)) as ImageView);
 			imgView?.SetColorFilter(UIUtil.ToColor("Gray").ToAndroid(), Android.Graphics.PorterDuff.Mode.SrcIn);
 		}
 
