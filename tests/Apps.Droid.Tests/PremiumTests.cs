@@ -226,7 +226,7 @@ namespace Apps.Droid.Tests
             var page = (WebViewPage)((Xamarin.Forms.NavigationPage)Platform.Current.ModalStack.Last()).CurrentPage;
             var native = ((RecvCookieWebViewRenderer)Platform.GetRenderer(page.WebView)).Control;
             Assert.Equal(url + "cgi-bin/b/dcw11111.cgi", native.Url);
-            Assert.Equal("EVENT=DCWGA251-07&SACCOUNT=1000000001&SESST=300&COLOR1=#FF8000&COLOR2=#DDDDDD&COLOR3=#CCCCCC", Encoding.GetEncoding("Shift-JIS").GetString(native.PostData));
+            Assert.Equal("EVENT=DCWGA251-07&SACCOUNT=1000000001&SESST=300&COLOR1=%23FF8000&COLOR2=%23DDDDDD&COLOR3=%23CCCCCC", Encoding.GetEncoding("Shift-JIS").GetString(native.PostData));
         }
     }
 }

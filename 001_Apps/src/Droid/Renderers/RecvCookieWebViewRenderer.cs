@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Web;
 using Xamarin.Forms.Platform.Android;
 
 [assembly: Xamarin.Forms.ExportRenderer(typeof(Apps.Views.RecvCookieWebView), typeof(Apps.Droid.Renderers.RecvCookieWebViewRenderer))]
@@ -55,8 +56,8 @@ namespace Apps.Droid.Renderers
 
                     foreach (var key in data.AllKeys)
                     {
-                        // Keys and values are not URL-encoded before joining.
-                        sr.Add($"{key}={data[key]}");
+                        // Keys and values are URL-encoded in Shift-JIS before joining.
+                        sr.Add($"{HttpUtility.UrlEncode(key, Encoding.GetEncoding("Shift-JIS"))}={HttpUtility.UrlEncode(data[key], Encoding.GetEncoding("Shift-JIS"))}");
                     }
 
                     // The body is encoded in Shift-JIS, e.g. "a=1&b=2".
