@@ -46,8 +46,8 @@ namespace Apps.Droid.Renderers
 
                     foreach (string str in cookieArray)
                     {
-                        var kv = str.Split("=");
-                        // A part with no "=" or with more than one is dropped, e.g. "a=b=c".
+                        var kv = str.Split(new[] { '=' }, 2);
+                        // A part with no "=" is dropped; the value keeps any further "=", e.g. "a=b=c".
                         if (kv.Length == 2)
                         {
                             res.Add(new System.Net.Cookie(kv[0], kv[1]));
