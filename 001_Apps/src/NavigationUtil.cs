@@ -29,15 +29,21 @@ namespace Apps
                     _isRunning = true;
                 }
 
-                // If action is null, the null-conditional yields a null Task and awaiting it
-                // throws, so _isRunning stays true and every later command built here is ignored.
-                await action?.Invoke();
-                // The short pause after navigation keeps the flag set a little longer, so a second
-                // tap that arrives right after the page change is still ignored.
-                await Task.Delay(50);
-                // The flag is cleared outside the lock; it is only set under the lock, so just one
-                // command can pass the check at a time.
-                _isRunning = false;
+                try
+                {
+                    // If action is null, the null-conditional yields a null Task and awaiting it
+                    // throws; the flag is still cleared below.
+                    await action?.Invoke();
+                    // The short pause after navigation keeps the flag set a little longer, so a second
+                    // tap that arrives right after the page change is still ignored.
+                    await Task.Delay(50);
+                }
+                finally
+                {
+                    // The flag is cleared outside the lock; it is only set under the lock, so just one
+                    // command can pass the check at a time.
+                    _isRunning = false;
+                }
             });
         }
 
@@ -52,14 +58,20 @@ namespace Apps
                 }
 
                 // The parameter is turned into text and parsed, so both an int and a numeric
-                // string are accepted. A value that does not parse skips the action but still
-                // clears the flag; a null parameter throws on ToString and leaves the flag set.
-                if (int.TryParse(prm.ToString(), out int i))
+                // string are accepted. A value that does not parse skips the action; the flag is
+                // cleared in any case, also when a null parameter or the action throws.
+                try
                 {
-                    await action?.Invoke(i);
-                    await Task.Delay(50);
+                    if (int.TryParse(prm.ToString(), out int i))
+                    {
+                        await action?.Invoke(i);
+                        await Task.Delay(50);
+                    }
                 }
-                _isRunning = false;
+                finally
+                {
+                    _isRunning = false;
+                }
             });
         }
 
