@@ -113,8 +113,8 @@ namespace Apps.Pages {
 				}
 				// The scale comes from the largest final total across every funnel result, not
 				// just the chosen deposit. This keeps the axis from jumping as the slider moves.
-				// Last() needs every YieldRecord to be non-empty.
-				double maxValue = ((double)(global::System.Linq.Enumerable.Max(vm.FunnelResult.FunnelInfoResults, (fnl) => {
+				// Results without a yield record are skipped; Last() needs the others to be non-empty.
+				double maxValue = ((double)(global::System.Linq.Enumerable.Max(global::System.Linq.Enumerable.Where(vm.FunnelResult.FunnelInfoResults, (fnl) => fnl.YieldRecord != null), (fnl) => {
 					return global::System.Linq.Enumerable.Last(fnl.YieldRecord).Value.CapitalAndInterest;
 				})));
 				double firstValue = ((double)(global::System.Linq.Enumerable.First(result.YieldRecord).Value.Capital));
