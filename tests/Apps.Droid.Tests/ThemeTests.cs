@@ -43,6 +43,9 @@ namespace Apps.Droid.Tests
             Screen.Read().First(i => i.Text == "テーマ切替").Tap();
             device.Phone.Settle();
             Assert.Equal((Color.FromHex("#241911"), Color.FromHex("#241911")), (tab.BackgroundColor, main.BarBackgroundColor));
+            // The sub-menu's other title takes the dark palette's grey.
+            var titles = tab.FindByName<Apps.Views.InertiaCarouselLayout>("_scroll_submenu").ItemsSource.Cast<Label>();
+            Assert.Equal(Color.FromHex("#B1ABA7"), titles.Last().TextColor);
 
             Screen.Read().First(i => i.Text == "テーマ切替").Tap();
             device.Phone.Settle();

@@ -18,7 +18,7 @@ namespace Apps.Pages.Tabs {
                 bool _onScrollIndex;
                 bool _onSwipingRatio;
                 /// <summary>
-                /// Read once at type load, so Application.Current must already hold these
+                /// Read at type load and again in Notify, so Application.Current must already hold these
                 /// resources.
                 /// </summary>
                 static Color _black60 = (Color)Application.Current.Resources ["Black60"];
@@ -154,8 +154,10 @@ namespace Apps.Pages.Tabs {
 
 		public void Notify ()
 		{
-			// Re-applies title colours after a theme change, since the two colours are read once
-			// from resources.
+			// Re-reads the two colours from resources and re-applies title colours after a
+			// theme change.
+			_black60 = (Color)Application.Current.Resources ["Black60"];
+			_whiteTxt = (Color)Application.Current.Resources ["ActiveSubMenuText"];
 			SetSubMenuColor (_container.CenterIndex);
 		}
 
