@@ -880,9 +880,9 @@ namespace Apps
                 var totalDeposit = products.TotalDeposit.ToString("N0");
                 var itemBalance1 = new ObservableCollection<ModelBalance>()
                     {
-                        ItemsBalance[0],
-                        ItemsBalance[1],
-                        ItemsBalance[2],
+                        CopyBalance(ItemsBalance[0]),
+                        CopyBalance(ItemsBalance[1]),
+                        CopyBalance(ItemsBalance[2]),
                     };
                 // When a fund simulation ran without the tax simulation, contributions are
                 // projected as the monthly deposit times the months until age 60. For example,
@@ -898,11 +898,11 @@ namespace Apps
                 var finelValue = (int)products.TotalDeposit;
 
                 string plStr = "ーー";
-                // The profit or loss uses the contribution string currently shown in
-                // ItemsBalance[1], with commas stripped. If that text is "ーー" or exceeds int
+                // The profit or loss uses the contribution string just set in the new second
+                // row, with commas stripped. If that text is "ーー" or exceeds int
                 // range, the parse fails, plStr stays "ーー" and the third row keeps its earlier
                 // text.
-                if (int.TryParse(ItemsBalance[1].ContentMoney.Replace(",", ""), out var contentMoney))
+                if (int.TryParse(itemBalance1[1].ContentMoney.Replace(",", ""), out var contentMoney))
                 {
                     // The format sections contain spaces, so a negative result reads " -1,234" and
                     // zero reads " 0".
@@ -965,6 +965,18 @@ namespace Apps
                 }
 
             }
+        }
+
+        private static ModelBalance CopyBalance(ModelBalance source)
+        {
+            return new ModelBalance()
+            {
+                ContentText = source.ContentText,
+                ContentMoney = source.ContentMoney,
+                Unit = source.Unit,
+                Bold = source.Bold,
+                TextColor = source.TextColor,
+            };
         }
     }
 }
