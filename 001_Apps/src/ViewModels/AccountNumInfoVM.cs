@@ -209,7 +209,7 @@ namespace Apps.ViewModels
             var dstUri = new Uri(e.Url);
 
             // URLのドメインが逸脱しているか確認
-            if (!dstUri.IsBaseOf(new Uri(Url)))
+            if (!new Uri(Url).IsBaseOf(dstUri))
             {
                 // 標準ブラウザに遷移させる
                 Device.OpenUri(dstUri);
