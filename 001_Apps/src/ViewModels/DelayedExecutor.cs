@@ -92,6 +92,7 @@ namespace Apps.ViewModels
                     // of being swallowed; if F throws, the exception escapes an async void method.
                     _requested = false;
                     F.Invoke();
+                    break;
                 }
             }
         }
