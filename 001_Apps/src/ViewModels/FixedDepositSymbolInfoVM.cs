@@ -180,6 +180,10 @@ namespace Apps.ViewModels
                 {
                     _alertHelper.HandleResponse(Navigation, res.Result, res.Message, AlertHelper.ShowAcconuNumInfoIfNeed);
                     var d = res.FixedDepositSymbolDetail;
+                    if (d == null)
+                    {
+                        return;
+                    }
                     SymbolName = d.SymbolName;
                     SymbolShortName = d.SymbolShortName;
                     Description = d.Description;
