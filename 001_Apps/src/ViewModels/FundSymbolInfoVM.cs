@@ -689,9 +689,9 @@ namespace Apps.ViewModels
                                     // 保有口座区分が投資信託ならば判定
                                     API.Elements.Res.PositionSummaryDetail posSummaryDetail = (from p in posRes.PositionSummaryList
                                               where p.SymbolCategory == symbolCategory
-                                              select p).First();
+                                              select p).FirstOrDefault();
 
-                                    API.Elements.Res.PositionDetail fund = (from d in posSummaryDetail.PositionDetailList
+                                    API.Elements.Res.PositionDetail fund = posSummaryDetail == null ? null : (from d in posSummaryDetail.PositionDetailList
                                                                    where d.Symbol == symbol
                                                                    select d).FirstOrDefault();
                                     if (fund != null)
@@ -727,12 +727,12 @@ namespace Apps.ViewModels
                             {
                                 if (conRes.Result == 0)
                                 {
-                                    // As with positions, First() requires a contribution entry for
-                                    // this symbolCategory to exist.
+                                    // As with positions, a missing contribution entry for this
+                                    // symbolCategory is treated as the fund not being found.
                                     API.Elements.Res.ContributionSummaryDetail contributionSummaryDetail = (from c in conRes.ContributionSummaryList
                                                      where c.SymbolCategory == symbolCategory
-                                                     select c).First();
-                                    API.Elements.Res.ContributionDetail fund = (from d in contributionSummaryDetail.ContributionDetailList
+                                                     select c).FirstOrDefault();
+                                    API.Elements.Res.ContributionDetail fund = contributionSummaryDetail == null ? null : (from d in contributionSummaryDetail.ContributionDetailList
                                                                        where d.Symbol == symbol
                                                                        select d).FirstOrDefault();
                                     if (fund != null)
