@@ -255,6 +255,7 @@ namespace Apps.ViewModels
                             if (req.CompareTo(this.ReqParam) == 0)
                             {
                                 this.FunnelResult = res;
+                                UpdateDispPropertys();
                             }
                             IsProcessing = false;
 
@@ -277,6 +278,7 @@ namespace Apps.ViewModels
                 persistedObject = new Persistance.Elements.iDeCoSimulationResult();
             }
             persistedObject.Deposite = Deposit;
+            persistedObject.FunnelInfoAllResult = FunnelResult;
             Apps.Persistance.PersistanceManager.Save<Apps.Persistance.Elements.iDeCoSimulationResult>(persistedObject);
         }
 
