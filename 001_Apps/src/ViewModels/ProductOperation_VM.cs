@@ -621,7 +621,13 @@ namespace Apps.ViewModels
                             Field4 = diffVal,
                             Field6Color = UIUtil.ToColor("Plus"),
                             SymbolCategory = (int)ENUM_SYMBOLCATEGORY.SYS100029,
-                            SomeCommand = GetSingleNavCommand(async () => await _nav.PushModalAsync(new CustomNavigationPage(new Pages.Tabs.ExplainFandPage(simuResult.SelectedFund, int.Parse(symbolCategoryNo[simuResult.SelectedFund]))))),
+                            SomeCommand = GetSingleNavCommand(async () =>
+                            {
+                                if (symbolCategoryNo.TryGetValue(simuResult.SelectedFund, out var categoryNo))
+                                {
+                                    await _nav.PushModalAsync(new CustomNavigationPage(new Pages.Tabs.ExplainFandPage(simuResult.SelectedFund, int.Parse(categoryNo))));
+                                }
+                            }),
                             ImageVisible = true
                         });
                     }
