@@ -127,8 +127,8 @@ namespace Apps.Views
             if (itemsSource == null)
                 return false;
 
-            // With zero or one top-level entries, every cell counts as first without a lookup.
-            if (itemsSource.Count <= 1)
+            // With no top-level entries, every cell counts as first without a lookup.
+            if (itemsSource.Count == 0)
                 return true;
 
             var index = itemsSource.IndexOf(item.BindingContext);
