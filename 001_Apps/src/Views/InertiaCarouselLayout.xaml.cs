@@ -298,7 +298,7 @@ namespace Apps.Views
 				// target.
 				if (needZeroThrew && ((posDelta > 0 && _leftPos >= circumference) || (posDelta < 0 && _leftPos <= 0)))
 					needZeroThrew = false;
-				else if (!needZeroThrew && ((posDelta > 0 && _leftPos > destLPos) || (posDelta < 0 && _leftPos < destLPos)))
+				else if (!needZeroThrew && (posDelta == 0 || (posDelta > 0 && _leftPos > destLPos) || (posDelta < 0 && _leftPos < destLPos)))
 				{
 					_leftPos = destLPos;
 					stop = true;
@@ -678,6 +678,8 @@ namespace Apps.Views
 							if (Math.Abs(_startX - x) < ViewAreaWidth)
 								Pan(_lastX - x);
 						}
+						else
+							Pan(_lastX - x);
 						var curTime = DateTime.Now;
 						_xList.Add(Tuple.Create((curTime - _lastDt).TotalMilliseconds, x - _lastX));
 						_lastX = x;
@@ -718,6 +720,11 @@ namespace Apps.Views
 								var velo0 = dSum / durSum * 1000;
 								var velo = Math.Abs(velo0);
 								var beginVelo = BeginInertiaThreshold;
+								if (velo > beginVelo)
+								{
+									beginInertia = true;
+									BeginInertia(-velo0);
+								}
 							}
 							if (!beginInertia)
 								Cancel();
