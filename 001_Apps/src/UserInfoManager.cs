@@ -56,7 +56,7 @@ namespace Apps
                 var userResult = APIProxy.Post<GetUserAttribute, GetUserAttributeResult>(
                     "GetUserAttribute",
                     new GetUserAttribute { ReceiptVendor = "A792      " }, showErrorMessage);
-                if (userResult.Result == 0)
+                if (userResult?.Result == 0)
                 {
                     if (userResult.UserID == null)
                     {
@@ -77,7 +77,7 @@ namespace Apps
 
                     DependencyService.Get<IFirebaseAnalyticsService>().SetUserProperty("hashID", userResult.UserIDHashCode);
                 }
-                else if (userResult.Result == 101)
+                else if (userResult == null || userResult.Result == 101)
                 {
                     return;
                 }

@@ -53,7 +53,7 @@ namespace Apps.Pages
             APIProxy.Init(new Req.Login(), showError: false);
 
             // 結果
-            if (userAttrResult.Result == 0)
+            if (userAttrResult?.Result == 0)
             {
                 // The callback receives the attribute fetch as a deferred alert; the caller
                 // decides when to show the success message.
@@ -68,7 +68,7 @@ namespace Apps.Pages
                 // On failure nothing is passed to the callback, so the caller only learns of the
                 // login through this alert.
                 Xamarin.Forms.Application.Current.MainPage.DisplayAlert(
-                    "ログイン失敗", APIUtils.ReplaceNewline(userAttrResult.Message), "OK");
+                    "ログイン失敗", APIUtils.ReplaceNewline(userAttrResult?.Message), "OK");
             }
         }
     }

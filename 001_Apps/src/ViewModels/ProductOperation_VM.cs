@@ -580,7 +580,7 @@ namespace Apps.ViewModels
                                     UserID = App.UserInfoManager.UserID,
                                     Symbol = simuResult.SelectedFund
                                 }, true);
-                            if (ret.Result == 0)
+                            if (ret?.Result == 0)
                             {
                                 symbolToName[simuResult.SelectedFund] = ret.DiversifiedFundSymbolDetail.SymbolName;
                                 symbolCategoryNo[simuResult.SelectedFund] = ret.DiversifiedFundSymbolDetail.SymbolCategory.ToString();
