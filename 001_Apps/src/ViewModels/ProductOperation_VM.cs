@@ -580,7 +580,7 @@ namespace Apps.ViewModels
                                     UserID = App.UserInfoManager.UserID,
                                     Symbol = simuResult.SelectedFund
                                 }, true);
-                            if (ret.Result == 0)
+                            if (ret?.Result == 0)
                             {
                                 symbolToName[simuResult.SelectedFund] = ret.DiversifiedFundSymbolDetail.SymbolName;
                                 symbolCategoryNo[simuResult.SelectedFund] = ret.DiversifiedFundSymbolDetail.SymbolCategory.ToString();
@@ -621,7 +621,13 @@ namespace Apps.ViewModels
                             Field4 = diffVal,
                             Field6Color = UIUtil.ToColor("Plus"),
                             SymbolCategory = (int)ENUM_SYMBOLCATEGORY.SYS100029,
-                            SomeCommand = GetSingleNavCommand(async () => await _nav.PushModalAsync(new CustomNavigationPage(new Pages.Tabs.ExplainFandPage(simuResult.SelectedFund, int.Parse(symbolCategoryNo[simuResult.SelectedFund]))))),
+                            SomeCommand = GetSingleNavCommand(async () =>
+                            {
+                                if (symbolCategoryNo.TryGetValue(simuResult.SelectedFund, out var categoryNo))
+                                {
+                                    await _nav.PushModalAsync(new CustomNavigationPage(new Pages.Tabs.ExplainFandPage(simuResult.SelectedFund, int.Parse(categoryNo))));
+                                }
+                            }),
                             ImageVisible = true
                         });
                     }
