@@ -6,7 +6,7 @@ namespace Apps.Pages.Tabs
 
 	public partial class DetailInfo : global::Xamarin.Forms.ContentView
 	{
-		private sealed partial class pz
+		private sealed partial class NoteRowTemplate
 		{
 			internal object[] parentValues;
 

@@ -12,7 +12,7 @@ namespace Apps.Pages.Tabs
         {
             InitializeComponent();
             _earningRates.ItemTemplate = new DataTemplate(CreateYearRateCell);
-            _disclaimer.ItemTemplate = new DataTemplate(new pz { parentValues = new object[] { this } }.LoadDataTemplate);
+            _disclaimer.ItemTemplate = new DataTemplate(new NoteRowTemplate { parentValues = new object[] { this } }.LoadDataTemplate);
         }
         #endregion
 
