@@ -8,7 +8,7 @@ using Xunit;
 namespace Apps.Droid.Tests
 {
     /// <summary>
-    /// J34: what the app says at start when the backend is in maintenance or asks for a newer
+    /// What the app says at start when the backend is in maintenance or asks for a newer
     /// version (the backend down: StartTests), and the exit question of the back key on the main
     /// page.
     /// </summary>

@@ -8,7 +8,7 @@ using Xunit;
 namespace Apps.Droid.Tests
 {
     /// <summary>
-    /// J8 (資料請求: the application form) and J9 (お申し込み状況) on the phone stand-in, started
+    /// 資料請求 (the application form) and お申し込み状況 on the phone stand-in, started
     /// from a push and worked as the user does.
     /// </summary>
     [Collection(DeviceCollection.Name)]

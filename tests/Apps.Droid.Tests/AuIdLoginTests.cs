@@ -19,8 +19,8 @@ using XNavigationPage = Xamarin.Forms.NavigationPage;
 namespace Apps.Droid.Tests
 {
     /// <summary>
-    /// au ID login (J5), linking an account number (J6) or a receipt number (J7), the au ID
-    /// settings (J32) and the ID handover (J33), on the phone stand-in with the backend stand-in
+    /// au ID login, linking an account number or a receipt number, the au ID
+    /// settings and the ID handover, on the phone stand-in with the backend stand-in
     /// and the sign-in stand-in's user.
     /// </summary>
     [Collection(DeviceCollection.Name)]

@@ -9,7 +9,7 @@ using Xunit;
 namespace Apps.Droid.Tests
 {
     /// <summary>
-    /// The iDeCo contribution simulation (J3) and its notes (J31) on the phone stand-in: opened by
+    /// The iDeCo contribution simulation and its notes on the phone stand-in: opened by
     /// a notification and used through what the screen shows, as `./run` does.
     /// </summary>
     [Collection(DeviceCollection.Name)]
@@ -66,7 +66,7 @@ namespace Apps.Droid.Tests
         static List<string> Lines => Screen.Read().Where(i => i.Line != null).Select(i => i.Line.Trim()).ToList();
 
         /// <summary>
-        /// J3: 400万円 a year, 40 to 60, 12,000円 a month: the data's 15 % social insurance and
+        /// 400万円 a year, 40 to 60, 12,000円 a month: the data's 15 % social insurance and
         /// 480,000円 basic deduction leave 2,920,000円 taxed at 10 %, plus 10 % resident tax, so
         /// 28,800円 a year for 20 years; 600万円 falls in the 20 % bracket.
         /// </summary>
@@ -145,7 +145,7 @@ namespace Apps.Droid.Tests
         }
 
         /// <summary>
-        /// J31: push 038 opens the simulation notes for a user whose application has started
+        /// Push 038 opens the simulation notes for a user whose application has started
         /// (ProgressState 1 or more), and nothing for a guest.
         /// </summary>
         [Theory]

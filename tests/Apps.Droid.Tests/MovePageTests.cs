@@ -13,7 +13,7 @@ using XApplication = Xamarin.Forms.Application;
 namespace Apps.Droid.Tests
 {
     /// <summary>
-    /// J35/J36: a tapped notification's page code reaching the running app (MainActivity.OnNewIntent,
+    /// A tapped notification's page code reaching the running app (MainActivity.OnNewIntent,
     /// App.MovePage), and the rules MovePage keeps.
     /// </summary>
     [Collection(DeviceCollection.Name)]

@@ -13,7 +13,7 @@ using XApplication = Xamarin.Forms.Application;
 namespace Apps.Droid.Tests
 {
     /// <summary>
-    /// J26-J30 and the その他 tab, on the started app with the backend stand-in.
+    /// The その他 tab and the pages it opens, on the started app with the backend stand-in.
     /// </summary>
     [Collection(DeviceCollection.Name)]
     public class OtherTabTests : System.IDisposable

@@ -23,7 +23,7 @@ using Xunit;
 namespace Apps.Droid.Tests
 {
     /// <summary>
-    /// J19-J23 (about contributions, changing the amount, allocation change, switching,
+    /// The contribution pages (about contributions, changing the amount, allocation change, switching,
     /// transaction history) on the phone stand-in for the user in operation, opened by pushes and
     /// worked as the user does; the record-keeper pages come from the backend stand-in.
     /// </summary>

@@ -19,7 +19,7 @@ using Xunit;
 namespace Apps.Droid.Tests
 {
     /// <summary>
-    /// J14-J18 for the user in operation (au-token-operating), started from a push as the phone
+    /// For the user in operation (au-token-operating), started from a push as the phone
     /// does: the product list, a fund's and the deposit's details, the favourites and the fund
     /// simulation.
     /// </summary>

@@ -16,7 +16,7 @@ using XApplication = Xamarin.Forms.Application;
 namespace Apps.Droid.Tests
 {
     /// <summary>
-    /// J25: the suggestion bar of the tabs, on the backend stand-in serving the suggestions given.
+    /// The suggestion bar of the tabs, on the backend stand-in serving the suggestions given.
     /// </summary>
     [Collection(DeviceCollection.Name)]
     public class SuggestTests : IDisposable

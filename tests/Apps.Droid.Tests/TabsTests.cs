@@ -18,7 +18,7 @@ using XApplication = Xamarin.Forms.Application;
 namespace Apps.Droid.Tests
 {
     /// <summary>
-    /// The 残高 and 掛金 tabs (J10-J13) and the points history (J24) on the started app, for a
+    /// The 残高 and 掛金 tabs and the points history on the started app, for a
     /// user who signed in on this phone before (au ID token, linked account) and for a guest.
     /// </summary>
     [Collection(DeviceCollection.Name)]

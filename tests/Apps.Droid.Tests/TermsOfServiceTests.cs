@@ -17,7 +17,7 @@ using static Apps.ViewModels.TermsOfServiceValues;
 namespace Apps.Droid.Tests
 {
     /// <summary>
-    /// J2: the terms of service against the backend stand-in's document history.
+    /// The terms of service against the backend stand-in's document history.
     /// </summary>
     [Collection(DeviceCollection.Name)]
     public class TermsOfServiceTests : IDisposable

@@ -10,7 +10,7 @@ using Xunit;
 namespace Apps.Droid.Tests
 {
     /// <summary>
-    /// J37: the colour theme toggle on the balance summary.
+    /// The colour theme toggle on the balance summary.
     /// </summary>
     [Collection(DeviceCollection.Name)]
     public class ThemeTests

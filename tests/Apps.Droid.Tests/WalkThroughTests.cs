@@ -11,7 +11,7 @@ using XApplication = Xamarin.Forms.Application;
 namespace Apps.Droid.Tests
 {
     /// <summary>
-    /// J1: the walkthrough of the first run, on the phone stand-in, up to the main page of the
+    /// The walkthrough of the first run, on the phone stand-in, up to the main page of the
     /// next start.
     /// </summary>
     [Collection(DeviceCollection.Name)]

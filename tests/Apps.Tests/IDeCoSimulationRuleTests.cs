@@ -9,7 +9,7 @@ using Xunit;
 namespace Apps.Tests
 {
     /// <summary>
-    /// The rules the iDeCo contribution simulation (J3) rests on.
+    /// The rules the iDeCo contribution simulation rests on.
     /// </summary>
     [Collection(DataFolderCollection.Name)]
     public class IDeCoSimulationRuleTests

@@ -6,7 +6,7 @@ namespace Apps.Tests
     public class ValidationUtilTests
     {
         /// <summary>
-        /// The kana names of the receipt-number collation (J7): full-width katakana passes, an
+        /// The kana names of the receipt-number collation: full-width katakana passes, an
         /// empty name or one in other letters is refused with a message naming the field.
         /// </summary>
         [Theory]
