@@ -42,14 +42,14 @@ namespace Apps {
             var joinedPost = string.Join (";", post.Select (kv => string.Format ("{0}={1}", kv.Key, kv.Value)));
             WC.Headers[HttpRequestHeader.UserAgent] = Device.RuntimePlatform == Device.iOS ? "iPhone" : "Android.Mobile";
             WC.Headers[HttpRequestHeader.Cookie] = joinedPost;
-            // The URL is built with Path.Combine, so the base URL must not end in a segment that
-            // Path.Combine treats as rooted.
-            var res = await WC.UploadValuesTaskAsync (new Uri (System.IO.Path.Combine (App.OutsideURL.SSO_BRATAREN, "dczbs000/o3w")), "POST", param);
-
-            // The value is null when the response sets no cookie; then the page is still loaded,
-            // but without cookies.
-            _cookie = WC.ResponseHeaders[HttpResponseHeader.SetCookie];
             try {
+                // The URL is built with Path.Combine, so the base URL must not end in a segment that
+                // Path.Combine treats as rooted.
+                var res = await WC.UploadValuesTaskAsync (new Uri (System.IO.Path.Combine (App.OutsideURL.SSO_BRATAREN, "dczbs000/o3w")), "POST", param);
+
+                // The value is null when the response sets no cookie; then the page is still loaded,
+                // but without cookies.
+                _cookie = WC.ResponseHeaders[HttpResponseHeader.SetCookie];
                 if (_cookie != null) {
                     // Set-Cookie values are joined by ", ", and an expires date also has a comma
                     // ("expires=Wed, 01 ..."), so a comma right after "expires=" plus three

@@ -228,5 +228,23 @@ namespace Apps.Droid.Tests
             Assert.Equal(url + "cgi-bin/b/dcw11111.cgi", native.Url);
             Assert.Equal("EVENT=DCWGA251-07&SACCOUNT=1000000001&SESST=300&COLOR1=%23FF8000&COLOR2=%23DDDDDD&COLOR3=%23CCCCCC", Encoding.GetEncoding("Shift-JIS").GetString(native.PostData));
         }
+
+        [Fact]
+        public void WithTheRecordKeeperUnreachableTheHelperShowsTheNetworkError()
+        {
+            StartOperatingWithPush("067");
+            var site = App.OutsideURL.SSO_BRATAREN;
+            try
+            {
+                App.OutsideURL.SSO_BRATAREN = FreeUrl();
+                Tap("取引照会・変更・取消");
+            }
+            finally
+            {
+                App.OutsideURL.SSO_BRATAREN = site;
+            }
+
+            Assert.Equal("通信エラー", Assert.Single(Dialogs.Open).Title);
+        }
     }
 }
