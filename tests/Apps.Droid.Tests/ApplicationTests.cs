@@ -1,9 +1,12 @@
 using System.Linq;
 using Android.Content;
+using Apps.Albezo.iDeCoRecPage.Views;
 using Apps.Persistance;
 using Apps.Persistance.Elements;
 using StandInPhone;
+using Xamarin.Forms;
 using Xunit;
+using XApplication = Xamarin.Forms.Application;
 
 namespace Apps.Droid.Tests
 {
@@ -84,6 +87,23 @@ namespace Apps.Droid.Tests
 
             Assert.Equal("== 資料請求手続き完了 ==", Screen.Read().First().Line);
             Assert.Contains("本人確認書類を準備する", Texts());
+        }
+
+        /// <summary>
+        /// The pension-number step's web view takes the height of the page it loaded, also while
+        /// another such view is alive.
+        /// </summary>
+        [Fact]
+        public void EachPensionNumberWebViewFitsItsOwnLoadedPage()
+        {
+            device.Reset();
+            StartWithPush("108");
+            var views = new[] { new View5(), new View5() };
+
+            XApplication.Current.MainPage.Navigation.PushModalAsync(new ContentPage { Content = new StackLayout { Children = { views[0], views[1] } } });
+            device.Phone.Settle();
+
+            Assert.All(views, v => Assert.Equal(200, v.FindByName<WebView>("_nenkin").HeightRequest));
         }
 
         [Fact]

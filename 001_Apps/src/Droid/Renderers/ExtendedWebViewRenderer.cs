@@ -21,10 +21,9 @@ namespace Apps.Droid.Renderers
         }
 
         /// <summary>
-        /// Static, so only the renderer created last receives the height update; the client reads
-        /// it through this field.
+        /// The element this renderer shows; its client reads it through this field.
         /// </summary>
-        private static ExtendedWebView _xwebView;
+        private ExtendedWebView _xwebView;
         private AWebView _webView;
 
         protected override void OnElementChanged(ElementChangedEventArgs<Xamarin.Forms.WebView> e)
@@ -34,15 +33,22 @@ namespace Apps.Droid.Renderers
             _webView = Control;
             if (e.OldElement == null)
             {
-                _webView.SetWebViewClient(new ExtendedWebViewClient());
+                _webView.SetWebViewClient(new ExtendedWebViewClient(this));
             }
         }
 
         private class ExtendedWebViewClient : WebViewClient
         {
+            private readonly ExtendedWebViewRenderer _renderer;
+
+            public ExtendedWebViewClient(ExtendedWebViewRenderer renderer)
+            {
+                _renderer = renderer;
+            }
+
             public override async void OnPageFinished(AWebView view, string url)
             {
-                if (_xwebView != null)
+                if (_renderer._xwebView != null)
                 {
                     int tryCount = 10;
                     // Content height can still be 0 when the page finishes, so this polls up to 10
@@ -53,7 +59,7 @@ namespace Apps.Droid.Renderers
                     }
                     // 200 extra units are added, e.g. a content height of 800 gives a
                     // HeightRequest of 1000.
-                    _xwebView.HeightRequest = view.ContentHeight + 200;
+                    _renderer._xwebView.HeightRequest = view.ContentHeight + 200;
                 }
 
                 base.OnPageFinished(view, url);
