@@ -114,21 +114,21 @@ namespace Apps
                 }
             }
 
-            // The loop runs at most as many times as there were modals at the start. A skipped iOS
-            // ASTActionPage uses up a turn without being popped, so the loop still ends.
+            // The loop runs at most as many times as there were modals at the start. An iOS
+            // ASTActionPage on top ends it: a pop would close it, so the modals under it stay.
             int popCount = _nav.ModalStack.Count;
 
             //終話顔認証画面表示中は終話しない
             while (popCount > 0 && _nav.ModalStack.Count > 0)
             {
-                // Only the slot at popCount - 1 is checked. After a skip, later turns look at
-                // lower slots, so the ASTActionPage stays open and its service is cancelled
-                // instead.
+                // The slot at popCount - 1 is the top one, the one a pop closes. The ASTActionPage
+                // stays open and its service is cancelled instead.
                 if (_nav.ModalStack[popCount - 1] is NavigationPage modalCon
                     && modalCon.CurrentPage is ASTActionPage
                     && Device.RuntimePlatform == Device.iOS)
                 {
                     DependencyService.Get<IASTService>().Cancel();
+                    break;
                 }
                 else
                 {
