@@ -3,13 +3,16 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
+using Android.Content;
 using Apps.Pages;
 using Apps.Pages.Tabs;
 using Apps.Persistance;
 using Apps.Persistance.Elements;
 using Apps.ViewModels;
 using Apps.Views;
+using StandInPhone;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 using XApplication = Xamarin.Forms.Application;
 
@@ -139,6 +142,35 @@ namespace Apps.Droid.Tests
 
             var first = "ABC".IndexOf(shown[0]);
             Assert.Equal(Enumerable.Range(first, 4).Select(i => "ABC"[i % 3].ToString()), shown);
+        }
+
+        /// <summary>
+        /// A login from the intro page replaces the main page; the bars of the page it replaced
+        /// no longer refresh when the user's information changes.
+        /// </summary>
+        [Fact]
+        public void TheBarsOfAMainPageReplacedAfterTheIntrosLoginNoLongerRefresh()
+        {
+            device.Reset("au-token-applicant");
+            PersistanceManager.Save(new FirstPopupInfo { State = { [CommonPopupType.Intro] = true } });
+            Serve((1, "", "A"));
+            device.Phone.Start(new Intent(Intent.ActionMain).PutExtra("page_id", "107"));
+            var former = Bar();
+            Assert.True(former.IsSuggestBarShown);
+
+            foreach (var button in new[] { "ログイン", "au IDでログイン" })
+            {
+                Screen.Read().First(i => i.Tap != null && i.Text == button).Tap();
+                device.Phone.Settle();
+            }
+            Dialogs.Answer("OK");
+            device.Phone.Settle();
+            Assert.NotSame(former, Bar());
+            Serve();
+            device.Phone.Start();
+
+            Assert.False(Bar().IsSuggestBarShown);
+            Assert.True(former.IsSuggestBarShown);
         }
 
         /// <summary>

@@ -145,12 +145,20 @@ namespace Apps.ViewModels
 		public SuggestVM(INavigation navigation) : base(navigation)
 		{
 			_nav = navigation;
-			// The shared App.SuggestModel outlives this view model. These handlers are never
-			// removed.
+			// The shared App.SuggestModel outlives this view model. These handlers are removed
+			// when the main page that holds this bar is replaced.
 			App.UserInfoManager.OnInfoChanged += UserInfoManager_OnInfoChanged;
 			_model.TrackingBarShowCompleted += _model_TrackingBarShowCompleted;
 			_model.ProgressStateShowCompleted += _model_ProgressStateShowCompleted;
 			_model.PropertyChanged += _model_PropertyChanged;
+			MessagingCenter.Subscribe<Page>(this, "MainPageChanged", (p) =>
+			{
+				MessagingCenter.Unsubscribe<Page>(this, "MainPageChanged");
+				App.UserInfoManager.OnInfoChanged -= UserInfoManager_OnInfoChanged;
+				_model.TrackingBarShowCompleted -= _model_TrackingBarShowCompleted;
+				_model.ProgressStateShowCompleted -= _model_ProgressStateShowCompleted;
+				_model.PropertyChanged -= _model_PropertyChanged;
+			});
 		}
 
 		void _model_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)

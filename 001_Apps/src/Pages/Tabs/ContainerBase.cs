@@ -44,6 +44,10 @@ namespace Apps.Pages.Tabs {
 			On<iOS> ().SetUseSafeArea (true);
 
 			App.UserInfoManager.OnInfoChanged += UserInfoManager_OnInfoChanged;
+			MessagingCenter.Subscribe<Page> (this, "MainPageChanged", (p) => {
+				MessagingCenter.Unsubscribe<Page> (this, "MainPageChanged");
+				App.UserInfoManager.OnInfoChanged -= UserInfoManager_OnInfoChanged;
+			});
 
 
 			_subMenuLbls = views.Select ((x, i) => {
